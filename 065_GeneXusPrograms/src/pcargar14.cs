@@ -593,6 +593,7 @@ namespace GeneXus.Programs {
    /// Holds the SQL for the two write cursors: P00472, the update, is cursor 0, and P00473, the
    /// insert, is cursor 1. Their positions in def must match the indexes used in pcargar14.
    /// </summary>
+#if PCARGAR14_HELPER_COPY // the copy in pcargar14__default.cs is the one built (it fits the values passed)
    public class pcargar14__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
@@ -763,5 +764,6 @@ namespace GeneXus.Programs {
     }
 
  }
+#endif
 
 }

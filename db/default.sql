@@ -1,0 +1,190 @@
+-- Schema of the Default data store (SQLite): the tables and columns the compiled programs read and write.
+-- Text compares ignoring case; values are stored without trailing blanks (the data layer trims them).
+CREATE TABLE [ERPCountry] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [tbCountryName] TEXT COLLATE NOCASE,
+   [tbCountryIdioma] TEXT COLLATE NOCASE,
+   [tbCountryEstado] INTEGER,
+   [tbCountryLegal] TEXT COLLATE NOCASE,
+   [tbCountryNotificacion] TEXT COLLATE NOCASE,
+   [tbCountryCedula] TEXT COLLATE NOCASE,
+   [tbCountryHora] TEXT COLLATE NOCASE,
+   [TbCountryMensaje] TEXT COLLATE NOCASE,
+   [TbCountryCupon] TEXT COLLATE NOCASE,
+   [TbCountryGarantia] TEXT COLLATE NOCASE,
+   [TbCountryConstancia] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry])
+);
+CREATE TABLE [ImagesKPI] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ImagesKPI_linea] INTEGER NOT NULL,
+   [ImagesKPI_mensaje] TEXT COLLATE NOCASE,
+   [ImagesKPI_Blob] BLOB,
+   [ImagesKPI_Blob_GXI] TEXT COLLATE NOCASE,
+   [ImagesKPI_Ext] TEXT COLLATE NOCASE,
+   [ImagesKPI_name] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [ImagesKPI_linea])
+);
+CREATE TABLE [ERPTipoAcceso] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccNom] TEXT COLLATE NOCASE,
+   [TipoAccEst] INTEGER,
+   [TipoAccTitle] TEXT COLLATE NOCASE,
+   [TipoAccSubTitle] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [TipoAccCod])
+);
+CREATE TABLE [ERPTipoAccesoObjetos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccObjNom] TEXT COLLATE NOCASE,
+   [TipoAccObjEst] INTEGER,
+   [TipoAccObjOrd] INTEGER,
+   PRIMARY KEY ([tbCountry], [TipoAccCod], [TipoAccObjCod])
+);
+CREATE TABLE [ERPUsuario] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [UsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [UsrName] TEXT COLLATE NOCASE,
+   [UsrEMail] TEXT COLLATE NOCASE,
+   [UsrEst] INTEGER,
+   [UsrXPss] TEXT COLLATE NOCASE,
+   [UsrxClave] TEXT COLLATE NOCASE,
+   [UsrPerfil] TEXT COLLATE NOCASE,
+   [UsrFono] TEXT COLLATE NOCASE,
+   [UsrUserCoreCodigo] TEXT COLLATE NOCASE,
+   [UsrFechaUltAcceso] DATE,
+   [UsrFechaActAcceso] DATE,
+   PRIMARY KEY ([tbCountry], [UsrCod])
+);
+CREATE TABLE [ERPUsuarioTipo] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [UsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [UsrTipAccEst] INTEGER,
+   PRIMARY KEY ([tbCountry], [UsrCod], [TipoAccCod])
+);
+CREATE TABLE [ERPUsuarioTipoObjeto] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [UsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [TipoAccObjUsuEst] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [UsrCod], [TipoAccCod], [TipoAccObjCod])
+);
+CREATE TABLE [Auditoria] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [AudId] INTEGER NOT NULL,
+   [AudPlataforma] INTEGER,
+   [AudModulo] TEXT COLLATE NOCASE,
+   [AudObs] TEXT COLLATE NOCASE,
+   [AudReg] TEXT COLLATE NOCASE,
+   [AudTabla] TEXT COLLATE NOCASE,
+   [AudTipoAud] TEXT COLLATE NOCASE,
+   [AudUsrCod] TEXT COLLATE NOCASE,
+   [AudVal_ant] TEXT COLLATE NOCASE,
+   [AudVal_nvo] TEXT COLLATE NOCASE,
+   [AudHora] TEXT COLLATE NOCASE,
+   [AudFecha] DATE,
+   [AudClave] TEXT COLLATE NOCASE,
+   [AudClase] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [AudId])
+);
+CREATE TABLE [tbParam] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ParCodigo] INTEGER NOT NULL,
+   [ParRutaProceso] TEXT COLLATE NOCASE,
+   [ParR14Ext] TEXT COLLATE NOCASE,
+   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParR14Ruta] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [ParCodigo])
+);
+CREATE TABLE [MarcasPaisModelos] (
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [GtiaModelo] TEXT COLLATE NOCASE NOT NULL,
+   [GtiaEstado] INTEGER,
+   PRIMARY KEY ([MarcaCodigo], [tbCountry], [GtiaModelo])
+);
+CREATE TABLE [Ciudad] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CiudadId] TEXT COLLATE NOCASE NOT NULL,
+   [CiudadDescripcion] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CiudadId])
+);
+CREATE TABLE [Comuna] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ComunaId] TEXT COLLATE NOCASE NOT NULL,
+   [ComunaDescripcion] TEXT COLLATE NOCASE,
+   [CiudadId] TEXT COLLATE NOCASE,
+   [CiudadDescripcion] TEXT COLLATE NOCASE,
+   [ComunaEvvorio] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [ComunaId])
+);
+CREATE TABLE [ActaEntrega] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [tbCountry] TEXT COLLATE NOCASE,
+   [Acta_RC13_FGNR] TEXT COLLATE NOCASE,
+   [Acta_R13_Correo] TEXT COLLATE NOCASE,
+   [Acta_RC13_Correo] TEXT COLLATE NOCASE,
+   [Acta_R13_Telefono] TEXT COLLATE NOCASE,
+   [Acta_RC13_Telefono] TEXT COLLATE NOCASE,
+   [Acta_R13_Celular] TEXT COLLATE NOCASE,
+   [Acta_RC13_Celular] TEXT COLLATE NOCASE,
+   [Acta_R13_Vendedor] INTEGER,
+   [Acta_RC13_Vendedor] INTEGER,
+   [Acta_R13_Tratamiento] TEXT COLLATE NOCASE,
+   [Acta_RC13_Tratamiento] TEXT COLLATE NOCASE,
+   [Acta_R13_ComunaEvvorio] INTEGER,
+   [Acta_RC13_ComunaEvvorio] INTEGER,
+   [Acta_R13_ComunaNombre] TEXT COLLATE NOCASE,
+   [Acta_RC13_ComunaNombre] TEXT COLLATE NOCASE,
+   [Acta_R13_ComunaId] TEXT COLLATE NOCASE,
+   [Acta_RC13_ComunaId] TEXT COLLATE NOCASE,
+   [Acta_R13_Ciudad] TEXT COLLATE NOCASE,
+   [Acta_RC13_Ciudad] TEXT COLLATE NOCASE,
+   [Acta_R13_Direccion] TEXT COLLATE NOCASE,
+   [Acta_R13_Apellidos] TEXT COLLATE NOCASE,
+   [Acta_R13_Nombres] TEXT COLLATE NOCASE,
+   [Acta_R13_NroCliente] TEXT COLLATE NOCASE,
+   [Acta_R13_IdCliente] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([Acta_TGT_FGNR])
+);
+CREATE TABLE [Datos_R14] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [R14_Fab] TEXT COLLATE NOCASE NOT NULL,
+   [R14_NroCom] TEXT COLLATE NOCASE NOT NULL,
+   [R14_Chassis] TEXT COLLATE NOCASE NOT NULL,
+   [R14_Tipo] TEXT COLLATE NOCASE,
+   [R14_CodModelo] TEXT COLLATE NOCASE,
+   [R14_DescModelo] TEXT COLLATE NOCASE,
+   [R14_Grupo] INTEGER,
+   [R14_Dealer] INTEGER,
+   [R14_DealerName] TEXT COLLATE NOCASE,
+   [R14_Agente] INTEGER,
+   [R14_Titulo] TEXT COLLATE NOCASE,
+   [R14_NNam] TEXT COLLATE NOCASE,
+   [R14_VNam] TEXT COLLATE NOCASE,
+   [R14_Ort] TEXT COLLATE NOCASE,
+   [R14_Srt] TEXT COLLATE NOCASE,
+   [R14_DuId] TEXT COLLATE NOCASE,
+   [R14_NroIco] TEXT COLLATE NOCASE,
+   [R14_Vendedor] INTEGER,
+   [R14_Usuario] TEXT COLLATE NOCASE,
+   [R14_UsuarioFechaIngreso] DATE,
+   [R14_UsuarioHoraIngreso] TEXT COLLATE NOCASE,
+   [R14_Fir] TEXT COLLATE NOCASE,
+   [R14_Fax] TEXT COLLATE NOCASE,
+   [R14_Han] TEXT COLLATE NOCASE,
+   [R14_Pri] TEXT COLLATE NOCASE,
+   [R14_Email] TEXT COLLATE NOCASE,
+   [R14_Fir2] TEXT COLLATE NOCASE,
+   [R14_Fax2] TEXT COLLATE NOCASE,
+   [R14_Han2] TEXT COLLATE NOCASE,
+   [R14_Pri2] TEXT COLLATE NOCASE,
+   [R14_Email2] TEXT COLLATE NOCASE,
+   [R14_CargaFecha] DATE,
+   [R14_CargaHora] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [R14_Fab], [R14_NroCom], [R14_Chassis])
+);

@@ -1,0 +1,7 @@
+// Stand-in for the runtime library: the context a program creates for itself.
+namespace GeneXus.Application
+{
+   public class GxContext : IGxContext
+   {
+   }
+}

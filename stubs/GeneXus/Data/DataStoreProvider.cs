@@ -1,0 +1,133 @@
+using System;
+using System.Globalization;
+using GeneXus.Application;
+using ParDef = GeneXus.ParDef;
+using Mono.Data.Sqlite;
+// Stand-in for the runtime library: runs the cursors of a data-store helper against its SQLite data
+// store. Statuses as callers test them: 0 ok, 1 duplicate key, 101 no row (end of data, or an update
+// or delete that touched no row).
+namespace GeneXus.Data.NTier
+{
+   public class DataStoreProvider : IDataStoreProvider
+   {
+      public const int DUPLICATE = 1;
+      public const int NOT_FOUND = 101;
+
+      readonly IGxContext context;
+      readonly IDataStoreHelper helper;
+      readonly ICursor[] cursors;
+      readonly object[][] buffers;
+      readonly int[] status;
+      readonly SqliteDataReader[] readers;
+
+      public DataStoreProvider(IGxContext context, IDataStoreHelper helper, object[][] buffers)
+      {
+         this.context = context;
+         this.helper = helper;
+         this.buffers = buffers;
+         cursors = helper.getCursors();
+         status = new int[cursors.Length];
+         readers = new SqliteDataReader[cursors.Length];
+      }
+
+      public SmartCacheProvider SmartCacheProvider { get; } = new SmartCacheProvider();
+
+      public void execute(int cursor, object[] parms)
+      {
+         close(cursor);
+         ICursor c = cursors[cursor];
+         GxDataStore store = (GxDataStore)context.GetDataStore(helper.getDataStoreName());
+         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(c.Def.Stmt), store.Connection);
+         Bind(cmd, c.Def, parms);
+         try
+         {
+            if (c.IsSelect)
+            {
+               readers[cursor] = cmd.ExecuteReader();
+               readNext(cursor);
+            }
+            else
+            {
+               status[cursor] = cmd.ExecuteNonQuery() == 0 ? NOT_FOUND : 0;
+               cmd.Dispose();
+            }
+         }
+         catch (SqliteException e) when (e.ErrorCode == SQLiteErrorCode.Constraint && !c.IsSelect)
+         {
+            status[cursor] = DUPLICATE;
+            cmd.Dispose();
+         }
+         catch (SqliteException e)
+         {
+            cmd.Dispose();
+            throw new InvalidOperationException("Cursor " + c.Def.Name + " failed: " + e.Message, e);
+         }
+      }
+
+      public void readNext(int cursor)
+      {
+         SqliteDataReader reader = readers[cursor];
+         if (reader != null && reader.Read())
+         {
+            helper.getResults(cursor, new FieldGetter(reader), buffers[cursor]);
+            status[cursor] = 0;
+         }
+         else
+            status[cursor] = NOT_FOUND;
+      }
+
+      public int getStatus(int cursor)
+      {
+         return status[cursor];
+      }
+
+      public void close(int cursor)
+      {
+         if (readers[cursor] != null)
+         {
+            readers[cursor].Dispose();
+            readers[cursor] = null;
+         }
+      }
+
+      static void Bind(SqliteCommand cmd, GeneXus.Data.NTier.ADO.CursorDef def, object[] parms)
+      {
+         if (def.ParmBinds == null)
+            return;
+         int vi = 0;
+         foreach (ParDef p in def.ParmBinds)
+         {
+            bool isNull = p.Nullable && (bool)parms[vi++];
+            object value = parms[vi++];
+            string name = p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
+            object dbValue = isNull ? DBNull.Value : ToDb(p, value);
+            if (cmd.Parameters.Contains(name))
+               cmd.Parameters[name].Value = dbValue;
+            else
+               cmd.Parameters.Add(new SqliteParameter(name, dbValue));
+         }
+      }
+
+      public static object ToDb(ParDef p, object value)
+      {
+         switch (value)
+         {
+            case null:
+               return DBNull.Value;
+            case string s:
+               return p.Type == GXType.LongVarChar || p.Type == GXType.NText || p.Type == GXType.Text ? s : s.TrimEnd();
+            case bool b:
+               return b ? 1 : 0;
+            case decimal m:
+               return m == decimal.Truncate(m) ? (object)(long)m : (double)m;
+            case DateTime d:
+               if (d.Year < 1753)
+                  d = new DateTime(1753, 1, 1);
+               return p.Type == GXType.Date ? d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)
+                                            : d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            default:
+               return value;
+         }
+      }
+   }
+}

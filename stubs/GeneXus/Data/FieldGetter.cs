@@ -1,0 +1,49 @@
+using System;
+using System.Data;
+using System.Globalization;
+// Stand-in for the runtime library: reads a row of a SQLite data reader the way SQL Server hands
+// values back (fixed-length strings padded with blanks, NULL read as the type's empty value).
+namespace GeneXus.Data.NTier
+{
+   public class FieldGetter : IFieldGetter
+   {
+      readonly IDataRecord row;
+      public FieldGetter(IDataRecord row)
+      {
+         this.row = row;
+      }
+      object Value(int id)
+      {
+         object v = row.GetValue(id - 1);
+         return v is DBNull ? null : v;
+      }
+      public bool wasNull(int id)
+      {
+         return Value(id) == null;
+      }
+      public string getVarchar(int id)
+      {
+         object v = Value(id);
+         return v == null ? "" : Convert.ToString(v, CultureInfo.InvariantCulture);
+      }
+      public string getString(int id, int size)
+      {
+         return getVarchar(id).PadRight(size);
+      }
+      public short getShort(int id)
+      {
+         return (short)Number(id);
+      }
+      public int getInt(int id)
+      {
+         return (int)Number(id);
+      }
+      decimal Number(int id)
+      {
+         object v = Value(id);
+         if (v == null || (v is string s && s.Trim().Length == 0))
+            return 0;
+         return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+      }
+   }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Mono.Data.Sqlite;
+using GeneXus.Configuration;
+// Stand-in for the runtime library: one data store as a SQLite file <DataDir>/<name>.db. A file that
+// does not exist yet is created from <SchemaDir>/<name>.sql. Statements commit as they run.
+namespace GeneXus.Data
+{
+   public class GxDataStore : IGxDataStore
+   {
+      SqliteConnection connection;
+      public GxDataStore(string name)
+      {
+         Name = name;
+      }
+      public string Name { get; }
+      public string FileName => Path.Combine(Settings.Path("DataDir", "data"), Name.ToLowerInvariant() + ".db");
+
+      static readonly object createLock = new object();
+      public SqliteConnection Connection
+      {
+         get
+         {
+            if (connection == null)
+            {
+               lock (createLock)
+               {
+                  bool create = !File.Exists(FileName);
+                  if (create)
+                     Directory.CreateDirectory(Path.GetDirectoryName(FileName));
+                  connection = new SqliteConnection("Data Source=" + FileName + ";Version=3;DefaultTimeout=30");
+                  connection.Open();
+                  Run("PRAGMA busy_timeout=30000");
+                  if (create)
+                     Run(File.ReadAllText(Path.Combine(Settings.Path("SchemaDir", "db"), Name.ToLowerInvariant() + ".sql")));
+               }
+            }
+            return connection;
+         }
+      }
+      void Run(string sql)
+      {
+         using (SqliteCommand cmd = new SqliteCommand(sql, connection))
+            cmd.ExecuteNonQuery();
+      }
+      public void Close()
+      {
+         if (connection != null)
+         {
+            connection.Close();
+            connection = null;
+         }
+      }
+   }
+}

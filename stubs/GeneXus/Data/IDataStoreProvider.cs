@@ -1,0 +1,12 @@
+// Stand-in for the runtime library: runs a helper's cursors for a program.
+namespace GeneXus.Data.NTier
+{
+   public interface IDataStoreProvider
+   {
+      void execute(int cursor, object[] parms);
+      void readNext(int cursor);
+      int getStatus(int cursor);
+      void close(int cursor);
+      SmartCacheProvider SmartCacheProvider { get; }
+   }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the runtime library: reads the columns of the current row, 1-based.
+namespace GeneXus.Data.NTier
+{
+   public interface IFieldGetter
+   {
+      string getString(int id, int size);
+      string getVarchar(int id);
+      short getShort(int id);
+      int getInt(int id);
+      bool wasNull(int id);
+   }
+}

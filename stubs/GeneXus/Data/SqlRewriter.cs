@@ -1,0 +1,36 @@
+using System.Text.RegularExpressions;
+// Stand-in for the runtime library: the one place where SQL Server forms that SQLite does not take
+// are rewritten. Everything else in the given SQL reaches SQLite as written.
+namespace GeneXus.Data
+{
+   public static class SqlRewriter
+   {
+      static readonly Regex TableHint = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK)\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex Top = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s+(\d+|@\w+)\s+", RegexOptions.IgnoreCase);
+      static readonly Regex ConvertEmptyDate = new Regex(@"convert\(\s*DATETIME\s*,\s*'17530101'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex ConvertType = new Regex(@"convert\(\s*(int|bit|varbinary\(\d+\)|n?char\(\d+\)|n?varchar\(\d+\))\s*,\s*([^()]+?)\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex MaxSize = new Regex(@"\(\s*MAX\s*\)", RegexOptions.IgnoreCase);
+
+      public static string Rewrite(string sql)
+      {
+         sql = TableHint.Replace(sql, "");
+         Match top = Top.Match(sql);
+         if (top.Success)
+            sql = "SELECT " + top.Groups[1].Value + sql.Substring(top.Length).TrimEnd() + " LIMIT " + top.Groups[2].Value;
+         sql = ConvertEmptyDate.Replace(sql, "'1753-01-01'");
+         sql = ConvertType.Replace(sql, m => "CAST(" + m.Groups[2].Value + " AS " + Affinity(m.Groups[1].Value) + ")");
+         sql = MaxSize.Replace(sql, "");
+         return sql;
+      }
+
+      static string Affinity(string type)
+      {
+         type = type.ToLowerInvariant();
+         if (type == "int" || type == "bit")
+            return "INTEGER";
+         if (type.StartsWith("varbinary"))
+            return "BLOB";
+         return "TEXT";
+      }
+   }
+}

@@ -1,0 +1,12 @@
+using GeneXus.Data.NTier.ADO;
+// Stand-in for the runtime library: an insert, update or delete.
+namespace GeneXus.Data.NTier
+{
+   public class UpdateCursor : Cursor
+   {
+      public UpdateCursor(CursorDef def) : base(def)
+      {
+      }
+      public override bool IsSelect => false;
+   }
+}

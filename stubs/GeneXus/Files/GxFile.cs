@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using System.Linq;
+// Stand-in for the runtime library: a file. The programs were written for a file system that ignores
+// case (they upper-case whole paths), so a path that does not exist as written is looked up folder by
+// folder ignoring case.
+namespace GeneXus.Utils
+{
+   public class GxFile
+   {
+      readonly string baseDirectory;
+      public GxFile(string baseDirectory)
+      {
+         this.baseDirectory = baseDirectory;
+      }
+      public string Source { get; set; } = "";
+
+      public string GetAbsoluteName()
+      {
+         return Path.GetFullPath(Path.Combine(baseDirectory ?? "", Source));
+      }
+
+      public void Copy(string target)
+      {
+         string to = Resolve(Path.Combine(Path.GetDirectoryName(GetAbsoluteName()), target));
+         string from = GetAbsoluteName();
+         if (!string.Equals(from, to, StringComparison.Ordinal))
+            File.Copy(from, to, true);
+      }
+
+      public void Delete()
+      {
+         File.Delete(GetAbsoluteName());
+      }
+
+      public static string Resolve(string path)
+      {
+         path = path.Replace('\\', Path.DirectorySeparatorChar);
+         if (File.Exists(path) || Directory.Exists(path))
+            return path;
+         string dir = Path.GetDirectoryName(path);
+         if (string.IsNullOrEmpty(dir) || dir == path)
+            return path;
+         dir = Resolve(dir);
+         string name = Path.GetFileName(path);
+         if (Directory.Exists(dir))
+         {
+            string match = Directory.EnumerateFileSystemEntries(dir)
+               .FirstOrDefault(e => string.Equals(Path.GetFileName(e), name, StringComparison.OrdinalIgnoreCase));
+            if (match != null)
+               return match;
+         }
+         return Path.Combine(dir, name);
+      }
+   }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+// Stand-in for the runtime library: the delimited-file reader (dfr*) programs import with. A record
+// is a line; its fields are split by the separator, a field may be enclosed in the delimiter.
+// Each call returns 0 when it worked and -1 when there is no file, record or field left.
+namespace GeneXus.Utils
+{
+   public class GxFileIO
+   {
+      string[] lines;
+      int line;
+      List<string> fields;
+      int field;
+      string separator, delimiter;
+
+      public short dfropen(string fileName, int recordLength, string separator, string delimiter, string encoding)
+      {
+         try
+         {
+            string path = GxFile.Resolve(fileName);
+            lines = File.ReadAllLines(path, Encoding.GetEncoding(encoding));
+         }
+         catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+         {
+            lines = null;
+            return -1;
+         }
+         this.separator = string.IsNullOrEmpty(separator) ? "," : separator;
+         this.delimiter = delimiter ?? "";
+         line = -1;
+         fields = null;
+         return 0;
+      }
+
+      public short dfrnext()
+      {
+         if (lines == null || line + 1 >= lines.Length)
+         {
+            fields = null;
+            return -1;
+         }
+         line++;
+         fields = Split(lines[line]);
+         field = 0;
+         return 0;
+      }
+
+      public short dfrgtxt(out string value, int length)
+      {
+         value = "";
+         if (fields == null || field >= fields.Count)
+            return -1;
+         value = fields[field++];
+         if (value.Length > length)
+            value = value.Substring(0, length);
+         return 0;
+      }
+
+      public short dfrgnum(out decimal value)
+      {
+         value = 0;
+         if (fields == null || field >= fields.Count)
+            return -1;
+         value = NumberUtil.Val(fields[field++], ".");
+         return 0;
+      }
+
+      public short dfrclose()
+      {
+         lines = null;
+         fields = null;
+         return 0;
+      }
+
+      List<string> Split(string record)
+      {
+         List<string> result = new List<string>();
+         StringBuilder current = new StringBuilder();
+         bool quoted = false;
+         for (int i = 0; i < record.Length; i++)
+         {
+            if (delimiter.Length > 0 && string.CompareOrdinal(record, i, delimiter, 0, delimiter.Length) == 0)
+            {
+               quoted = !quoted;
+               i += delimiter.Length - 1;
+            }
+            else if (!quoted && string.CompareOrdinal(record, i, separator, 0, separator.Length) == 0)
+            {
+               result.Add(current.ToString());
+               current.Clear();
+               i += separator.Length - 1;
+            }
+            else
+               current.Append(record[i]);
+         }
+         result.Add(current.ToString());
+         return result;
+      }
+   }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the runtime library: namespaces the programs name in using directives although the
+// stand-in holds nothing the compiled programs call in them. A namespace exists for a using only
+// when a type is in it, so each holds one empty marker.
+namespace GeneXus.Web { static class Namespace { } }
+namespace GeneXus.HttpHandler { static class Namespace { } }
+namespace GeneXus.Services { static class Namespace { } }
+namespace GxClasses.Web { static class Namespace { } }
+namespace GeneXus.Storage { static class Namespace { } }
+namespace GeneXus.XML { static class Namespace { } }
+namespace GeneXus.Base { static class Namespace { } }
+namespace GeneXus.Resources { static class Namespace { } }
+namespace GeneXus.Context { static class Namespace { } }
+namespace GeneXus.Security { static class Namespace { } }

@@ -1,0 +1,29 @@
+using System;
+using System.Net;
+using System.ServiceModel.Web;
+using GeneXus.Application;
+// Stand-in for the runtime library: the base of the REST services (WCF). Each call works in a context
+// of its own, which Cleanup closes; an error becomes a 500 answer carrying its message.
+namespace GeneXus.Utils
+{
+   public abstract class GxRestService
+   {
+      protected IGxContext context = new GxContext();
+      protected bool RunAsMain => false;
+
+      protected bool ProcessHeaders(string serviceName)
+      {
+         return true;
+      }
+
+      protected void WebException(Exception e)
+      {
+         throw new WebFaultException<string>(e.Message, HttpStatusCode.InternalServerError);
+      }
+
+      protected void Cleanup()
+      {
+         context.CloseConnections();
+      }
+   }
+}

@@ -1,0 +1,13 @@
+using System;
+using GeneXus.Application;
+// Stand-in for the runtime library: date functions.
+namespace GeneXus.Utils
+{
+   public static class DateTimeUtil
+   {
+      public static DateTime Today(IGxContext context)
+      {
+         return DateTime.Today;
+      }
+   }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Text;
+using GeneXus.Application;
+// Stand-in for the runtime library: a collection of SDT items. Add with index 0 appends, otherwise
+// inserts before the 1-based position.
+namespace GeneXus.Utils
+{
+   public class GXBaseCollection<T> where T : GxUserType
+   {
+      readonly List<T> items = new List<T>();
+      public GXBaseCollection(IGxContext context, string itemName, string nameSpace)
+      {
+      }
+      public void Add(T item, int index)
+      {
+         if (index <= 0 || index > items.Count)
+            items.Add(item);
+         else
+            items.Insert(index - 1, item);
+      }
+      public string ToJSonString(bool includeState)
+      {
+         StringBuilder sb = new StringBuilder("[");
+         foreach (T item in items)
+         {
+            if (sb.Length > 1)
+               sb.Append(',');
+            sb.Append(item.ToJSonString(includeState));
+         }
+         return sb.Append(']').ToString();
+      }
+   }
+}
