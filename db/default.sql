@@ -188,3 +188,32 @@ CREATE TABLE [Datos_R14] (
    [R14_CargaHora] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [R14_Fab], [R14_NroCom], [R14_Chassis])
 );
+CREATE TABLE [ERPCorreos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CorreosCodigo] INTEGER NOT NULL,
+   [CorreosDescripcion] TEXT COLLATE NOCASE,
+   [CorreosServidor] TEXT COLLATE NOCASE,
+   [CorreosPort] INTEGER,
+   [CorreosUser] TEXT COLLATE NOCASE,
+   [CorreosPassword] TEXT COLLATE NOCASE,
+   [CorreosAutentificacion] INTEGER,
+   [CorreosSecurity] INTEGER,
+   [CorreosDeName] TEXT COLLATE NOCASE,
+   [CorreosDeMail] TEXT COLLATE NOCASE,
+   [CorreosEstado] INTEGER,
+   [CorreosPath] TEXT COLLATE NOCASE,
+   [CorreosAsunto] TEXT COLLATE NOCASE,
+   [CorreosBody] TEXT COLLATE NOCASE,
+   [CorreosPie] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CorreosCodigo])
+);
+CREATE TABLE [ERPCorreosPara] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CorreosCodigo] INTEGER NOT NULL,
+   [CorreosLineaUser] TEXT COLLATE NOCASE NOT NULL,
+   [CorreosLineaPara] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CorreosCodigo], [CorreosLineaUser])
+);
+-- The mail procedures of some parts name the mail tables Correos / CorreosLinea: the same rows.
+CREATE VIEW [Correos] AS SELECT * FROM [ERPCorreos];
+CREATE VIEW [CorreosLinea] AS SELECT * FROM [ERPCorreosPara];

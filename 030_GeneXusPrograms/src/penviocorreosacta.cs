@@ -16,6 +16,7 @@ using GeneXus.Http.Client;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Storage;
 using GeneXus.Mail;
 namespace GeneXus.Programs {

@@ -11,3 +11,8 @@ namespace GeneXus.Base { static class Namespace { } }
 namespace GeneXus.Resources { static class Namespace { } }
 namespace GeneXus.Context { static class Namespace { } }
 namespace GeneXus.Security { static class Namespace { } }
+namespace GeneXus.Cache { static class Namespace { } }
+namespace GeneXus.Http.Client { static class Namespace { } }
+namespace GeneXus.Http.Server { static class Namespace { } }
+namespace GeneXus.Db.DataHandler { static class Namespace { } }
+namespace GeneXus.Printer { static class Namespace { } }

@@ -40,6 +40,25 @@ namespace GeneXus.Application
       {
       }
 
+      public void SetDefaultTheme(string theme)
+      {
+      }
+
+      // A submitted program's own context starts from the caller's session.
+      public void SetSubmitInitialConfig(IGxContext caller)
+      {
+         session = caller.GetSession();
+      }
+
+      // 1 when the file exists (a relative path is taken from the physical path), else 0.
+      public int FileExists(string fileName)
+      {
+         if (string.IsNullOrWhiteSpace(fileName))
+            return 0;
+         string path = fileName.Replace('\\', '/');
+         return File.Exists(GxFile.Resolve(Path.IsPathRooted(path) ? path : Path.Combine(GetPhysicalPath(), path))) ? 1 : 0;
+      }
+
       // A batch program's progress line, on standard output.
       public void StatusMessage(string message)
       {

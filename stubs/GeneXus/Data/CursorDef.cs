@@ -10,12 +10,20 @@ namespace GeneXus.Data.NTier.ADO
          Name = name;
          Stmt = stmt;
          ErrMask = errMask;
-         ParmBinds = parmBinds;
+         ParmBinds = parmBinds == null ? null : System.Array.ConvertAll(parmBinds, OldFormParDef);
       }
       public CursorDef(string name, string stmt, bool current, GxErrorMask errMask, bool hold, IDataStoreHelper parent,
                        object[] parmBinds, int blockSize, int cacheFrequency, bool hasNested, bool isForFirst)
          : this(name, stmt, errMask, parmBinds)
       {
+      }
+      // Older helpers declare a parameter as { name, SqlDbType, length, scale }: taken as a ParDef.
+      static object OldFormParDef(object p)
+      {
+         if (!(p is object[] a))
+            return p;
+         System.Enum.TryParse(a[1].ToString(), out GXType type);
+         return new GeneXus.ParDef((string)a[0], type, System.Convert.ToInt32(a[2]), System.Convert.ToInt32(a[3]));
       }
       public string Name { get; }
       public string Stmt { get; }

@@ -26,6 +26,10 @@ namespace GeneXus.Data.NTier
          object v = Value(id);
          return v == null ? "" : Convert.ToString(v, CultureInfo.InvariantCulture);
       }
+      public string getLongVarchar(int id)
+      {
+         return getVarchar(id);
+      }
       public string getString(int id, int size)
       {
          return getVarchar(id).PadRight(size);

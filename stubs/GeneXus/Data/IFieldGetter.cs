@@ -5,6 +5,7 @@ namespace GeneXus.Data.NTier
    {
       string getString(int id, int size);
       string getVarchar(int id);
+      string getLongVarchar(int id);
       short getShort(int id);
       int getInt(int id);
       bool wasNull(int id);

@@ -28,6 +28,11 @@ namespace GeneXus.Utils
             File.Copy(from, to, true);
       }
 
+      public bool Exists()
+      {
+         return !string.IsNullOrWhiteSpace(Source) && File.Exists(Resolve(GetAbsoluteName()));
+      }
+
       public void Delete()
       {
          File.Delete(GetAbsoluteName());

@@ -49,5 +49,18 @@ namespace GeneXus.Procedure
       protected void ExitApp()
       {
       }
+      protected void exitApplication()
+      {
+      }
+      // A work item that runs under the caller's culture.
+      protected System.Threading.WaitCallback PropagateCulture(System.Threading.WaitCallback callback)
+      {
+         System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+         return state =>
+         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            callback(state);
+         };
+      }
    }
 }

@@ -9,5 +9,10 @@ namespace GeneXus.Utils
          Thread.Sleep(seconds * 1000);
          return 0;
       }
+      // The program's event log: standard error.
+      public static void SaveToEventLog(string source, System.Exception e)
+      {
+         System.Console.Error.WriteLine(source + ": " + e);
+      }
    }
 }

@@ -46,6 +46,10 @@ namespace GeneXus.Utils
             return 0;
          return s.IndexOf(sub ?? "", start, StringComparison.Ordinal) + 1;
       }
+      public static string NewLine()
+      {
+         return "\r\n";
+      }
       // The number right-aligned in a field of the given length, rounded to the given decimals.
       public static string Str(decimal value, int length, int decimals)
       {
