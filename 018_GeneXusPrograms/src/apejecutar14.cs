@@ -394,7 +394,7 @@ namespace GeneXus.Programs {
           };
           Object[] prmP001K3;
           prmP001K3 = new Object[] {
-          new ParDef("AV8tbcountry",GXType.Char,50,0){Nullable=true}
+          new ParDef("AV8tbcountry",GXType.Char,50,0)
           };
           // Both queries read with NOLOCK, so they may see rows that are not yet committed.
           def= new CursorDef[] {
