@@ -129,10 +129,9 @@ namespace GeneXus.Mail
          string boundary = "=_" + Guid.NewGuid().ToString("N");
          StringBuilder m = new StringBuilder();
          m.Append("From: ").Append(msg.From).Append("\r\n");
-         if (msg.To.Count > 0)
-            m.Append("To: ").Append(string.Join(", ", msg.To)).Append("\r\n");
-         if (msg.CC.Count > 0)
-            m.Append("Cc: ").Append(string.Join(", ", msg.CC)).Append("\r\n");
+         foreach (var list in new[] { Tuple.Create("To", msg.To), Tuple.Create("Cc", msg.CC) })
+            if (list.Item2.Any(r => !string.IsNullOrWhiteSpace(r.Address)))
+               m.Append(list.Item1).Append(": ").Append(string.Join(", ", list.Item2.Where(r => !string.IsNullOrWhiteSpace(r.Address)))).Append("\r\n");
          m.Append("Subject: ").Append(GXMailMessage.EncodeHeader(msg.Subject ?? "")).Append("\r\n");
          m.Append("Date: ").Append(DateTime.Now.ToString("ddd, dd MMM yyyy HH:mm:ss ", System.Globalization.CultureInfo.InvariantCulture))
           .Append(DateTime.Now.ToString("zzz").Replace(":", "")).Append("\r\n");
