@@ -1,9 +1,12 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using Mono.Data.Sqlite;
-// Test helpers: a fresh data folder per test, the launcher run as a person runs it, and SQL reads of
-// the resulting database.
+// Test helpers: a fresh data folder per test, the launcher and the web host run as a person runs them,
+// and SQL reads of the resulting database.
 namespace Tests
 {
    public sealed class TempData : IDisposable
@@ -64,6 +67,42 @@ namespace Tests
             p.WaitForExit();
             return p.ExitCode;
          }
+      }
+   }
+
+   // The web host (`mono web/bin/webhost.exe <port>`) on a free loopback port, with the environment of
+   // the test (make the TempData first); Url(path) addresses it; Dispose stops it.
+   public sealed class WebHost : IDisposable
+   {
+      readonly Process process;
+      public int Port { get; }
+      public WebHost()
+      {
+         TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+         free.Start();
+         Port = ((IPEndPoint)free.LocalEndpoint).Port;
+         free.Stop();
+         ProcessStartInfo psi = new ProcessStartInfo("mono", Path.Combine(Repo.Bin, "webhost.exe") + " " + Port)
+         {
+            UseShellExecute = false,
+            RedirectStandardOutput = true,
+         };
+         psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+         process = Process.Start(psi);
+         process.StandardOutput.ReadLine();
+         for (int i = 0; i < 100; i++)
+         {
+            try { using (new TcpClient("127.0.0.1", Port)) return; }
+            catch (SocketException) { Thread.Sleep(100); }
+         }
+         Dispose();
+         throw new InvalidOperationException("The web host did not start on port " + Port);
+      }
+      public string Url(string path) => "http://127.0.0.1:" + Port + "/" + path;
+      public void Dispose()
+      {
+         try { process.Kill(); process.WaitForExit(); } catch (InvalidOperationException) { }
+         process.Dispose();
       }
    }
 }
