@@ -105,6 +105,7 @@ CREATE TABLE [MarcasPaisModelos] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [GtiaModelo] TEXT COLLATE NOCASE NOT NULL,
    [GtiaEstado] INTEGER,
+   [Cupones_ID] TEXT COLLATE NOCASE,
    PRIMARY KEY ([MarcaCodigo], [tbCountry], [GtiaModelo])
 );
 CREATE TABLE [Ciudad] (
@@ -187,4 +188,63 @@ CREATE TABLE [Datos_R14] (
    [R14_CargaFecha] DATE,
    [R14_CargaHora] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [R14_Fab], [R14_NroCom], [R14_Chassis])
+);
+CREATE TABLE [AGENTE] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [RZAGENTE] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
+);
+CREATE TABLE [AGENTECorreos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteCorreoId] INTEGER NOT NULL,
+   [AgenteCorreoGtia] TEXT COLLATE NOCASE,
+   [AgenteCorreoGtia2] TEXT COLLATE NOCASE,
+   [AgenteCorreoGtia3] TEXT COLLATE NOCASE,
+   [AgenteCorreoGtia4] TEXT COLLATE NOCASE,
+   [AgenteCorreoGtia5] TEXT COLLATE NOCASE,
+   [AgenteCorreoGtia6] TEXT COLLATE NOCASE,
+   [AgenteCorreoGtia7] TEXT COLLATE NOCASE,
+   [AgenteCorreoPDF] TEXT COLLATE NOCASE,
+   [AgenteCorreoCedula] TEXT COLLATE NOCASE,
+   [AgenteCorreoFoto] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteCorreoId])
+);
+CREATE TABLE [Marcas] (
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaDescripcion] TEXT COLLATE NOCASE,
+   [MarcaEstado] INTEGER,
+   PRIMARY KEY ([MarcaCodigo])
+);
+CREATE TABLE [AccesoriosCupon] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupNombre] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [AccCupCodigo])
+);
+CREATE TABLE [AccesoriosCuponMarcas] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupMarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [AccCupCodigo], [AccCupMarcaCodigo])
+);
+CREATE TABLE [Cupones] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [Cupones_ID] TEXT COLLATE NOCASE NOT NULL,
+   [Cupones_Descripcion] TEXT COLLATE NOCASE,
+   [Cupones_Estado] TEXT COLLATE NOCASE,
+   [Cupones_FechaDesde] DATE,
+   [Cupones_FechaHasta] DATE,
+   [Cupones_MarcaCodigo] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [Cupones_ID])
+);
+CREATE TABLE [CuponesAccesorios] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [Cupones_ID] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupMarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupDescuento] INTEGER,
+   [AccCupDetEstado] INTEGER,
+   PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
