@@ -44,9 +44,8 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoGtia.WebTags = "";
 			chkAgenteCorreoGtia.Caption = "";
 			AssignProp("", false, chkAgenteCorreoGtia_Internalname, "TitleCaption", chkAgenteCorreoGtia.Caption, true);
-			// The checked value is "N", so a ticked box stores "N". Inverting it would flip every
-			// stored option.
-			chkAgenteCorreoGtia.CheckedValue = "N" ;
+			// The checked value is "S", so a ticked box stores "S" and a clear one "N".
+			chkAgenteCorreoGtia.CheckedValue = "S" ;
 			// RTrim means a value of only spaces counts as blank and also gets the "N" default.
 			// Clearing the null flag makes "N" get stored instead of null.
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A858AgenteCorreoGtia)) )
@@ -61,7 +60,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoGtia2.WebTags = "";
 			chkAgenteCorreoGtia2.Caption = "";
 			AssignProp("", false, chkAgenteCorreoGtia2_Internalname, "TitleCaption", chkAgenteCorreoGtia2.Caption, true);
-			chkAgenteCorreoGtia2.CheckedValue = "N" ;
+			chkAgenteCorreoGtia2.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A859AgenteCorreoGtia2)) )
 			{
 				A859AgenteCorreoGtia2 = "N";
@@ -72,7 +71,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoGtia4.WebTags = "";
 			chkAgenteCorreoGtia4.Caption = "";
 			AssignProp("", false, chkAgenteCorreoGtia4_Internalname, "TitleCaption", chkAgenteCorreoGtia4.Caption, true);
-			chkAgenteCorreoGtia4.CheckedValue = "N" ;
+			chkAgenteCorreoGtia4.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A1002AgenteCorreoGtia4)) )
 			{
 				A1002AgenteCorreoGtia4 = "N";
@@ -83,7 +82,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoGtia6.WebTags = "";
 			chkAgenteCorreoGtia6.Caption = "";
 			AssignProp("", false, chkAgenteCorreoGtia6_Internalname, "TitleCaption", chkAgenteCorreoGtia6.Caption, true);
-			chkAgenteCorreoGtia6.CheckedValue = "N" ;
+			chkAgenteCorreoGtia6.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A1004AgenteCorreoGtia6)) )
 			{
 				A1004AgenteCorreoGtia6 = "N";
@@ -94,7 +93,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoPDF.WebTags = "";
 			chkAgenteCorreoPDF.Caption = "";
 			AssignProp("", false, chkAgenteCorreoPDF_Internalname, "TitleCaption", chkAgenteCorreoPDF.Caption, true);
-			chkAgenteCorreoPDF.CheckedValue = "N" ;
+			chkAgenteCorreoPDF.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A860AgenteCorreoPDF)) )
 			{
 				A860AgenteCorreoPDF = "N";
@@ -105,7 +104,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoGtia3.WebTags = "";
 			chkAgenteCorreoGtia3.Caption = "";
 			AssignProp("", false, chkAgenteCorreoGtia3_Internalname, "TitleCaption", chkAgenteCorreoGtia3.Caption, true);
-			chkAgenteCorreoGtia3.CheckedValue = "N" ;
+			chkAgenteCorreoGtia3.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A878AgenteCorreoGtia3)) )
 			{
 				A878AgenteCorreoGtia3 = "N";
@@ -116,7 +115,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoGtia5.WebTags = "";
 			chkAgenteCorreoGtia5.Caption = "";
 			AssignProp("", false, chkAgenteCorreoGtia5_Internalname, "TitleCaption", chkAgenteCorreoGtia5.Caption, true);
-			chkAgenteCorreoGtia5.CheckedValue = "N" ;
+			chkAgenteCorreoGtia5.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A1003AgenteCorreoGtia5)) )
 			{
 				A1003AgenteCorreoGtia5 = "N";
@@ -127,7 +126,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoGtia7.WebTags = "";
 			chkAgenteCorreoGtia7.Caption = "";
 			AssignProp("", false, chkAgenteCorreoGtia7_Internalname, "TitleCaption", chkAgenteCorreoGtia7.Caption, true);
-			chkAgenteCorreoGtia7.CheckedValue = "N" ;
+			chkAgenteCorreoGtia7.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A1005AgenteCorreoGtia7)) )
 			{
 				A1005AgenteCorreoGtia7 = "N";
@@ -138,7 +137,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoFoto.WebTags = "";
 			chkAgenteCorreoFoto.Caption = "";
 			AssignProp("", false, chkAgenteCorreoFoto_Internalname, "TitleCaption", chkAgenteCorreoFoto.Caption, true);
-			chkAgenteCorreoFoto.CheckedValue = "N" ;
+			chkAgenteCorreoFoto.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A862AgenteCorreoFoto)) )
 			{
 				A862AgenteCorreoFoto = "N";
@@ -149,7 +148,7 @@ namespace GeneXus.Programs {
 			chkAgenteCorreoCedula.WebTags = "";
 			chkAgenteCorreoCedula.Caption = "";
 			AssignProp("", false, chkAgenteCorreoCedula_Internalname, "TitleCaption", chkAgenteCorreoCedula.Caption, true);
-			chkAgenteCorreoCedula.CheckedValue = "N" ;
+			chkAgenteCorreoCedula.CheckedValue = "S" ;
 			if ( IsIns() && String.IsNullOrEmpty(StringUtil.RTrim( A861AgenteCorreoCedula)) )
 			{
 				A861AgenteCorreoCedula = "N";

@@ -38,14 +38,6 @@ namespace GeneXus.Data.NTier
       {
          return (int)Number(id);
       }
-      public DateTime getGXDate(int id)
-      {
-         object v = Value(id);
-         if (v == null || (v is string s && s.Trim().Length == 0))
-            return DateTime.MinValue;
-         DateTime d = v is DateTime dt ? dt : DateTime.Parse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
-         return d.Date <= new DateTime(1753, 1, 1) ? DateTime.MinValue : d.Date;
-      }
       decimal Number(int id)
       {
          object v = Value(id);

@@ -8,6 +8,5 @@ namespace GeneXus.Data.NTier
       short getShort(int id);
       int getInt(int id);
       bool wasNull(int id);
-      System.DateTime getGXDate(int id);
    }
 }

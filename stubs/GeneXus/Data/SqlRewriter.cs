@@ -5,11 +5,11 @@ namespace GeneXus.Data
 {
    public static class SqlRewriter
    {
+      static readonly Regex OptionHint = new Regex(@"\s+OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex TableHint = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Top = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s+(\d+|@\w+)\s+", RegexOptions.IgnoreCase);
       static readonly Regex ConvertEmptyDate = new Regex(@"convert\(\s*DATETIME\s*,\s*'17530101'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertType = new Regex(@"convert\(\s*(int|bit|varbinary\(\d+\)|n?char\(\d+\)|n?varchar\(\d+\))\s*,\s*([^()]+?)\s*\)", RegexOptions.IgnoreCase);
-      static readonly Regex OptionHint = new Regex(@"\s+OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex MaxSize = new Regex(@"\(\s*MAX\s*\)", RegexOptions.IgnoreCase);
 
       public static string Rewrite(string sql)
