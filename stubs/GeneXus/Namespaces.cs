@@ -11,3 +11,8 @@ namespace GeneXus.Base { static class Namespace { } }
 namespace GeneXus.Resources { static class Namespace { } }
 namespace GeneXus.Context { static class Namespace { } }
 namespace GeneXus.Security { static class Namespace { } }
+namespace GeneXus.Mail { static class Namespace { } }
+namespace GeneXus.Mime { static class Namespace { } }
+namespace GeneXus.Reorg { static class Namespace { } }
+namespace GeneXus.Search { static class Namespace { } }
+namespace GeneXus.Web.Security { static class Namespace { } }

@@ -1,12 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
+using System.Web;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;
 // Stand-in for the runtime library: what a program's context holds (data stores, messages, session,
 // local formats, files). It is the base of GxContext, which holds no more.
+// In a web request it also holds the request (HttpContext): the session is then ASP.NET's session,
+// cookies are the request's and the response's, and what a page writes is kept until the request
+// ends (see GeneXus.Http.GXHttpHandler).
 namespace GeneXus.Application
 {
    public abstract class IGxContext
@@ -48,7 +53,7 @@ namespace GeneXus.Application
 
       public virtual IGxSession GetSession()
       {
-         return session ?? (session = new GxSession());
+         return session ?? (session = HttpContext?.Session != null ? (IGxSession)new GxWebSession(HttpContext.Session) : new GxSession());
       }
 
       public virtual string GetPhysicalPath()
@@ -57,5 +62,189 @@ namespace GeneXus.Application
       }
 
       public GxFileIO FileIOInstance => fileIO ?? (fileIO = new GxFileIO());
+
+      // ---- Web request ----
+      readonly StringBuilder webOutput = new StringBuilder();
+      readonly Dictionary<string, string> hiddenFields = new Dictionary<string, string>();
+      readonly List<string> hiddenOrder = new List<string>();
+      readonly Dictionary<string, string> cookiesSet = new Dictionary<string, string>();
+
+      public HttpContext HttpContext { get; set; }
+      public bool OutputEnabled { get; set; } = true;
+      public msglist GX_msglist { get; set; } = new msglist();
+      public string wjLoc { get; set; } = "";
+      public int wjLocDisableFrm { get; set; }
+      public int nUserReturn { get; set; }
+      public int wbHandled { get; set; }
+      public int wbGlbDoneStart { get; set; }
+      public GxAjaxContext httpAjaxContext => new GxAjaxContext(this);
+      public GxWebResponse GX_webresponse => new GxWebResponse(HttpContext);
+
+      public void WriteHtmlText(string text)
+      {
+         if (OutputEnabled)
+            webOutput.Append(text);
+      }
+      public void WriteHtmlTextNl(string text)
+      {
+         WriteHtmlText(text + "\n");
+      }
+      public void SendWebValue(string text)
+      {
+         WriteHtmlText(HttpUtility.HtmlEncode(text ?? ""));
+      }
+      public void CloseHtmlHeader()
+      {
+         WriteHtmlTextNl("</head>");
+      }
+      public void skipLines(int n)
+      {
+         WriteHtmlTextNl("");
+      }
+      // No script of the original runtime exists; none is linked.
+      public void AddJavascriptSource(string file, string query, bool b1, bool b2)
+      {
+      }
+      public void AddHiddenField(string name, string value)
+      {
+         if (!hiddenFields.ContainsKey(name))
+            hiddenOrder.Add(name);
+         hiddenFields[name] = value ?? "";
+      }
+      public void WriteHiddenFields()
+      {
+         foreach (string name in hiddenOrder)
+            WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(hiddenFields[name]) + "\" />");
+         hiddenFields.Clear();
+         hiddenOrder.Clear();
+      }
+      public bool WillRedirect()
+      {
+         return !string.IsNullOrEmpty(wjLoc);
+      }
+      public void Redirect(string url)
+      {
+         wjLoc = url;
+      }
+      // Ends the request: the redirect the page asked for, or the page it wrote.
+      public void SendResponse()
+      {
+         HttpResponse response = HttpContext.Response;
+         if (WillRedirect())
+         {
+            response.StatusCode = 302;
+            response.RedirectLocation = wjLoc;
+            return;
+         }
+         response.ContentType = "text/html; charset=utf-8";
+         response.Write(webOutput.ToString());
+      }
+      public string GetRequestMethod()
+      {
+         return HttpContext?.Request.HttpMethod ?? "GET";
+      }
+      public string GetCookie(string name)
+      {
+         if (cookiesSet.TryGetValue(name, out string v))
+            return v;
+         return HttpUtility.UrlDecode(HttpContext?.Request.Cookies[name]?.Value ?? "");
+      }
+      public short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure)
+      {
+         cookiesSet[name] = value ?? "";
+         if (HttpContext != null)
+         {
+            HttpCookie cookie = new HttpCookie(name, HttpUtility.UrlEncode(value ?? "")) { Path = string.IsNullOrEmpty(path) ? "/" : path, HttpOnly = true };
+            if (expires > DateTime.MinValue)
+               cookie.Expires = expires;
+            HttpContext.Response.Cookies.Add(cookie);
+         }
+         return 0;
+      }
+      public int GetHttpSecure()
+      {
+         return HttpContext != null && HttpContext.Request.IsSecureConnection ? 1 : 0;
+      }
+      public bool isAjaxRequest()
+      {
+         return false;
+      }
+      public bool isSpaRequest()
+      {
+         return false;
+      }
+      public bool isPopUpObject()
+      {
+         return false;
+      }
+      public bool IsLocalStorageSupported()
+      {
+         return true;
+      }
+      public void PushCurrentUrl()
+      {
+      }
+      public bool ExposeMetadata()
+      {
+         return false;
+      }
+      public void SetWrapped(bool wrapped)
+      {
+      }
+      public string getJSONResponse()
+      {
+         return "";
+      }
+      public void DispatchAjaxCommands()
+      {
+      }
+      public void DoAjaxLoad(int grid, GeneXus.WebControls.GXWebRow row)
+      {
+      }
+      public int GetBrowserType()
+      {
+         return 0;
+      }
+      public string GetBrowserVersion()
+      {
+         return "";
+      }
+      public string GetBuildNumber(int build)
+      {
+         return build.ToString();
+      }
+      public string GetLanguageProperty(string name)
+      {
+         return "";
+      }
+      public string GetButtonType()
+      {
+         return "submit";
+      }
+      public string BuildHTMLColor(int color)
+      {
+         return "#" + (color & 0xFFFFFF).ToString("X6");
+      }
+      // Images of the original runtime (named by id) do not exist: no picture, the control shows its text.
+      public string GetImagePath(string id, string name, string theme)
+      {
+         return "";
+      }
+      public string GetImageSrcSet(string url)
+      {
+         return "";
+      }
+      public string GetTheme()
+      {
+         return "";
+      }
+      public string convertURL(string url)
+      {
+         return url ?? "";
+      }
+      public string PathToRelativeUrl(string path)
+      {
+         return path ?? "";
+      }
    }
 }

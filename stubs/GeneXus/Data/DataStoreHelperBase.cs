@@ -8,6 +8,12 @@ namespace GeneXus.Data.NTier
          return "DEFAULT";
       }
       // Values are bound from the ParDef list by the provider; nothing is left to do here.
+      // A dynamic cursor (statement "scmdbuf") builds its SQL from the caller's constraints: it gives
+      // the SQL and, per parameter, 1 when the SQL leaves that parameter out.
+      public virtual object[] getDynamicStatement(int cursor, GeneXus.Application.IGxContext context, object[] dynConstraints)
+      {
+         return null;
+      }
       public void setParameters(int cursor, IFieldSetter stmt, object[] parms)
       {
       }

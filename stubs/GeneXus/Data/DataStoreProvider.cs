@@ -19,6 +19,7 @@ namespace GeneXus.Data.NTier
       readonly object[][] buffers;
       readonly int[] status;
       readonly SqliteDataReader[] readers;
+      readonly object[][] dynConstraints;
 
       public DataStoreProvider(IGxContext context, IDataStoreHelper helper, object[][] buffers)
       {
@@ -28,6 +29,13 @@ namespace GeneXus.Data.NTier
          cursors = helper.getCursors();
          status = new int[cursors.Length];
          readers = new SqliteDataReader[cursors.Length];
+         dynConstraints = new object[cursors.Length][];
+      }
+
+      // The constraints of a dynamic cursor's next execute (the first element of the array given).
+      public void dynParam(int cursor, object[] constraints)
+      {
+         dynConstraints[cursor] = (object[])constraints[0];
       }
 
       public SmartCacheProvider SmartCacheProvider { get; } = new SmartCacheProvider();
@@ -37,8 +45,16 @@ namespace GeneXus.Data.NTier
          close(cursor);
          ICursor c = cursors[cursor];
          GxDataStore store = (GxDataStore)context.GetDataStore(helper.getDataStoreName());
-         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(c.Def.Stmt), store.Connection);
-         Bind(cmd, c.Def, parms);
+         string sql = c.Def.Stmt;
+         short[] skip = null;
+         if (dynConstraints[cursor] != null && helper is DataStoreHelperBase dyn)
+         {
+            object[] stmt = dyn.getDynamicStatement(cursor, context, dynConstraints[cursor]);
+            sql = (string)stmt[0];
+            skip = (short[])stmt[1];
+         }
+         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Connection);
+         Bind(cmd, c.Def, parms, skip);
          try
          {
             if (c.IsSelect)
@@ -90,15 +106,17 @@ namespace GeneXus.Data.NTier
          }
       }
 
-      static void Bind(SqliteCommand cmd, GeneXus.Data.NTier.ADO.CursorDef def, object[] parms)
+      static void Bind(SqliteCommand cmd, GeneXus.Data.NTier.ADO.CursorDef def, object[] parms, short[] skip = null)
       {
          if (def.ParmBinds == null)
             return;
-         int vi = 0;
+         int vi = 0, pi = 0;
          foreach (ParDef p in def.ParmBinds)
          {
             bool isNull = p.Nullable && (bool)parms[vi++];
             object value = parms[vi++];
+            if (skip != null && pi < skip.Length && skip[pi++] == 1)
+               continue;
             string name = p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
             object dbValue = isNull ? DBNull.Value : ToDb(p, value);
             if (cmd.Parameters.Contains(name))

@@ -38,6 +38,18 @@ namespace GeneXus.Data.NTier
       {
          return (int)Number(id);
       }
+      public long getLong(int id)
+      {
+         return (long)Number(id);
+      }
+      // A date column as stored (yyyy-MM-dd...); an empty one is DateTime.MinValue.
+      public DateTime getGXDate(int id)
+      {
+         object v = Value(id);
+         if (v is DateTime d)
+            return d.Date;
+         return DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t) ? t.Date : DateTime.MinValue;
+      }
       decimal Number(int id)
       {
          object v = Value(id);

@@ -7,6 +7,7 @@ namespace GeneXus.Data.NTier
       void readNext(int cursor);
       int getStatus(int cursor);
       void close(int cursor);
+      void dynParam(int cursor, object[] dynConstraints);
       SmartCacheProvider SmartCacheProvider { get; }
    }
 }

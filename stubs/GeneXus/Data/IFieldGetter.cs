@@ -8,5 +8,7 @@ namespace GeneXus.Data.NTier
       short getShort(int id);
       int getInt(int id);
       bool wasNull(int id);
+      long getLong(int id);
+      System.DateTime getGXDate(int id);
    }
 }

@@ -9,6 +9,7 @@ namespace GeneXus.Data
       static readonly Regex Top = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s+(\d+|@\w+)\s+", RegexOptions.IgnoreCase);
       static readonly Regex ConvertEmptyDate = new Regex(@"convert\(\s*DATETIME\s*,\s*'17530101'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertType = new Regex(@"convert\(\s*(int|bit|varbinary\(\d+\)|n?char\(\d+\)|n?varchar\(\d+\))\s*,\s*([^()]+?)\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex OffsetFetch = new Regex(@"\s+OFFSET\s+(@\w+)\s+ROWS\s+FETCH\s+NEXT\s+CAST\(\(SELECT\s+CASE\s+WHEN\s+(@\w+)\s*>\s*0\s+THEN\s+(@\w+)\s+ELSE\s+1e9\s+END\)\s+AS\s+INTEGER\)\s+ROWS\s+ONLY", RegexOptions.IgnoreCase);
       static readonly Regex MaxSize = new Regex(@"\(\s*MAX\s*\)", RegexOptions.IgnoreCase);
 
       public static string Rewrite(string sql)
@@ -20,6 +21,8 @@ namespace GeneXus.Data
          sql = ConvertEmptyDate.Replace(sql, "'1753-01-01'");
          sql = ConvertType.Replace(sql, m => "CAST(" + m.Groups[2].Value + " AS " + Affinity(m.Groups[1].Value) + ")");
          sql = MaxSize.Replace(sql, "");
+         // Paging: OFFSET n ROWS FETCH NEXT m ROWS ONLY (m <= 0: all) is LIMIT/OFFSET.
+         sql = OffsetFetch.Replace(sql, m => " LIMIT CASE WHEN " + m.Groups[2].Value + " > 0 THEN " + m.Groups[3].Value + " ELSE -1 END OFFSET " + m.Groups[1].Value);
          return sql;
       }
 

@@ -25,6 +25,34 @@ namespace GeneXus.Encryption
          }
       }
 
+      // Gives "" for a text that does not decrypt with the key.
+      public static string Decrypt64(string value, string key)
+      {
+         try
+         {
+            using (Aes aes = Create(key))
+            using (ICryptoTransform t = aes.CreateDecryptor())
+            {
+               byte[] cipher = Convert.FromBase64String(value ?? "");
+               return Encoding.UTF8.GetString(t.TransformFinalBlock(cipher, 0, cipher.Length));
+            }
+         }
+         catch (Exception e) when (e is FormatException || e is CryptographicException || e is ArgumentException)
+         {
+            return "";
+         }
+      }
+
+      // The server's own key: setting ServerKey, else one made from this installation's folder.
+      public static string GetServerKey()
+      {
+         string key = GeneXus.Configuration.Settings.Get("ServerKey");
+         if (key.Length == 32)
+            return key;
+         using (MD5 md5 = MD5.Create())
+            return BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + key))).Replace("-", "");
+      }
+
       static Aes Create(string key)
       {
          Aes aes = Aes.Create();

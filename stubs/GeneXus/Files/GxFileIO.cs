@@ -74,6 +74,55 @@ namespace GeneXus.Utils
          return 0;
       }
 
+      // Delimited-file writing. A relative name is in the site's folder when running in the web
+      // server (where its URL is the same relative name), else in the current folder.
+      StreamWriter writer;
+
+      public short dfwopen(string fileName, string separator, string delimiter, int append, string encoding)
+      {
+         try
+         {
+            string path = fileName.Replace('\\', Path.DirectorySeparatorChar);
+            if (!Path.IsPathRooted(path) && System.Web.Hosting.HostingEnvironment.IsHosted)
+               path = Path.Combine(System.Web.HttpRuntime.AppDomainAppPath, path);
+            string dir = Path.GetDirectoryName(Path.GetFullPath(path));
+            Directory.CreateDirectory(dir);
+            writer = new StreamWriter(path, append != 0, new UTF8Encoding(false));
+         }
+         catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+         {
+            writer = null;
+            return -1;
+         }
+         return 0;
+      }
+      public short dfwptxt(string text, int length)
+      {
+         if (writer == null)
+            return -1;
+         writer.Write(text ?? "");
+         return 0;
+      }
+      public short dfwpnum(decimal value, int decimals)
+      {
+         return dfwptxt(Math.Round(value, decimals).ToString(System.Globalization.CultureInfo.InvariantCulture), 0);
+      }
+      public short dfwnext()
+      {
+         if (writer == null)
+            return -1;
+         writer.WriteLine();
+         return 0;
+      }
+      public short dfwclose()
+      {
+         if (writer == null)
+            return -1;
+         writer.Dispose();
+         writer = null;
+         return 0;
+      }
+
       List<string> Split(string record)
       {
          List<string> result = new List<string>();

@@ -14,5 +14,9 @@ namespace GeneXus.Http
       {
          values[key] = value;
       }
+      public void Destroy()
+      {
+         values.Clear();
+      }
    }
 }

@@ -5,5 +5,6 @@ namespace GeneXus.Http
    {
       string Get(string key);
       void Set(string key, string value);
+      void Destroy();
    }
 }

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using GeneXus.Application;
@@ -5,7 +6,7 @@ using GeneXus.Application;
 // inserts before the 1-based position.
 namespace GeneXus.Utils
 {
-   public class GXBaseCollection<T> where T : GxUserType
+   public class GXBaseCollection<T> : IGxCollection, IEnumerable<T> where T : GxUserType
    {
       readonly List<T> items = new List<T>();
       public GXBaseCollection(IGxContext context, string itemName, string nameSpace)
@@ -18,6 +19,19 @@ namespace GeneXus.Utils
          else
             items.Insert(index - 1, item);
       }
+      public int Count => items.Count;
+      public T Item(int index)
+      {
+         return items[index - 1];
+      }
+      public IEnumerator<T> GetEnumerator()
+      {
+         return items.GetEnumerator();
+      }
+      IEnumerator IEnumerable.GetEnumerator()
+      {
+         return items.GetEnumerator();
+      }
       public string ToJSonString(bool includeState)
       {
          StringBuilder sb = new StringBuilder("[");
@@ -29,5 +43,14 @@ namespace GeneXus.Utils
          }
          return sb.Append(']').ToString();
       }
+   }
+}
+
+namespace GeneXus.Utils
+{
+   // A collection of SDT items whatever their type.
+   public interface IGxCollection
+   {
+      string ToJSonString(bool includeState);
    }
 }

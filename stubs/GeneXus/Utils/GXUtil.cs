@@ -9,5 +9,25 @@ namespace GeneXus.Utils
          Thread.Sleep(seconds * 1000);
          return 0;
       }
-   }
+         // Page security: the hash a page sent with its hidden values, checked against the posted ones.
+      public static bool CheckEncryptedHash(string value, string hash, string key)
+      {
+         return string.Equals(GeneXus.Http.GXHttpHandler.Hash(value, key), hash, System.StringComparison.OrdinalIgnoreCase);
+      }
+      public static string ValueEncode(string value)
+      {
+         return value ?? "";
+      }
+      public static void WriteLog(string message)
+      {
+         System.Diagnostics.Trace.WriteLine(message);
+      }
+      public static void WriteLogInfo(string message)
+      {
+      }
+      public static void WriteLogError(string message)
+      {
+         System.Console.Error.WriteLine(message);
+      }
+}
 }

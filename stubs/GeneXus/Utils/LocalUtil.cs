@@ -20,5 +20,24 @@ namespace GeneXus.Utils
             return DateTime.MinValue;
          }
       }
-   }
+         // A number typed with the given decimal point and thousands separator.
+      public decimal CToN(string text, string decimalPoint, string thousands)
+      {
+         return NumberUtil.Val((text ?? "").Replace(thousands ?? "", ""), decimalPoint);
+      }
+      // Text with a picture: "@!" is upper case, anything else as it is.
+      public string Format(string value, string picture)
+      {
+         return picture == "@!" ? (value ?? "").ToUpperInvariant() : value ?? "";
+      }
+      // A date with the picture 99/99/9999 (day, month, year); the empty date is blank.
+      public string Format(DateTime value, string picture)
+      {
+         return value <= new DateTime(1753, 1, 1) ? "  /  /    " : value.ToString("dd'/'MM'/'yyyy");
+      }
+      public string DToC(DateTime value, int format, string separator)
+      {
+         return value == DateTime.MinValue ? "" : value.ToString("dd" + separator + "MM" + separator + "yyyy").Replace("/", separator);
+      }
+}
 }

@@ -22,5 +22,9 @@ namespace GeneXus.Utils
          string number = text.Substring(0, i).Replace(decimalPoint, ".");
          return decimal.TryParse(number, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal v) ? v : 0;
       }
-   }
+         public static long Int(long value)
+      {
+         return value;
+      }
+}
 }

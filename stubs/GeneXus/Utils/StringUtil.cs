@@ -52,5 +52,59 @@ namespace GeneXus.Utils
          string text = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, CultureInfo.InvariantCulture);
          return text.Length > length ? new string('*', length) : text.PadLeft(length);
       }
-   }
+         public static string LTrim(string s)
+      {
+         return (s ?? "").TrimStart(' ');
+      }
+      public static string Left(string s, int length)
+      {
+         return Substring(s, 1, length);
+      }
+      public static string Right(string s, int length)
+      {
+         s = s ?? "";
+         return length >= s.Length ? s : s.Substring(s.Length - Math.Max(length, 0));
+      }
+      public static string PadR(string s, int length, string fill)
+      {
+         s = s ?? "";
+         while (s.Length < length)
+            s += fill;
+         return s.Length > length ? s.Substring(0, length) : s;
+      }
+      public static string PadL(string s, int length, string fill)
+      {
+         s = s ?? "";
+         while (s.Length < length)
+            s = fill + s;
+         return s.Length > length ? s.Substring(s.Length - length) : s;
+      }
+      // Last position of sub at or before start (1-based), 0 when absent.
+      public static int StringSearchRev(string s, string sub, int start)
+      {
+         s = s ?? "";
+         if (s.Length == 0)
+            return 0;
+         int from = Math.Min(Math.Max(start, 1), s.Length) - 1;
+         return s.LastIndexOf(sub ?? "", from, StringComparison.Ordinal) + 1;
+      }
+      public static string LTrimStr(decimal value, int length, int decimals)
+      {
+         return Str(value, length, decimals).TrimStart(' ');
+      }
+      // The number with the given decimal point, right-aligned in the length (no thousands grouping).
+      public static string NToC(decimal value, int length, int decimals, string decimalPoint, string thousands)
+      {
+         return Str(value, length, decimals).Replace(".", decimalPoint);
+      }
+      public static bool StrToBool(string s)
+      {
+         s = Trim(s).ToLowerInvariant();
+         return s == "true" || s == "1";
+      }
+      public static string BoolToStr(bool b)
+      {
+         return b ? "true" : "false";
+      }
+}
 }

@@ -1,0 +1,16 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// A country's parameters, as dpparametros returns them. Members come with the callers that read
+   /// them; the master page reads none.
+   /// </summary>
+   public class SdtSDTParametros : GxUserType
+   {
+      public SdtSDTParametros( IGxContext context ) : base( context)
+      {
+      }
+   }
+
+}
