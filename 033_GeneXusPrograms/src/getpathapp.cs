@@ -52,10 +52,9 @@ namespace GeneXus.Programs {
       protected override void ExecutePrivate( )
       {
          String itemRelativeSrc = "bin" ;
-         // CodeBase is a file URI, so the directory name is still URI-formatted until it is
-         // converted to a local path on the next line.
-         string pathAssemblyLocal = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-         pathAssemblyLocal = new Uri(pathAssemblyLocal).LocalPath;
+         // CodeBase is a file URI: it is made a local path before its directory is taken.
+         string pathAssemblyLocal = new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath;
+         pathAssemblyLocal = System.IO.Path.GetDirectoryName(pathAssemblyLocal);
          // This assumes the assembly folder ends in "bin" and cuts off its three characters. For
          // example, C:\site\bin becomes C:\site\ with the trailing separator kept. A folder with
          // any other name would be cut wrongly.

@@ -93,8 +93,10 @@ namespace GeneXus.Application
       {
          WriteHtmlText(HttpUtility.HtmlEncode(text ?? ""));
       }
+      // The original runtime's script fades a page in; with no script the page shows at once.
       public void CloseHtmlHeader()
       {
+         WriteHtmlTextNl("<style>body{opacity:1 !important}</style>");
          WriteHtmlTextNl("</head>");
       }
       public void skipLines(int n)

@@ -10,7 +10,8 @@ using GeneXus.Utils;
 // IHttpHandler the handler factory hands a request to: it binds the context to the request, runs the
 // page's webExecute and sends what the page wrote, or the redirect it asked for.
 // Parameters are positional (`page.aspx?a,b,c`), read in order by GetFirstPar/GetPar/GetNextPar.
-// Posted fields are read with cgiGet. A field posted more than once (a hidden field and a button of the
+// Posted fields are read with cgiGet, as posted (without ASP.NET request validation, as the pages
+// take any text). A field posted more than once (a hidden field and a button of the
 // same name, a read-only combo and its hidden copy) reads as its last non-empty value.
 // No browser script exists: every button posts the form with its event name as `_EventName`. A button
 // that also selects a value (a menu entry) posts `event|field=value&...`; those fields then read as
@@ -141,7 +142,7 @@ namespace GeneXus.Http
          if (eventFields == null)
          {
             eventFields = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            string evt = LastNonEmpty(request.Form.GetValues("_EventName"));
+            string evt = LastNonEmpty(request.Unvalidated.Form.GetValues("_EventName"));
             int bar = evt.IndexOf('|');
             eventFields["_EventName"] = bar < 0 ? evt : evt.Substring(0, bar);
             if (bar >= 0)
@@ -154,7 +155,7 @@ namespace GeneXus.Http
          }
          if (eventFields.TryGetValue(name, out string v))
             return v;
-         return LastNonEmpty(request.Form.GetValues(name));
+         return LastNonEmpty(request.Unvalidated.Form.GetValues(name));
       }
       static string LastNonEmpty(string[] values)
       {
