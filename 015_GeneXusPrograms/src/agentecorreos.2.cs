@@ -20,6 +20,7 @@ using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using GeneXus.Encryption;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils;

@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Date;
 using GeneXus.SOAP;
 using System.Xml.Serialization;

@@ -14,6 +14,7 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using GeneXus.Search;
 using System.Web.SessionState;

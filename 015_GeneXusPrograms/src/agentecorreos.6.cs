@@ -1,5 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Utils;
 using System;
 using GeneXus.XML;

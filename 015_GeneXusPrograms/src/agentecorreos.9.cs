@@ -2,6 +2,7 @@ using System;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Encryption;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class agentecorreos : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

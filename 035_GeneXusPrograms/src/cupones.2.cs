@@ -14,6 +14,7 @@ using GeneXus.Web.Security;
 using GeneXus.Web.Controls;
 using GeneXus.XML;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class cupones : GXDataArea , System.Web.SessionState.IRequiresSessionState

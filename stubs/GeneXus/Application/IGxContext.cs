@@ -14,7 +14,7 @@ using GeneXus.Utils;
 // ends (see GeneXus.Http.GXHttpHandler).
 namespace GeneXus.Application
 {
-   public abstract class IGxContext
+   public abstract partial class IGxContext
    {
       readonly Dictionary<string, GxDataStore> dataStores = new Dictionary<string, GxDataStore>(StringComparer.OrdinalIgnoreCase);
       IGxSession session;

@@ -8,7 +8,7 @@ using Mono.Data.Sqlite;
 // or delete that touched no row).
 namespace GeneXus.Data.NTier
 {
-   public class DataStoreProvider : IDataStoreProvider
+   public partial class DataStoreProvider : IDataStoreProvider
    {
       public const int DUPLICATE = 1;
       public const int NOT_FOUND = 101;

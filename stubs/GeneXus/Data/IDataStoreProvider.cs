@@ -1,7 +1,7 @@
 // Stand-in for the runtime library: runs a helper's cursors for a program.
 namespace GeneXus.Data.NTier
 {
-   public interface IDataStoreProvider
+   public partial interface IDataStoreProvider
    {
       void execute(int cursor, object[] parms);
       void readNext(int cursor);

@@ -3,7 +3,7 @@ using GeneXus.Application;
 // Stand-in for the runtime library: date functions.
 namespace GeneXus.Utils
 {
-   public static class DateTimeUtil
+   public static partial class DateTimeUtil
    {
       public static DateTime Today(IGxContext context)
       {

@@ -2,7 +2,7 @@ using System.Threading;
 // Stand-in for the runtime library: general functions.
 namespace GeneXus.Utils
 {
-   public static class GXUtil
+   public static partial class GXUtil
    {
       public static short Sleep(int seconds)
       {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 // Stand-in for the runtime library: a list of strings, 1-based.
 namespace GeneXus.Utils
 {
-   public class GxStringCollection
+   public partial class GxStringCollection
    {
       readonly List<string> items = new List<string>();
       public int Count => items.Count;

@@ -2,7 +2,7 @@ using System;
 // Stand-in for the runtime library: the date and time helpers of a context.
 namespace GeneXus.Utils
 {
-   public class LocalUtil
+   public partial class LocalUtil
    {
       public string Time()
       {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 // "#title#message" shows its message.
 namespace GeneXus.Utils
 {
-   public class msglist
+   public partial class msglist
    {
       internal readonly List<string> Items = new List<string>();
       public int DisplayMode { get; set; }

@@ -4,7 +4,7 @@ using GeneXus.Utils;
 // Stand-in for the runtime library: a combo box, its items (code and description) and current value.
 namespace GeneXus.WebControls
 {
-   public class GXCombobox
+   public partial class GXCombobox
    {
       internal readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
       public string Name { get; set; } = "";

@@ -18,7 +18,7 @@ using GeneXus.Utils;
 // posted.
 namespace GeneXus.Http
 {
-   public abstract class GXHttpHandler : IHttpHandler
+   public abstract partial class GXHttpHandler : IHttpHandler
    {
       protected IGxContext context;
       protected bool isStatic;
@@ -80,7 +80,7 @@ namespace GeneXus.Http
       protected void setEventMetadata(string eventName, string metadata)
       {
       }
-      protected void CloseCursors()
+      protected virtual void CloseCursors()
       {
       }
       protected object getParm(object[] obj, int index)
@@ -153,7 +153,7 @@ namespace GeneXus.Http
                      eventFields[HttpUtility.UrlDecode(pair.Substring(0, eq))] = HttpUtility.UrlDecode(pair.Substring(eq + 1));
                }
          }
-         if (eventFields.TryGetValue(name, out string v))
+         if (eventFields.TryGetValue(name, out string v) || (changedPostValues != null && changedPostValues.TryGetValue(name, out v)))
             return v;
          return LastNonEmpty(request.Unvalidated.Form.GetValues(name));
       }

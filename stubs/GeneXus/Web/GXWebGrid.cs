@@ -64,7 +64,7 @@ namespace GeneXus.WebControls
    }
 
    // A grid row: each AddColumnProperties writes one cell's control and closes the cell.
-   public class GXWebRow
+   public partial class GXWebRow
    {
       IGxContext context;
 
@@ -74,6 +74,11 @@ namespace GeneXus.WebControls
       }
       public void AddColumnProperties(string type, int kind, bool isAjax, object[] p)
       {
+         if (editable)
+         {
+            AddEditableColumn(type, p);
+            return;
+         }
          switch (type)
          {
             case "edit":

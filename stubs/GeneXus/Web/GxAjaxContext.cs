@@ -4,7 +4,7 @@ using GeneXus.WebControls;
 // sent to a client; an SDT a page keeps in a hidden field is written as its JSON.
 namespace GeneXus.Application
 {
-   public class GxAjaxContext
+   public partial class GxAjaxContext
    {
       readonly IGxContext context;
       public GxAjaxContext(IGxContext context)

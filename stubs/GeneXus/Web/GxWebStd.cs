@@ -11,7 +11,7 @@ using GeneXus.Utils;
 // Hidden fields are kept until the form closes (SendState), the last value given for a name winning.
 namespace GeneXus.WebControls
 {
-   public static class GxWebStd
+   public static partial class GxWebStd
    {
       static string A(string s) => HttpUtility.HtmlAttributeEncode(s ?? "");
       static string H(string s) => HttpUtility.HtmlEncode(s ?? "");
@@ -69,6 +69,7 @@ namespace GeneXus.WebControls
             context.WriteHtmlText("<input type=\"" + (type == "password" ? "password" : "text") + "\" id=\"" + A(name) + "\" name=\"" + A(name)
                + "\" value=\"" + A(type == "password" ? "" : formatted) + "\"" + (enabled == 0 ? " readonly" : "")
                + (string.IsNullOrEmpty(style) ? "" : " style=\"" + A(style) + "\"") + " />");
+         FieldMessages(context, name);
       }
 
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string name, string value, int length, string jsonclick, int n,
@@ -90,6 +91,7 @@ namespace GeneXus.WebControls
          context.WriteHtmlText("</select>");
          if (enabled == 0)
             context.WriteHtmlText("<input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\" />");
+         FieldMessages(context, name);
       }
 
       public static void gx_button_ctrl(IGxContext context, string name, string onclick, string caption, string jsonclick, int type, string tooltip,

@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
+using GeneXus.Utils;
+// Stand-in for the runtime library: the controls of transaction pages. A transaction's grid row is
+// editable: each cell is a control the person can change, posted under its row name
+// (ACCCUPCODIGO_0001), and a read-only one still posts its value. Messages the page binds to a
+// control are shown beside it.
+namespace GeneXus.WebControls
+{
+   public partial class GXWebRow
+   {
+      bool editable;
+
+      // The row of a transaction's grid level: a table row of editable cells.
+      public static GXWebRow GetNew(IGxContext context)
+      {
+         context.WriteHtmlText("<tr>");
+         return new GXWebRow { context = context, editable = true };
+      }
+      void AddEditableColumn(string type, object[] p)
+      {
+         context.WriteHtmlText("<td>");
+         switch (type)
+         {
+            case "edit":
+               GxWebStd.RenderEdit(context, (string)p[0], (string)p[1], (string)p[2], "", System.Convert.ToInt32(p[17]), "text", true);
+               break;
+            case "combobox":
+               GxWebStd.RenderCombo(context, (GXCombobox)p[0], (string)p[1], (string)p[2], System.Convert.ToInt32(p[10]), true);
+               break;
+            case "checkbox":
+               GxWebStd.gx_checkbox_ctrl(context, (string)p[0], (string)p[1], "", "", 1, System.Convert.ToInt32(p[5]), (string)p[6], "", "", "", "", "", "");
+               break;
+         }
+         context.WriteHtmlTextNl("</td>");
+      }
+   }
+
+   public partial class GXCombobox
+   {
+      public void removeAllItems()
+      {
+         Items.Clear();
+      }
+   }
+
+   // The meta tags of a form as a list control.
+   public class GXWebListControl
+   {
+      readonly GXMeta meta;
+      GXWebListControl(GXMeta meta)
+      {
+         this.meta = meta;
+      }
+      public static explicit operator GXWebListControl(GXMeta meta)
+      {
+         return new GXWebListControl(meta);
+      }
+      public void addItem(string name, string content, int index)
+      {
+         meta.addItem(name, content, index);
+      }
+   }
+
+   public static partial class GxWebStd
+   {
+      // Ticked when the value is the checked value; a disabled box still posts its value.
+      public static void gx_checkbox_ctrl(IGxContext context, string name, string value, string tags, string evt, int visible, int enabled,
+         string checkedValue, string caption, string style, string cls, string s1, string s2, string jsEvents)
+      {
+         if (visible == 0)
+            return;
+         bool on = (value ?? "").TrimEnd() == (checkedValue ?? "").TrimEnd();
+         string a = HttpUtility.HtmlAttributeEncode(name ?? "");
+         string v = HttpUtility.HtmlAttributeEncode(checkedValue ?? "");
+         context.WriteHtmlText("<input type=\"checkbox\" id=\"" + a + "\" name=\"" + a + "\" value=\"" + v + "\"" + (on ? " checked" : "") + (enabled == 0 ? " disabled" : "") + " />");
+         if (enabled == 0 && on)
+            context.WriteHtmlText("<input type=\"hidden\" name=\"" + a + "\" value=\"" + v + "\" />");
+         FieldMessages(context, name);
+      }
+      // A combo's list asked for on its own: nothing to open, the list is the whole answer.
+      public static void gx_opencontrol_header(GxWebResponse response)
+      {
+      }
+      public static void gx_opencontrol_body(GxWebResponse response)
+      {
+      }
+      // The messages bound to a control, beside it.
+      internal static void FieldMessages(IGxContext context, string name)
+      {
+         foreach (string text in context.GX_msglist.For(name))
+            context.WriteHtmlText(" <span class=\"gx-field-message\">" + HttpUtility.HtmlEncode(text) + "</span>");
+      }
+   }
+}
+
+namespace GeneXus.Application
+{
+   public partial class GxAjaxContext
+   {
+      public void ajax_sending_grid_row(GeneXus.WebControls.GXWebRow row)
+      {
+      }
+   }
+
+   public abstract partial class IGxContext
+   {
+      // A runtime message with its arguments in place of %1, %2, ...
+      public string GetMessage(string id, object[] args)
+      {
+         string text = Messages.Get(id);
+         for (int i = 0; args != null && i < args.Length; i++)
+            text = text.Replace("%" + (i + 1), System.Convert.ToString(args[i]));
+         return text;
+      }
+   }
+}
