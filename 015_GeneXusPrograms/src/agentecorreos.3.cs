@@ -52,7 +52,7 @@ namespace GeneXus.Programs
 			AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
 			imgBtn_select_separator_Visible = 0;
 			AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
-			if ( ! ( IsDsp() || IsDlt() ) )
+			if ( IsDsp() || IsDlt() )
 			{
 				imgBtn_delete2_Visible = 0;
 				AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
@@ -69,8 +69,8 @@ namespace GeneXus.Programs
 					bttBtn_enter_Visible = 0;
 					AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
 				}
-				// Outside display and delete mode, the attributes are disabled after the buttons
-				// are hidden.
+				// In display and delete mode, the attributes are disabled after the buttons are
+				// hidden.
 				DisableAttributes1G86( ) ;
 			}
 		}

@@ -9,6 +9,18 @@ namespace GeneXus.Application
          ["GXM_noupdate"] = "El registro ya existe",
          ["GXM_noinsert"] = "No se pudo insertar el registro",
          ["GXM_unexp"] = "Error inesperado",
+         ["GXM_sucadded"] = "Los datos han sido agregados",
+         ["GXM_sucupdated"] = "Los datos han sido actualizados",
+         ["GXM_sucdeleted"] = "Los datos han sido eliminados",
+         ["GXM_confdelete"] = "Confirme la eliminación de los datos",
+         ["GXM_mustconfirm"] = "Confirme los datos",
+         ["GXM_getbeforeupd"] = "Debe obtener el registro antes de modificarlo",
+         ["GXM_getbeforedlt"] = "Debe obtener el registro antes de eliminarlo",
+         ["GXM_recdeleted"] = "El registro fue eliminado por otro usuario",
+         ["GXM_waschg"] = "%1 fue modificado por otro usuario",
+         ["GXM_lock"] = "%1 está bloqueado por otro usuario",
+         ["GXM_del"] = "No se puede eliminar: hay %1 que lo usan",
+         ["GXM_badnum"] = "Número inválido",
       };
       public static string Get(string id)
       {

@@ -85,7 +85,7 @@ namespace GeneXus.Utils
          s = s ?? "";
          if (s.Length == 0)
             return 0;
-         int from = Math.Min(Math.Max(start, 1), s.Length) - 1;
+         int from = (start < 1 ? s.Length : Math.Min(start, s.Length)) - 1;
          return s.LastIndexOf(sub ?? "", from, StringComparison.Ordinal) + 1;
       }
       public static string LTrimStr(decimal value, int length, int decimals)
