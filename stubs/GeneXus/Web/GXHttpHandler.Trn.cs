@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Web;
 // Stand-in for the runtime library: what transaction pages add to a request. A grid level confirms
 // its lines by changing their posted values (ChangePostValue); later reads see the changed value.
+// No script marks a grid line as changed: each editable cell posts its drawn value beside it
+// (GXORIG_<control>), and a line's nIsMod_<level>_<line> reads 1 when one of its cells differs.
 namespace GeneXus.Http
 {
    public abstract partial class GXHttpHandler
@@ -13,6 +17,22 @@ namespace GeneXus.Http
          if (changedPostValues == null)
             changedPostValues = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
          changedPostValues[name] = value ?? "";
+      }
+
+      static readonly Regex ModFlag = new Regex(@"^nIsMod_\d+_(\d{4})$", RegexOptions.IgnoreCase);
+
+      string RowFlag(string name, string posted)
+      {
+         Match m = ModFlag.Match(name);
+         if (!m.Success || posted == "1")
+            return posted;
+         HttpRequest request = context.HttpContext.Request;
+         string suffix = "_" + m.Groups[1].Value;
+         foreach (string key in request.Unvalidated.Form.AllKeys)
+            if (key != null && key.StartsWith("GXORIG_", StringComparison.OrdinalIgnoreCase) && key.EndsWith(suffix, StringComparison.OrdinalIgnoreCase)
+                && LastNonEmpty(request.Unvalidated.Form.GetValues(key.Substring(7))).Trim() != LastNonEmpty(request.Unvalidated.Form.GetValues(key)).Trim())
+               return "1";
+         return posted;
       }
    }
 }

@@ -34,6 +34,8 @@ namespace GeneXus.WebControls
                GxWebStd.gx_checkbox_ctrl(context, (string)p[0], (string)p[1], "", "", 1, System.Convert.ToInt32(p[5]), (string)p[6], "", "", "", "", "", "");
                break;
          }
+         if (type == "edit" || type == "combobox")
+            context.AddHiddenField("GXORIG_" + p[type == "edit" ? 0 : 1], (string)p[2]);
          context.WriteHtmlTextNl("</td>");
       }
    }
