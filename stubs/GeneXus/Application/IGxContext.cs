@@ -116,7 +116,7 @@ namespace GeneXus.Application
       public void WriteHiddenFields()
       {
          foreach (string name in hiddenOrder)
-            WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(hiddenFields[name]) + "\" />");
+            WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlEncode(name) + "\" value=\"" + HttpUtility.HtmlEncode(hiddenFields[name]) + "\" />");
          hiddenFields.Clear();
          hiddenOrder.Clear();
       }

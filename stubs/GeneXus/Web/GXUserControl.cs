@@ -33,7 +33,7 @@ namespace GeneXus.WebControls
             {
                string json = "{\"Parentid\":" + Get(g, "Parentid") + ",\"Sectionid\":" + Get(s, "Sectionid") + "}";
                string value = evt + "|vSELECTEDITEM" + suffix + "=" + HttpUtility.UrlEncode(json);
-               context.WriteHtmlText("<li><button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\">"
+               context.WriteHtmlText("<li><button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlEncode(value) + "\">"
                   + HttpUtility.HtmlEncode(Get(s, "Sectiontitle")) + "</button></li>");
             }
             context.WriteHtmlText("</ul></div>");

@@ -23,8 +23,18 @@ namespace GeneXus.WebControls
       {
          return 1;
       }
+      // Naming a paged grid after its titles are written (the page does so then) writes its paging
+      // bar: buttons posting <GRID>PAGING with FIRST, PREV, NEXT or LAST.
       public void AddObjectProperty(string name, object value)
       {
+         if (name != "GridName" || PageSize <= 0)
+            return;
+         string grid = value.ToString().ToUpperInvariant();
+         context.WriteHtmlText("<tr class=\"paging\"><td colspan=\"99\">");
+         foreach (string[] b in new[] { new[] { "FIRST", "|<" }, new[] { "PREV", "<" }, new[] { "NEXT", ">" }, new[] { "LAST", ">|" } })
+            context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"E" + grid + "PAGING.|" + grid + "PAGING=" + b[0] + "\">"
+               + System.Web.HttpUtility.HtmlEncode(b[1]) + "</button>");
+         context.WriteHtmlTextNl("</td></tr>");
       }
       public void AddColumnProperties(GXWebColumn column)
       {

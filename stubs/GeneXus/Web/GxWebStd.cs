@@ -13,7 +13,7 @@ namespace GeneXus.WebControls
 {
    public static class GxWebStd
    {
-      static string A(string s) => HttpUtility.HtmlAttributeEncode(s ?? "");
+      static string A(string s) => HttpUtility.HtmlEncode(s ?? "");
       static string H(string s) => HttpUtility.HtmlEncode(s ?? "");
 
       public static void gx_html_headers(IGxContext context, int type, string s1, string s2, GXMeta meta, GXMeta metaEquiv, bool b)
