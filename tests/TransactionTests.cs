@@ -70,18 +70,22 @@ namespace Tests
          b.Get(upd);
          b.Post(upd, "EENTER.", "ACCCUPCODIGO_0001=ALFOMBRA", "ACCCUPDESCUENTO_0001=10", "ACCCUPCODIGO_0002=PISADERA", "ACCCUPDESCUENTO_0002=15");
          Assert.Equal("ALFOMBRA:10,PISADERA:15", Db("select group_concat(AccCupCodigo||':'||AccCupDescuento) from (select * from CuponesAccesorios where Cupones_ID = 'CUP1' order by AccCupCodigo)"));
-         // A line changed; a line with no discount refused beside its field.
+         // A line changed; a line with no discount refused.
          b.Get(upd);
          b.Post(upd, "EENTER.", "ACCCUPDESCUENTO_0001=12");
          Assert.Equal("12", Db("select AccCupDescuento from CuponesAccesorios where AccCupCodigo = 'ALFOMBRA'"));
          b.Get(upd);
          Assert.Contains("Porcentaje de descuento debe ser mayor a cero", b.Post(upd, "EENTER.", "ACCCUPDESCUENTO_0002=0"));
+         // A line removed by its box.
+         b.Get(upd);
+         b.Post(upd, "EENTER.", "GXDEL_0002=1");
+         Assert.Equal("ALFOMBRA", Db("select group_concat(AccCupCodigo) from CuponesAccesorios where Cupones_ID = 'CUP1'"));
          Assert.Contains("name=\"ACCCUPNOMBRE_0001\" value=\"ALFOMBRA GOMA\" readonly", b.Get("cupones.aspx?CL,CUP1,DSP"));
          // A coupon a model uses cannot be deleted; once free, it goes with its lines.
          site.Data.Exec("insert into MarcasPaisModelos (MarcaCodigo, tbCountry, GtiaModelo, GtiaEstado, Cupones_ID) values ('V', 'CL', 'GOLF', 0, 'CUP1')");
          b.Get("cupones.aspx?CL,CUP1,DLT");
          Assert.Contains("No se puede eliminar: hay Modelos que lo usan", b.Post("cupones.aspx?CL,CUP1,DLT", "EENTER."));
-         Assert.Equal("1|2", Db("select (select count(*) from Cupones)||'|'||(select count(*) from CuponesAccesorios)"));
+         Assert.Equal("1|1", Db("select (select count(*) from Cupones)||'|'||(select count(*) from CuponesAccesorios)"));
          site.Data.Exec("delete from MarcasPaisModelos");
          b.Get("cupones.aspx?CL,CUP1,DLT");
          b.Post("cupones.aspx?CL,CUP1,DLT", "EENTER.");

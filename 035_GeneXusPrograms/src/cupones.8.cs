@@ -79,7 +79,7 @@ namespace GeneXus.Programs
          {
             context.WriteHtmlText( "<div id=\"Gridcupones_accesoriosContainerDiv\"><span class=\"TextBlock\">Accesorios</span>") ;
             GxWebStd.gx_table_start( context, subGridcupones_accesorios_Internalname, subGridcupones_accesorios_Internalname, "", "Grid", 0, "", "", 1, 2, sStyleString, "", "", 0);
-            context.WriteHtmlText( "<tr><th>Marca</th><th>Accesorio</th><th>Nombre</th><th>Descuento</th><th>Estado</th></tr>") ;
+            context.WriteHtmlText( "<tr><th>Marca</th><th>Accesorio</th><th>Nombre</th><th>Descuento</th><th>Estado</th><th>Quitar</th></tr>") ;
          }
          else
          {

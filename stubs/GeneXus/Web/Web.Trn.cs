@@ -5,13 +5,14 @@ using GeneXus.Http;
 using GeneXus.Utils;
 // Stand-in for the runtime library: the controls of transaction pages. A transaction's grid row is
 // editable: each cell is a control the person can change, posted under its row name
-// (ACCCUPCODIGO_0001), and a read-only one still posts its value. Messages the page binds to a
-// control are shown beside it.
+// (ACCCUPCODIGO_0001), and a read-only one still posts its value; a last cell removes the line.
+// Messages the page binds to a control are shown beside it.
 namespace GeneXus.WebControls
 {
    public partial class GXWebRow
    {
       bool editable;
+      internal string LastControl = "";
 
       // The row of a transaction's grid level: a table row of editable cells.
       public static GXWebRow GetNew(IGxContext context)
@@ -22,6 +23,7 @@ namespace GeneXus.WebControls
       void AddEditableColumn(string type, object[] p)
       {
          context.WriteHtmlText("<td>");
+         LastControl = (string)p[type == "edit" ? 0 : 1];
          switch (type)
          {
             case "edit":
@@ -102,8 +104,13 @@ namespace GeneXus.Application
 {
    public partial class GxAjaxContext
    {
+      // After its cells, a transaction line offers its removal: GXDEL_<line> (the line's
+      // nRcdDeleted_<level>_<line> then reads 1).
       public void ajax_sending_grid_row(GeneXus.WebControls.GXWebRow row)
       {
+         int us = row?.LastControl.LastIndexOf('_') ?? -1;
+         if (us >= 0)
+            context.WriteHtmlText("<td><input type=\"checkbox\" name=\"GXDEL" + row.LastControl.Substring(us) + "\" value=\"1\" title=\"Quitar\" /></td>");
       }
    }
 
