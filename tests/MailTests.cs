@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Threading.Tasks;
 using GeneXus.Application;
 using GeneXus.Mail;
 using GeneXus.Programs;
@@ -152,6 +154,29 @@ namespace Tests
             Assert.Equal("S", error);
             Assert.StartsWith("(1) Mail Login Error...:       5.00", msgE);
             Assert.Empty(sink.Received);
+         }
+      }
+      // The REST services, posted to through the web host: the session there is empty.
+      [Theory]
+      [InlineData("rest/penviocorreos", "", "<p>Hola</p>#REQUEST#<b>web</b><i>pie</i>")]
+      [InlineData("rest/penviocorreosws_ixvalio", ",\"Request\":\"{\\\"vin\\\":\\\"WVW1\\\"}\"", "<p>Hola</p>vin:WVW1<b>web</b><br><p></p><br><i>pie</i>")]
+      public async Task RestServiceSendsTheTemplate(string path, string more, string html)
+      {
+         using (TempData t = new TempData())
+         using (SmtpSink sink = new SmtpSink())
+         using (WebHost web = new WebHost())
+         using (HttpClient http = new HttpClient())
+         {
+            Setup(t, sink, "Aviso", "<p>Hola</p>#REQUEST#", "a@x.test TO");
+            string body = "{\"tbcountry\":\"CL\",\"CorreosCodigo\":2,\"mailMsg\":{\"HTMLText\":\"<b>web</b>\"}" + more + "}";
+            HttpResponseMessage r = await http.PostAsync(web.Url(path), new StringContent(body, Encoding.UTF8, "application/json"));
+            string answer = await r.Content.ReadAsStringAsync();
+            Assert.True(r.IsSuccessStatusCode, answer);
+            Assert.Contains("\"error\":\"\"", answer);
+            SmtpSink.Mail m = sink.Single();
+            Assert.Equal(new[] { "a@x.test" }, m.Rcpt);
+            Assert.Equal("Aviso", m.Header("Subject"));
+            Assert.Equal(html, m.Html);
          }
       }
    }

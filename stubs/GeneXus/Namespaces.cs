@@ -16,3 +16,8 @@ namespace GeneXus.Http.Client { static class Namespace { } }
 namespace GeneXus.Http.Server { static class Namespace { } }
 namespace GeneXus.Db.DataHandler { static class Namespace { } }
 namespace GeneXus.Printer { static class Namespace { } }
+namespace GeneXus.Mail { static class Namespace { } }
+namespace GeneXus.Mime { static class Namespace { } }
+namespace GeneXus.Reorg { static class Namespace { } }
+namespace GeneXus.Search { static class Namespace { } }
+namespace GeneXus.Web.Security { static class Namespace { } }
