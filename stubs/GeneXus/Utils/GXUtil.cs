@@ -14,7 +14,7 @@ namespace GeneXus.Utils
       {
          System.Console.Error.WriteLine(source + ": " + e);
       }
-      // Page security: the hash a page sent with its hidden values, checked against the posted ones.
+         // Page security: the hash a page sent with its hidden values, checked against the posted ones.
       public static bool CheckEncryptedHash(string value, string hash, string key)
       {
          return string.Equals(GeneXus.Http.GXHttpHandler.Hash(value, key), hash, System.StringComparison.OrdinalIgnoreCase);
@@ -34,5 +34,5 @@ namespace GeneXus.Utils
       {
          System.Console.Error.WriteLine(message);
       }
-   }
+}
 }
