@@ -18,35 +18,19 @@ namespace Tests
    public sealed class Site : IDisposable
    {
       public readonly TempData Data = new TempData();
-      readonly Process host;
+      readonly WebHost host;
       public readonly string Url;
 
       public Site()
       {
          Assert.Equal(0, Repo.Launch("pcreaseguridad", out string output));
-         TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-         l.Start();
-         int port = ((IPEndPoint)l.LocalEndpoint).Port;
-         l.Stop();
-         Url = "http://127.0.0.1:" + port + "/";
-         host = Process.Start(new ProcessStartInfo("mono", Path.Combine(Repo.Bin, "webhost.exe") + " " + port) { UseShellExecute = false });
-         for (int i = 0; i < 120; i++)
-         {
-            try
-            {
-               if (new Browser(this).Get("applogin.aspx").Contains("vUSRCOD"))
-                  return;
-            }
-            catch (Exception e) when (e is HttpRequestException || e is AggregateException) { }
-            Thread.Sleep(500);
-         }
-         throw new TimeoutException("host did not start");
+         host = new WebHost();
+         Url = host.Url("");
       }
 
       public void Dispose()
       {
-         host.Kill();
-         host.WaitForExit();
+         host.Dispose();
          Data.Dispose();
       }
    }
