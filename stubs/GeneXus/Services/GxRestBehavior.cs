@@ -123,7 +123,7 @@ namespace GeneXus.Services
                   parameters[i] = new DataContractJsonSerializer(p.Type, p.Name).ReadObject(e.CreateReader());
                else if (p.Type == typeof(string))
                   parameters[i] = "";
-               else if (p.Type.IsValueType)
+               else if (p.Type.IsValueType || p.Type.GetConstructor(Type.EmptyTypes) != null)
                   parameters[i] = Activator.CreateInstance(p.Type);
             }
          }
