@@ -219,6 +219,10 @@ namespace GeneXus.Application
       public void DispatchAjaxCommands()
       {
       }
+      // Every event posts the whole page, which is drawn again: nothing more to refresh.
+      public void DoAjaxRefresh()
+      {
+      }
       public void DoAjaxLoad(int grid, GeneXus.WebControls.GXWebRow row)
       {
       }

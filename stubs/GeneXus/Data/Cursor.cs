@@ -1,6 +1,6 @@
 using GeneXus.Data.NTier.ADO;
 // Stand-in for the runtime library: a cursor slot of a data-store helper.
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data.NTier.ADO
 {
    public abstract class Cursor : ICursor
    {

@@ -14,6 +14,11 @@ namespace GeneXus.Data.NTier
       {
          return null;
       }
+      // A dynamic cursor's conditions: the first opens the WHERE, the others are joined with "and".
+      protected void AddWhere(System.Text.StringBuilder where, string condition)
+      {
+         where.Append(where.Length == 0 ? " WHERE " : " and ").Append(condition);
+      }
       public void setParameters(int cursor, IFieldSetter stmt, object[] parms)
       {
       }

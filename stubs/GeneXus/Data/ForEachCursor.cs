@@ -1,6 +1,6 @@
 using GeneXus.Data.NTier.ADO;
 // Stand-in for the runtime library: a select whose rows are read one by one.
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data.NTier.ADO
 {
    public class ForEachCursor : Cursor
    {

@@ -1,6 +1,6 @@
 using GeneXus.Data.NTier.ADO;
 // Stand-in for the runtime library: an insert, update or delete.
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data.NTier.ADO
 {
    public class UpdateCursor : Cursor
    {

@@ -5,6 +5,7 @@ namespace GeneXus.Utils
 {
    public static class StringUtil
    {
+      public static int StrLen(string s) => (s ?? "").Length;
       // Trailing blanks do not count, as in the database's comparisons.
       public static int StrCmp(string a, string b)
       {

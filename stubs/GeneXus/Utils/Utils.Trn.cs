@@ -45,6 +45,24 @@ namespace GeneXus.Utils
          string t = (text ?? "").Trim();
          return (short)(t.Replace("/", "").Trim().Length == 0 || DateTime.TryParseExact(t, DateForms, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime _) ? 1 : 0);
       }
+      static readonly string[] DateTimeForms = { "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy HH:mm", "dd/MM/yy HH:mm:ss", "dd/MM/yy HH:mm", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-ddTHH:mm:ss" };
+      // A date and time typed day/month/year hours:minutes[:seconds]; a date alone is at midnight.
+      public DateTime CToT(string text, int format = 0)
+      {
+         string t = (text ?? "").Trim();
+         return DateTime.TryParseExact(t, DateTimeForms, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : CToD(t, format);
+      }
+      // A date and time with a date of dateDigits (8: two-digit year, 10: four) and a time of
+      // timeDigits (5: hh:mm, 8: hh:mm:ss); the empty date is blank.
+      public string TToC(DateTime value, int dateDigits, int timeDigits, int format, int timeFormat, string dateSep, string timeSep, string sep)
+      {
+         if (value == DateTime.MinValue || value <= new DateTime(1753, 1, 1))
+            return "";
+         string date = value.ToString(dateDigits == 8 ? "dd/MM/yy" : "dd/MM/yyyy", CultureInfo.InvariantCulture).Replace("/", dateSep);
+         if (timeDigits == 0)
+            return date;
+         return date + sep + value.ToString(timeDigits == 5 ? "HH:mm" : "HH:mm:ss", CultureInfo.InvariantCulture).Replace(":", timeSep);
+      }
       // A number with a picture of 9s and Zs (no decimals): as digits.
       public string Format(decimal value, string picture)
       {
@@ -54,6 +72,9 @@ namespace GeneXus.Utils
 
    public static partial class DateTimeUtil
    {
+      public static int Year(DateTime value) => value.Year;
+      public static int Month(DateTime value) => value.Month;
+      public static int Day(DateTime value) => value.Day;
       public static DateTime ResetTime(DateTime value)
       {
          return value.Date;
@@ -98,5 +119,19 @@ namespace GeneXus.Utils
             if (string.Equals(m.Key, control, StringComparison.OrdinalIgnoreCase))
                yield return m.Value;
       }
+   }
+
+   // Matches a value against a pattern, as the pages check typed e-mail addresses.
+   public static class GxRegex
+   {
+      public static bool IsMatch(string value, string pattern)
+      {
+         return System.Text.RegularExpressions.Regex.IsMatch(value ?? "", pattern);
+      }
+   }
+
+   // What a page says of its content; the pages give none.
+   public class GxContentInfo
+   {
    }
 }

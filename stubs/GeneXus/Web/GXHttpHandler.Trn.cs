@@ -19,6 +19,11 @@ namespace GeneXus.Http
             changedPostValues = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
          changedPostValues[name] = value ?? "";
       }
+      // A value deleted from the post reads blank afterwards.
+      protected void DeletePostValue(string name)
+      {
+         ChangePostValue(name, "");
+      }
 
       static readonly Regex ModFlag = new Regex(@"^nIsMod_\d+_(\d{4})$", RegexOptions.IgnoreCase);
       static readonly Regex DelFlag = new Regex(@"^nRcdDeleted_\d+_(\d{4})$", RegexOptions.IgnoreCase);
