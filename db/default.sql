@@ -150,6 +150,18 @@ CREATE TABLE [ActaEntrega] (
    [Acta_R13_Nombres] TEXT COLLATE NOCASE,
    [Acta_R13_NroCliente] TEXT COLLATE NOCASE,
    [Acta_R13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_RC13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_RC13_Nombres] TEXT COLLATE NOCASE,
+   [Acta_RC13_Apellidos] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGKOMM] TEXT COLLATE NOCASE,
+   [Acta_TGT_FABFAB] TEXT COLLATE NOCASE,
+   [Acta_TGT_MODELL] TEXT COLLATE NOCASE,
+   [Acta_TGT_HDL] INTEGER,
+   [Acta_CEDT_HDL] INTEGER,
+   [Acta_Fecha] DATE,
+   [Acta_ServerFecha] DATE,
+   [Acta_Folio] INTEGER,
+   [Acta_Cupones_ID] TEXT COLLATE NOCASE,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -250,12 +262,14 @@ CREATE TABLE [AccesoriosCupon] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
    [AccCupNombre] TEXT COLLATE NOCASE,
+   [AccCupEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [AccCupCodigo])
 );
 CREATE TABLE [AccesoriosCuponMarcas] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
    [AccCupMarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupDetMarcaEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [AccCupCodigo], [AccCupMarcaCodigo])
 );
 CREATE TABLE [Cupones] (

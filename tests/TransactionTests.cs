@@ -59,9 +59,9 @@ namespace Tests
       [Fact]
       public void CuponSavedWithItsLinesShownAndDeletedOnceNoModelUsesIt()
       {
-         site.Data.Exec("insert or replace into Marcas values ('V', 'Volkswagen', 0); insert or replace into AccesoriosCupon values ('CL', 'ALFOMBRA', 'Alfombra goma');"
-            + "insert or replace into AccesoriosCupon values ('CL', 'PISADERA', 'Pisadera'); insert or replace into AccesoriosCuponMarcas values ('CL', 'ALFOMBRA', 'V');"
-            + "insert or replace into AccesoriosCuponMarcas values ('CL', 'PISADERA', 'V')");
+         site.Data.Exec("insert or replace into Marcas values ('V', 'Volkswagen', 0); insert or replace into AccesoriosCupon (tbCountry, AccCupCodigo, AccCupNombre) values ('CL', 'ALFOMBRA', 'Alfombra goma');"
+            + "insert or replace into AccesoriosCupon (tbCountry, AccCupCodigo, AccCupNombre) values ('CL', 'PISADERA', 'Pisadera'); insert or replace into AccesoriosCuponMarcas (tbCountry, AccCupCodigo, AccCupMarcaCodigo) values ('CL', 'ALFOMBRA', 'V');"
+            + "insert or replace into AccesoriosCuponMarcas (tbCountry, AccCupCodigo, AccCupMarcaCodigo) values ('CL', 'PISADERA', 'V')");
          const string ins = "cupones.aspx?CL,,INS", upd = "cupones.aspx?CL,CUP1,UPD";
          Assert.DoesNotContain("GRIDCUPONES_ACCESORIOS", b.Get(ins));
          b.Post(ins, "EENTER.", "CUPONES_ID=CUP1", "CUPONES_DESCRIPCION=Cupon uno", "CUPONES_FECHADESDE=01/01/2026", "CUPONES_FECHAHASTA=31/12/2026", "CUPONES_MARCACODIGO=V");

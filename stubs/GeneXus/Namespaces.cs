@@ -32,3 +32,6 @@ namespace GeneXus.Db { static class Namespace { } }
 namespace GeneXus.Reports { static class Namespace { } }
 namespace GeneXus.Web.Controls { static class Namespace { } }
 namespace GeneXus.Sorting { static class Namespace { } }
+namespace GeneXus.Mail.Protocol { static class Namespace { } }
+namespace GeneXus.Xml { static class Namespace { } }
+namespace GeneXus.Cryptography { static class Namespace { } }

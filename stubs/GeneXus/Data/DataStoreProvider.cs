@@ -47,14 +47,20 @@ namespace GeneXus.Data.NTier
          GxDataStore store = (GxDataStore)context.GetDataStore(helper.getDataStoreName());
          string sql = c.Def.Stmt;
          short[] skip = null;
+         object[] listed = null;
          if (dynConstraints[cursor] != null && helper is DataStoreHelperBase dyn)
          {
             object[] stmt = dyn.getDynamicStatement(cursor, context, dynConstraints[cursor]);
             sql = (string)stmt[0];
             skip = (short[])stmt[1];
+            if (stmt.Length > 2)
+               listed = (object[])stmt[2];
          }
          SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Connection);
          Bind(cmd, c.Def, parms, skip);
+         // Parameters the dynamic SQL names itself (the items of a list), as name, value pairs.
+         for (int i = 0; listed != null && i < listed.Length; i += 2)
+            cmd.Parameters.Add(new SqliteParameter((string)listed[i], listed[i + 1]));
          try
          {
             if (c.IsSelect)
