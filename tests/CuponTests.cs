@@ -2,7 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
-// Issue 13, coupons beside 035: 058's procedures pcuponmodo and pcuponflag through their classes.
+// Issue 13, coupons beside 035: 058's procedures pcuponmodo and pcuponflag and 031's workbook export
+// pcuponexcel through their classes.
 namespace Tests
 {
    public class CuponTests
@@ -55,6 +56,50 @@ namespace Tests
             new pcuponflag(ctx).execute("CL", "C1", "ALF", "V", 0, ref op);
             Assert.Equal(0L, t.Scalar("select count(*) from CuponesAccesorios"));
          }
+      }
+   }
+
+   // Issue 13's pages over HTTP through the host: 014 accesorioscupon.
+   public class CuponPagesTests : IClassFixture<Site>
+   {
+      readonly Site site;
+      readonly Browser b;
+
+      public CuponPagesTests(Site site)
+      {
+         this.site = site;
+         b = new Browser(site);
+         b.SignIn("CHILE", "<initial-password>");
+         site.Data.Exec("insert or replace into Marcas values ('V', 'Volkswagen', 0), ('A', 'Audi', 0), ('S', 'Seat', 0)");
+      }
+
+      string Db(string sql) => Convert.ToString(site.Data.Scalar(sql));
+
+      [Fact]
+      public void AccesorioSavedWithTwoBrandsAndKeptWhileACouponUsesIt()
+      {
+         const string ins = "accesorioscupon.aspx?CL,,INS", upd = "accesorioscupon.aspx?CL,ALFOMBRA,UPD", dlt = "accesorioscupon.aspx?CL,ALFOMBRA,DLT";
+         b.Get(ins);
+         b.Post(ins, "EENTER.", "ACCCUPCODIGO=alfombra", "ACCCUPNOMBRE=Alfombra goma", "ACCCUPMARCACODIGO_0001=V", "ACCCUPMARCACODIGO_0002=A", "ACCCUPDETMARCAESTADO_0002=1");
+         Assert.Equal("ALFOMBRA GOMA|0|A:1,V:0", Db("select AccCupNombre||'|'||AccCupEstado||'|'||(select group_concat(AccCupMarcaCodigo||':'||AccCupDetMarcaEstado) from (select * from AccesoriosCuponMarcas order by AccCupMarcaCodigo)) from AccesoriosCupon where AccCupCodigo = 'ALFOMBRA'"));
+         b.Get(ins);
+         Assert.Contains("El registro ya existe", b.Post(ins, "EENTER.", "ACCCUPCODIGO=ALFOMBRA", "ACCCUPNOMBRE=Otra"));
+         Assert.Equal("ALFOMBRA GOMA", Db("select AccCupNombre from AccesoriosCupon"));
+         // A coupon uses the Volkswagen line (the second, after Audi): that line stays, the other goes.
+         site.Data.Exec("insert into CuponesAccesorios values ('CL', 'C1', 'ALFOMBRA', 'V', 10, 0)");
+         Assert.Contains("name=\"ACCCUPMARCACODIGO_0002\" value=\"V\"", b.Get(upd));
+         Assert.Contains("No se puede eliminar: hay Accesorios que lo usan", b.Post(upd, "EENTER.", "GXDEL_0002=1"));
+         Assert.Equal("A,V", Db("select group_concat(AccCupMarcaCodigo) from (select * from AccesoriosCuponMarcas order by 1, 2, 3)"));
+         b.Get(upd);
+         b.Post(upd, "EENTER.", "GXDEL_0001=1", "ACCCUPESTADO=1");
+         Assert.Equal("V|1", Db("select group_concat(AccCupMarcaCodigo)||'|'||(select AccCupEstado from AccesoriosCupon) from AccesoriosCuponMarcas"));
+         // The accessory itself: refused while the coupon uses it, deleted with its lines once free.
+         b.Get(dlt);
+         Assert.Contains("No se puede eliminar: hay Accesorios que lo usan", b.Post(dlt, "EENTER."));
+         site.Data.Exec("delete from CuponesAccesorios");
+         b.Get(dlt);
+         b.Post(dlt, "EENTER.");
+         Assert.Equal("0|0", Db("select (select count(*) from AccesoriosCupon)||'|'||(select count(*) from AccesoriosCuponMarcas)"));
       }
    }
 }

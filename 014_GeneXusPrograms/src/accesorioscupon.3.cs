@@ -7,6 +7,7 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Metadata;

@@ -35,3 +35,5 @@ namespace GeneXus.Sorting { static class Namespace { } }
 namespace GeneXus.Mail.Protocol { static class Namespace { } }
 namespace GeneXus.Xml { static class Namespace { } }
 namespace GeneXus.Cryptography { static class Namespace { } }
+namespace GeneXus.XtendedItems { static class Namespace { } }
+namespace GeneXus.WebSockets { static class Namespace { } }
