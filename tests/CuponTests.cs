@@ -29,7 +29,7 @@ namespace Tests
             Assert.Equal("Uno bis|IN|A|2026-01-01", t.Scalar("select Cupones_Descripcion||'|'||Cupones_Estado||'|'||Cupones_MarcaCodigo||'|'||Cupones_FechaDesde from Cupones where Cupones_ID = 'C1'"));
             // A coupon no longer 'IN' is left alone by UPD and DLT.
             Modo(ctx, "C2", "Dos", "AC", "V", "INS");
-            t.Exec("insert into CuponesAccesorios values ('CL', 'C2', 'ALF', 'V', 10, 0), ('CL', 'C1', 'ALF', 'A', 5, 0)");
+            t.Exec("insert into CuponesAccesorios (tbCountry, Cupones_ID, AccCupCodigo, AccCupMarcaCodigo) values ('CL', 'C2', 'ALF', 'V'), ('CL', 'C1', 'ALF', 'A')");
             Modo(ctx, "C2", "Cambiado", "IN", "A", "UPD");
             Modo(ctx, "C2", "", "", "", "DLT");
             Assert.Equal("Dos|V|1", t.Scalar("select Cupones_Descripcion||'|'||Cupones_MarcaCodigo||'|'||(select count(*) from CuponesAccesorios where Cupones_ID = 'C2') from Cupones where Cupones_ID = 'C2'"));
@@ -70,7 +70,7 @@ namespace Tests
          this.site = site;
          b = new Browser(site);
          b.SignIn("CHILE", "<initial-password>");
-         site.Data.Exec("insert or replace into Marcas values ('V', 'Volkswagen', 0), ('A', 'Audi', 0), ('S', 'Seat', 0)");
+         site.Data.Exec("insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('V', 'Volkswagen', 0), ('A', 'Audi', 0), ('S', 'Seat', 0)");
       }
 
       string Db(string sql) => Convert.ToString(site.Data.Scalar(sql));
@@ -81,25 +81,51 @@ namespace Tests
          const string ins = "accesorioscupon.aspx?CL,,INS", upd = "accesorioscupon.aspx?CL,ALFOMBRA,UPD", dlt = "accesorioscupon.aspx?CL,ALFOMBRA,DLT";
          b.Get(ins);
          b.Post(ins, "EENTER.", "ACCCUPCODIGO=alfombra", "ACCCUPNOMBRE=Alfombra goma", "ACCCUPMARCACODIGO_0001=V", "ACCCUPMARCACODIGO_0002=A", "ACCCUPDETMARCAESTADO_0002=1");
-         Assert.Equal("ALFOMBRA GOMA|0|A:1,V:0", Db("select AccCupNombre||'|'||AccCupEstado||'|'||(select group_concat(AccCupMarcaCodigo||':'||AccCupDetMarcaEstado) from (select * from AccesoriosCuponMarcas order by AccCupMarcaCodigo)) from AccesoriosCupon where AccCupCodigo = 'ALFOMBRA'"));
+         Assert.Equal("ALFOMBRA GOMA|0|A:1,V:0", Db("select AccCupNombre||'|'||AccCupEstado||'|'||(select group_concat(AccCupMarcaCodigo||':'||AccCupDetMarcaEstado) from (select * from AccesoriosCuponMarcas where AccCupCodigo = 'ALFOMBRA' order by AccCupMarcaCodigo)) from AccesoriosCupon where AccCupCodigo = 'ALFOMBRA'"));
          b.Get(ins);
          Assert.Contains("El registro ya existe", b.Post(ins, "EENTER.", "ACCCUPCODIGO=ALFOMBRA", "ACCCUPNOMBRE=Otra"));
-         Assert.Equal("ALFOMBRA GOMA", Db("select AccCupNombre from AccesoriosCupon"));
+         Assert.Equal("ALFOMBRA GOMA", Db("select AccCupNombre from AccesoriosCupon where AccCupCodigo = 'ALFOMBRA'"));
          // A coupon uses the Volkswagen line (the second, after Audi): that line stays, the other goes.
-         site.Data.Exec("insert into CuponesAccesorios values ('CL', 'C1', 'ALFOMBRA', 'V', 10, 0)");
+         site.Data.Exec("insert into CuponesAccesorios (tbCountry, Cupones_ID, AccCupCodigo, AccCupMarcaCodigo) values ('CL', 'C1', 'ALFOMBRA', 'V')");
          Assert.Contains("name=\"ACCCUPMARCACODIGO_0002\" value=\"V\"", b.Get(upd));
          Assert.Contains("No se puede eliminar: hay Accesorios que lo usan", b.Post(upd, "EENTER.", "GXDEL_0002=1"));
-         Assert.Equal("A,V", Db("select group_concat(AccCupMarcaCodigo) from (select * from AccesoriosCuponMarcas order by 1, 2, 3)"));
+         Assert.Equal("A,V", Db("select group_concat(AccCupMarcaCodigo) from (select * from AccesoriosCuponMarcas where AccCupCodigo = 'ALFOMBRA' order by 3)"));
          b.Get(upd);
          b.Post(upd, "EENTER.", "GXDEL_0001=1", "ACCCUPESTADO=1");
-         Assert.Equal("V|1", Db("select group_concat(AccCupMarcaCodigo)||'|'||(select AccCupEstado from AccesoriosCupon) from AccesoriosCuponMarcas"));
+         Assert.Equal("V|1", Db("select group_concat(AccCupMarcaCodigo)||'|'||(select AccCupEstado from AccesoriosCupon where AccCupCodigo = 'ALFOMBRA') from AccesoriosCuponMarcas where AccCupCodigo = 'ALFOMBRA'"));
          // The accessory itself: refused while the coupon uses it, deleted with its lines once free.
          b.Get(dlt);
          Assert.Contains("No se puede eliminar: hay Accesorios que lo usan", b.Post(dlt, "EENTER."));
          site.Data.Exec("delete from CuponesAccesorios");
          b.Get(dlt);
          b.Post(dlt, "EENTER.");
-         Assert.Equal("0|0", Db("select (select count(*) from AccesoriosCupon)||'|'||(select count(*) from AccesoriosCuponMarcas)"));
+         Assert.Equal("0|0", Db("select (select count(*) from AccesoriosCupon where AccCupCodigo = 'ALFOMBRA')||'|'||(select count(*) from AccesoriosCuponMarcas where AccCupCodigo = 'ALFOMBRA')"));
+      }
+
+      [Fact]
+      public void PcuponesSavesTheCouponAndAddsAndRemovesItsAccessories()
+      {
+         site.Data.Exec("insert or replace into AccesoriosCupon (tbCountry, AccCupCodigo, AccCupNombre, AccCupEstado) values ('CL', 'PISADERA', 'PISADERA', 0), ('CL', 'TAPIZ', 'TAPIZ', 0), ('CL', 'RADIO', 'RADIO', 1);"
+            + "insert or replace into AccesoriosCuponMarcas (tbCountry, AccCupCodigo, AccCupMarcaCodigo, AccCupDetMarcaEstado) values ('CL', 'PISADERA', 'S', 0), ('CL', 'TAPIZ', 'S', 0), ('CL', 'RADIO', 'S', 0), ('CL', 'TAPIZ', 'A', 0)");
+         const string ins = "pcupones.aspx?CL,,INS", upd = "pcupones.aspx?CL,CUPS,UPD";
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "vCUPONES_ID=cups", "vCUPONES_DESCRIPCION=Cupon Seat", "vCUPONES_FECHADESDE=01/02/2026", "vCUPONES_FECHAHASTA=30/06/2026", "vCUPONES_MARCACODIGO=S"));
+         Assert.Equal("Cupon Seat|IN|2026-06-30|S", Db("select Cupones_Descripcion||'|'||Cupones_Estado||'|'||Cupones_FechaHasta||'|'||Cupones_MarcaCodigo from Cupones where Cupones_ID = 'CUPS'"));
+         b.Get(ins);
+         Assert.Contains("El registro ya existe", b.Post(ins, "EENTER.", "vCUPONES_ID=CUPS", "vCUPONES_MARCACODIGO=S"));
+         // The brand's active accessories, each added with its discount by its image, then removed.
+         b.Get(upd);
+         Assert.Equal(2, b.Rows);
+         b.Post(upd, "E'SELECT'.0002", "ACCCUPDESCUENTO_0002=25");
+         Assert.Equal("TAPIZ:S:25:0", Db("select group_concat(AccCupCodigo||':'||AccCupMarcaCodigo||':'||AccCupDescuento||':'||AccCupDetEstado) from CuponesAccesorios where Cupones_ID = 'CUPS'"));
+         Assert.Contains("title=\"Quitar\"", b.Page);
+         b.Post(upd, "E'SELECT'.0002");
+         Assert.Equal("0", Db("select count(*) from CuponesAccesorios where Cupones_ID = 'CUPS'"));
+         // Update changes the description; a coupon no longer in state IN is not offered Confirmar.
+         b.Post(upd, "EENTER.", "vCUPONES_DESCRIPCION=Cupon Seat 2");
+         Assert.Equal("Cupon Seat 2", Db("select Cupones_Descripcion from Cupones where Cupones_ID = 'CUPS'"));
+         site.Data.Exec("update Cupones set Cupones_Estado = 'AP' where Cupones_ID = 'CUPS'");
+         Assert.DoesNotContain("BTN_ENTER2", b.Get(upd));
       }
    }
 }
