@@ -277,3 +277,27 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
+-- issue 14
+CREATE TABLE [ActaEntregaEvento] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [Acta_EventoFecha] DATE NOT NULL,
+   [Acta_EventoHora] TEXT COLLATE NOCASE NOT NULL,
+   [Acta_EventoLinea] INTEGER NOT NULL,
+   [Acta_EventoUsuario] TEXT COLLATE NOCASE,
+   [Acta_EventoMotivo] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea])
+);
+CREATE TABLE [FoliosDocumentos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [FolioTipo] TEXT COLLATE NOCASE NOT NULL,
+   [FolioInicial] INTEGER NOT NULL,
+   [FolioFinal] INTEGER,
+   [FolioUsado] INTEGER,
+   [FolioCritico] INTEGER,
+   [FolioEmitidos] INTEGER,
+   [FolioAnulados] INTEGER,
+   [FolioEstado] INTEGER,
+   [FolioTolerancia] INTEGER,
+   PRIMARY KEY ([tbCountry], [FolioTipo], [FolioInicial])
+);
+CREATE VIEW [ActaEntrega_EV] AS SELECT * FROM [ActaEntregaEvento];
