@@ -121,6 +121,7 @@ CREATE TABLE [Comuna] (
    [CiudadId] TEXT COLLATE NOCASE,
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
+   [RegionId] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
 CREATE TABLE [ActaEntrega] (
@@ -150,6 +151,72 @@ CREATE TABLE [ActaEntrega] (
    [Acta_R13_Nombres] TEXT COLLATE NOCASE,
    [Acta_R13_NroCliente] TEXT COLLATE NOCASE,
    [Acta_R13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_AceptaConstancia] INTEGER,
+   [Acta_AceptaGarantia] INTEGER,
+   [Acta_AceptaLegal] INTEGER,
+   [Acta_AceptaNotificaciones] INTEGER,
+   [Acta_AceptaOtro] INTEGER,
+   [Acta_CEDT_HDL] INTEGER,
+   [Acta_CEDT_NroFactura] INTEGER,
+   [Acta_Combustible] INTEGER,
+   [Acta_Cupones_Reclamado] INTEGER,
+   [Acta_Folio] INTEGER,
+   [Acta_KM] INTEGER,
+   [Acta_NroFactura] INTEGER,
+   [Acta_R13_ComunaCarlos] INTEGER,
+   [Acta_RC13_ComunaCarlos] INTEGER,
+   [Acta_RetiraCliente] INTEGER,
+   [Acta_SCL_NroGuia] INTEGER,
+   [Acta_TGT_HDL] INTEGER,
+   [Acta_CEDT_FchFactura] DATE,
+   [Acta_Fecha] DATE,
+   [Acta_FechaReg] DATE,
+   [Acta_Ixvalio] DATE,
+   [Acta_SCL_FechaGuia] DATE,
+   [Acta_ServerFecha] DATE,
+   [Acta_TGT_Fecha] DATE,
+   [Acta_TGT_GARDAT] DATE,
+   [Acta_ContactoCelular] TEXT COLLATE NOCASE,
+   [Acta_ContactoCorreo] TEXT COLLATE NOCASE,
+   [Acta_ContactoNombre] TEXT COLLATE NOCASE,
+   [Acta_Cupones_ID] TEXT COLLATE NOCASE,
+   [Acta_ErrorRobot] TEXT COLLATE NOCASE,
+   [Acta_Estado] TEXT COLLATE NOCASE,
+   [Acta_GarantiaExtendida] TEXT COLLATE NOCASE,
+   [Acta_Hora] TEXT COLLATE NOCASE,
+   [Acta_Mantencion] TEXT COLLATE NOCASE,
+   [Acta_Observacion] TEXT COLLATE NOCASE,
+   [Acta_Pintura] TEXT COLLATE NOCASE,
+   [Acta_PlacaPatente] TEXT COLLATE NOCASE,
+   [Acta_R13_CPostal] TEXT COLLATE NOCASE,
+   [Acta_RC13_Apellidos] TEXT COLLATE NOCASE,
+   [Acta_RC13_CPostal] TEXT COLLATE NOCASE,
+   [Acta_RC13_Direccion] TEXT COLLATE NOCASE,
+   [Acta_RC13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_RC13_Nombres] TEXT COLLATE NOCASE,
+   [Acta_RC13_NroCliente] TEXT COLLATE NOCASE,
+   [Acta_RetiraCedula] TEXT COLLATE NOCASE,
+   [Acta_RetiraNombre] TEXT COLLATE NOCASE,
+   [Acta_SCL_Agendamiento] TEXT COLLATE NOCASE,
+   [Acta_ServerHora] TEXT COLLATE NOCASE,
+   [Acta_TGT_AGENT] TEXT COLLATE NOCASE,
+   [Acta_TGT_Color] TEXT COLLATE NOCASE,
+   [Acta_TGT_FABFAB] TEXT COLLATE NOCASE,
+   [Acta_TGT_FAKNR] TEXT COLLATE NOCASE,
+   [Acta_TGT_FAKTKZ] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGART] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGJAHR] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGKOMM] TEXT COLLATE NOCASE,
+   [Acta_TGT_Hora] TEXT COLLATE NOCASE,
+   [Acta_TGT_MGTMG] TEXT COLLATE NOCASE,
+   [Acta_TGT_MJGI] TEXT COLLATE NOCASE,
+   [Acta_TGT_MODBEZ] TEXT COLLATE NOCASE,
+   [Acta_TGT_MODELL] TEXT COLLATE NOCASE,
+   [Acta_TGT_STAT] TEXT COLLATE NOCASE,
+   [Acta_TGT_TSNR] TEXT COLLATE NOCASE,
+   [Acta_TGT_VFABFAB] TEXT COLLATE NOCASE,
+   [Acta_TVDescripcion] TEXT COLLATE NOCASE,
+   [Acta_Usuario] TEXT COLLATE NOCASE,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -301,3 +368,17 @@ CREATE TABLE [FoliosDocumentos] (
    PRIMARY KEY ([tbCountry], [FolioTipo], [FolioInicial])
 );
 CREATE VIEW [ActaEntrega_EV] AS SELECT * FROM [ActaEntregaEvento];
+CREATE TABLE [TipoVenta] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [TVCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [TVDescripcion] TEXT COLLATE NOCASE,
+   [TVEstado] INTEGER,
+   [CarAdvisor] INTEGER,
+   PRIMARY KEY ([tbCountry], [TVCodigo])
+);
+CREATE VIEW [APTipoVenta] AS SELECT * FROM [TipoVenta];
+-- 009's names: the actas, a dealer's branches, sellers and communes.
+CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
+CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
+CREATE VIEW [comunas] AS SELECT * FROM [Comuna];

@@ -4,13 +4,15 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// A country's parameters, as dpparametros returns them. Members come with the callers that read
-   /// them; the master page reads none.
+   /// them: the master page reads none, 017 the STAT filter of its source rows.
    /// </summary>
    public class SdtSDTParametros : GxUserType
    {
       public SdtSDTParametros( IGxContext context ) : base( context)
       {
       }
+
+      public string gxTpr_Parstat { get; set; } = "";
    }
 
 }

@@ -372,7 +372,7 @@ namespace GeneXus.Programs {
 								// The alternate FABFAB value wins only when it differs from FABFAB
 								// and is not blank after trimming. Otherwise FABFAB itself is
 								// stored.
-								if ( StringUtil.StrCmp(A4FABFAB, A893VFABFAB) != 0 && ! StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Trim( A893VFABFAB)), "") == 0 )
+								if ( StringUtil.StrCmp(A4FABFAB, A893VFABFAB) != 0 && ! ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Trim( A893VFABFAB)), "") == 0 ) )
 								{
 									A344Acta_TGT_FABFAB = A893VFABFAB;
 									n344Acta_TGT_FABFAB = false;
@@ -519,7 +519,7 @@ namespace GeneXus.Programs {
 						// into Acta_TGT_VFABFAB, so the two columns swap when the alternate wins.
 						// The update branch instead always copies the source alternate into
 						// VFABFAB.
-						if ( StringUtil.StrCmp(A4FABFAB, A893VFABFAB) != 0 && ! StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Trim( A893VFABFAB)), "") == 0 )
+						if ( StringUtil.StrCmp(A4FABFAB, A893VFABFAB) != 0 && ! ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Trim( A893VFABFAB)), "") == 0 ) )
 						{
 							A344Acta_TGT_FABFAB = A893VFABFAB;
 							n344Acta_TGT_FABFAB = false;

@@ -46,13 +46,17 @@ namespace GeneXus.Data.NTier
       {
          return (long)Number(id);
       }
-      // A date column as stored (yyyy-MM-dd...); an empty one is DateTime.MinValue.
+      // A date column as stored (yyyy-MM-dd...); an empty one, or the empty date 1753-01-01, is DateTime.MinValue.
       public DateTime getGXDate(int id)
       {
+         return getGXDateTime(id).Date;
+      }
+      public DateTime getGXDateTime(int id)
+      {
          object v = Value(id);
-         if (v is DateTime d)
-            return d.Date;
-         return DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t) ? t.Date : DateTime.MinValue;
+         if (!(v is DateTime t) && !DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out t))
+            return DateTime.MinValue;
+         return t.Year == 1753 && t.DayOfYear == 1 ? DateTime.MinValue : t;
       }
       decimal Number(int id)
       {

@@ -28,6 +28,11 @@ namespace GeneXus.Mail
          Subject = "";
          HTMLText = "";
       }
+      // Empties the message: no sender, recipients, subject, body or attachments.
+      public void Clear()
+      {
+         Init();
+      }
       [DataMember] public GXMailRecipient From { get; set; }
       [DataMember] public GXMailRecipientCollection To { get; set; }
       [DataMember] public GXMailRecipientCollection CC { get; set; }

@@ -9,5 +9,10 @@ namespace GeneXus.Utils
       {
          return DateTime.Today;
       }
+      // The date moved by a number of days; the empty date stays empty.
+      public static DateTime DAdd(DateTime date, int days)
+      {
+         return date == DateTime.MinValue ? date : date.AddDays(days);
+      }
    }
 }

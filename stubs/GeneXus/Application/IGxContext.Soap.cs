@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using GeneXus.Utils;
+// Stand-in for the runtime library: what a context keeps of SOAP calls, the locations of the named
+// services and the outcome of the last call (0 and an empty message when it succeeded).
+namespace GeneXus.Application
+{
+   public abstract partial class IGxContext
+   {
+      readonly Dictionary<string, GxLocation> locations = new Dictionary<string, GxLocation>(StringComparer.OrdinalIgnoreCase);
+      int soapErr;
+      string soapErrMsg = "";
+
+      public GxLocation GetLocation(string name)
+      {
+         if (!locations.TryGetValue(name, out GxLocation l))
+            locations[name] = l = new GxLocation();
+         return l;
+      }
+
+      public int GetSoapErr()
+      {
+         return soapErr;
+      }
+
+      public string GetSoapErrMsg()
+      {
+         return soapErrMsg;
+      }
+
+      public void SetSoapErr(int code, string message)
+      {
+         soapErr = code;
+         soapErrMsg = message ?? "";
+      }
+   }
+}
