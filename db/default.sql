@@ -91,13 +91,43 @@ CREATE TABLE [Auditoria] (
    [AudClase] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [AudId])
 );
-CREATE TABLE [tbParam] (
+-- The parameter row of a country. tbParam, Parametro and SDT_Parametros name the same rows; Parametros
+-- adds its service rows (ERPParametrosCAR) beside them.
+CREATE TABLE [ERPParametros] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [ParCodigo] INTEGER NOT NULL,
+   [ParDescripcion] TEXT COLLATE NOCASE,
+   [ParMantencion] TEXT COLLATE NOCASE,
+   [ParHTMLLogin] TEXT COLLATE NOCASE,
+   [ParCodVendedor] INTEGER,
+   [ParFTPServer] TEXT COLLATE NOCASE,
+   [ParFTPUser] TEXT COLLATE NOCASE,
+   [ParFTPPasswd] TEXT COLLATE NOCASE,
+   [ParRutaImagenes] TEXT COLLATE NOCASE,
+   [ParRutaPDFGraba] TEXT COLLATE NOCASE,
+   [ParRutaURL] TEXT COLLATE NOCASE,
    [ParRutaProceso] TEXT COLLATE NOCASE,
-   [ParR14Ext] TEXT COLLATE NOCASE,
-   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParRutaPDFURL] TEXT COLLATE NOCASE,
+   [ParSTAT] TEXT COLLATE NOCASE,
    [ParR14Ruta] TEXT COLLATE NOCASE,
+   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParR14Ext] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioUsuario] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioClave] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioKey] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT1] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT2] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT3] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioHost] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioExecute] TEXT COLLATE NOCASE,
+   [ParWSIxvalioSecure] INTEGER,
+   [ParWSBUCHost] TEXT COLLATE NOCASE,
+   [ParWSBUCBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSBUCExecute] TEXT COLLATE NOCASE,
+   [ParWSBUCPort] INTEGER,
+   [ParWSBUCSecure] INTEGER,
+   [ParCUPTolerancia] INTEGER,
    PRIMARY KEY ([tbCountry], [ParCodigo])
 );
 CREATE TABLE [MarcasPaisModelos] (
@@ -277,3 +307,42 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
+-- issue 9
+-- The service rows of a parameter row; ParametrosWS and ParametroWSLocalCarAdvisor name the same rows.
+CREATE TABLE [ERPParametrosCAR] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ParCodigo] INTEGER NOT NULL,
+   [ParWSCarID] INTEGER NOT NULL,
+   [ParWSCarAdRuta] TEXT COLLATE NOCASE,
+   [ParWSCarAdDias] INTEGER,
+   [ParWSCarAdArchivo] TEXT COLLATE NOCASE,
+   [ParWSCarAdHost] TEXT COLLATE NOCASE,
+   [ParWSCarAdBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSCarAdSecure] INTEGER,
+   [ParWSCarAdPort] INTEGER,
+   [ParWSCarAdVia] TEXT COLLATE NOCASE,
+   [ParWSCarExecute] TEXT COLLATE NOCASE,
+   [ParWSCarAdToken] TEXT COLLATE NOCASE,
+   [ParWSCarAdUser] TEXT COLLATE NOCASE,
+   [ParWSCarAdPassword] TEXT COLLATE NOCASE,
+   [ParCorreoVendedor] TEXT COLLATE NOCASE,
+   [ParCorreoCCS] TEXT COLLATE NOCASE,
+   [ParWSCarAdTime] INTEGER,
+   [ParWSCarCantidad] INTEGER,
+   [ParAcreedorID] INTEGER,
+   [ParModoEnvio] INTEGER,
+   [ParRutaXML] TEXT COLLATE NOCASE,
+   [ParRutaPDF] TEXT COLLATE NOCASE,
+   [ParRutaFacOrigen] TEXT COLLATE NOCASE,
+   [ParRutaProcesado] TEXT COLLATE NOCASE,
+   [ParWSUser] TEXT COLLATE NOCASE,
+   [ParWSPassword] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [ParCodigo], [ParWSCarID])
+);
+CREATE VIEW [tbParam] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [Parametro] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [SDT_Parametros] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [Parametros] AS SELECT p.*, c.[ParWSCarID], c.[ParCorreoVendedor], c.[ParCorreoCCS]
+   FROM [ERPParametros] p LEFT JOIN [ERPParametrosCAR] c ON c.[tbCountry] = p.[tbCountry] AND c.[ParCodigo] = p.[ParCodigo];
+CREATE VIEW [ParametrosWS] AS SELECT * FROM [ERPParametrosCAR];
+CREATE VIEW [ParametroWSLocalCarAdvisor] AS SELECT * FROM [ERPParametrosCAR];

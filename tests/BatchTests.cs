@@ -29,7 +29,7 @@ namespace Tests
          string dir = Path.Combine(t.Dir, "in");
          Directory.CreateDirectory(dir);
          Repo.Launch("pcreaseguridad", out string output);
-         t.Exec("insert into tbParam(tbCountry,ParCodigo,ParRutaProceso,ParR14Ext,ParR14Name,ParR14Ruta) values('CL',1,'','csv','R14','" + dir + "')");
+         t.Exec("insert into ERPParametros(tbCountry,ParCodigo,ParRutaProceso,ParR14Ext,ParR14Name,ParR14Ruta) values('CL',1,'','csv','R14','" + dir + "')");
          return dir;
       }
 
