@@ -4,6 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
@@ -400,6 +401,7 @@ namespace GeneXus.Programs {
        };
     }
 
+    private static CursorDef[] def = new CursorDef[6] ;
     private void cursorDefinitions( )
     {
        // Definitions are built once per helper; def[0] doubles as the marker that the whole table
