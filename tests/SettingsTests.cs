@@ -1,29 +1,73 @@
+using System.IO;
+using System.Linq;
 using GeneXus.Programs;
 using Xunit;
-// Issue 9, the settings other jobs read: pparcorreo's switch of a service row's mail flags.
+// Issue 9, the settings other jobs read: the parameter row (006 erpparametros) over HTTP through the
+// host, and pparcorreo's switch of a service row's mail flags.
 namespace Tests
 {
-   public class SettingsTests
+   public class SettingsTests : IClassFixture<Site>
    {
+      readonly Site site;
+      readonly Browser b;
+
+      public SettingsTests(Site site)
+      {
+         this.site = site;
+         b = new Browser(site);
+         b.SignIn("CHILE", "<initial-password>");
+      }
+
+      string Db(string sql) => System.Convert.ToString(site.Data.Scalar(sql));
+
+      [Fact]
+      public void ParametrosSavedWhereTheR14ImportReadsThemAndKeptWhileServiceRowsUseThem()
+      {
+         string dir = Path.Combine(site.Data.Dir, "r14");
+         Directory.CreateDirectory(dir);
+         const string ins = "erpparametros.aspx?CL,1,CHILE,INS", key = "erpparametros.aspx?CL,1,CHILE,";
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "PARDESCRIPCION=Chile", "PARR14RUTA=" + dir, "PARR14NAME=R14", "PARR14EXT=csv", "PARWSBUCPORT=8443", "PARWSBUCSECURE=1"));
+         Assert.Equal("Chile|N|8443|1", Db("select ParDescripcion||'|'||ParMantencion||'|'||ParWSBUCPort||'|'||ParWSBUCSecure from ERPParametros where tbCountry = 'CL' and ParCodigo = 1"));
+         // The R14 import finds its folder through tbParam, the same row.
+         File.WriteAllText(Path.Combine(dir, "r14.csv"), "header\n");
+         Assert.Equal(0, Repo.Launch("apejecutar14 CL 2", out string output));
+         Assert.Equal(new[] { "R14.CSV.OK" }, Directory.GetFiles(dir).Select(Path.GetFileName));
+         // Update writes the edited fields; display shows them read only.
+         b.Get(key + "UPD");
+         b.Post(key + "UPD", "EENTER.", "PARMANTENCION=S", "PARWSBUCSECURE=1", "PARDESCRIPCION=Chile centro");
+         Assert.Equal("Chile centro|S|1", Db("select ParDescripcion||'|'||ParMantencion||'|'||ParWSBUCSecure from ERPParametros"));
+         Assert.Contains("value=\"Chile centro\" readonly", b.Get(key + "DSP"));
+         // A row with service rows cannot be deleted; once they are gone it can.
+         site.Data.Exec("insert into ERPParametrosCAR (tbCountry, ParCodigo, ParWSCarID) values ('CL', 1, 1)");
+         Assert.Contains("No se puede eliminar: hay ERPParametros CAR que lo usan", b.Get(key + "DLT"));
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("1", Db("select count(*) from ERPParametros"));
+         site.Data.Exec("delete from ERPParametrosCAR");
+         b.Get(key + "DLT");
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("0", Db("select count(*) from ERPParametros"));
+      }
+
       [Fact]
       public void ParCorreoInsertsAMissingRowThenSwitchesItsFlagAudited()
       {
-         using (TempData t = new TempData())
          {
-            Repo.Launch("pcreaseguridad", out string output);
+            TempData t = site.Data;
+            t.Exec("delete from ERPParametrosCAR; delete from Auditoria where AudTabla = 'ERPParametrosCAR'");
             string country = "CL", modo = "CCS";
             short par = 1, car = 2;
             // No row yet: one is made with the chosen flag on, and nothing audited.
             new pparcorreo().execute(ref country, ref par, ref car, ref modo);
-            Assert.Equal("N|S|0", t.Scalar("select ParCorreoVendedor||'|'||ParCorreoCCS||'|'||(select count(*) from Auditoria) from ERPParametrosCAR where tbCountry = 'CL' and ParCodigo = 1 and ParWSCarID = 2"));
+            Assert.Equal("N|S|0", t.Scalar("select ParCorreoVendedor||'|'||ParCorreoCCS||'|'||(select count(*) from Auditoria where AudTabla = 'ERPParametrosCAR') from ERPParametrosCAR where tbCountry = 'CL' and ParCodigo = 1 and ParWSCarID = 2"));
             // Again: the copy flag goes off, the seller flag is left, the change audited.
             new pparcorreo().execute(ref country, ref par, ref car, ref modo);
             Assert.Equal("N|N", t.Scalar("select ParCorreoVendedor||'|'||ParCorreoCCS from ERPParametrosCAR"));
-            Assert.Equal("Parametros|ERPParametrosCAR|ParCorreoCCS|S|N|1-2|pParCorreo", t.Scalar("select AudModulo||'|'||AudTabla||'|'||AudReg||'|'||AudVal_ant||'|'||AudVal_nvo||'|'||AudClave||'|'||AudClase from Auditoria"));
+            Assert.Equal("Parametros|ERPParametrosCAR|ParCorreoCCS|S|N|1-2|pParCorreo", t.Scalar("select AudModulo||'|'||AudTabla||'|'||AudReg||'|'||AudVal_ant||'|'||AudVal_nvo||'|'||AudClave||'|'||AudClase from Auditoria where AudTabla = 'ERPParametrosCAR'"));
             // "VEN" switches the seller flag.
             modo = "VEN";
             new pparcorreo().execute(ref country, ref par, ref car, ref modo);
-            Assert.Equal("S|N|2", t.Scalar("select ParCorreoVendedor||'|'||ParCorreoCCS||'|'||(select count(*) from Auditoria) from ERPParametrosCAR"));
+            Assert.Equal("S|N|2", t.Scalar("select ParCorreoVendedor||'|'||ParCorreoCCS||'|'||(select count(*) from Auditoria where AudTabla = 'ERPParametrosCAR') from ERPParametrosCAR"));
          }
       }
    }

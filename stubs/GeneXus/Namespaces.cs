@@ -32,3 +32,8 @@ namespace GeneXus.Db { static class Namespace { } }
 namespace GeneXus.Reports { static class Namespace { } }
 namespace GeneXus.Web.Controls { static class Namespace { } }
 namespace GeneXus.Sorting { static class Namespace { } }
+namespace GeneXus.Html { static class Namespace { } }
+namespace GeneXus.Data.Encryption { static class Namespace { } }
+namespace GeneXus.WebServices { static class Namespace { } }
+namespace GeneXus.Skins { static class Namespace { } }
+namespace GeneXus.Themes { static class Namespace { } }
