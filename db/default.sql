@@ -222,6 +222,15 @@ CREATE TABLE [AGENTE] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
    [RZAGENTE] TEXT COLLATE NOCASE,
+   [RUTAGENTE] INTEGER,
+   [AgenteDireccion] TEXT COLLATE NOCASE,
+   [AgenteComuna] TEXT COLLATE NOCASE,
+   [AgenteCiudad] TEXT COLLATE NOCASE,
+   [AgenteTelefono] TEXT COLLATE NOCASE,
+   [AgenteNombreCorto] TEXT COLLATE NOCASE,
+   [AgenteCorreo] TEXT COLLATE NOCASE,
+   [AgenteEstado] INTEGER,
+   [AgenteVentaAcc] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -276,4 +285,37 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDescuento] INTEGER,
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
+);
+-- issue 8
+CREATE TABLE [AGENTELocales] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [AgenteDirDest] TEXT COLLATE NOCASE,
+   [AgenteTelefonoDest] TEXT COLLATE NOCASE,
+   [AgenteLocalTaller] TEXT COLLATE NOCASE,
+   [AgenteLocalEstado] INTEGER,
+   [AgenteKvpsService] TEXT COLLATE NOCASE,
+   [AgenteKvpsSales] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
+);
+-- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
+CREATE TABLE [KVPS] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCarAdvisor] INTEGER,
+   [KVPSSales] TEXT COLLATE NOCASE,
+   [KVPSService] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [MarcaCodigo])
+);
+CREATE TABLE [VendedoresVendedor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [VendedorCodigo] INTEGER NOT NULL,
+   [VendedorNombre] TEXT COLLATE NOCASE,
+   [VendoedorEstado] INTEGER,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo])
 );
