@@ -319,3 +319,17 @@ CREATE TABLE [VendedoresVendedor] (
    [VendoedorEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo])
 );
+-- issue 8, only what its pages need until the owners' issues bring these tables whole (10: MobileUsuario,
+-- 12: MarcasPais): keep the owners' versions.
+CREATE TABLE [MobileUsuario] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER,
+   [AgenteLocalId] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MUsrCod])
+);
+CREATE TABLE [MarcasPais] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo])
+);

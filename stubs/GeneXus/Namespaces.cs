@@ -32,3 +32,11 @@ namespace GeneXus.Db { static class Namespace { } }
 namespace GeneXus.Reports { static class Namespace { } }
 namespace GeneXus.Web.Controls { static class Namespace { } }
 namespace GeneXus.Sorting { static class Namespace { } }
+namespace GeneXus.WebServices { static class Namespace { } }
+namespace GeneXus.XMLSerialize { static class Namespace { } }
+namespace GeneXus.WebComponents { static class Namespace { } }
+namespace GeneXus.Service { static class Namespace { } }
+namespace GeneXus.Reorganization { static class Namespace { } }
+namespace GeneXus.Http.Client.OAuth1 { static class Namespace { } }
+namespace GeneXus.HttpHandlerFactory { static class Namespace { } }
+namespace GeneXus.Graphics { static class Namespace { } }

@@ -13,9 +13,15 @@ namespace GeneXus.WebControls
       public int Enabled { get; set; } = 1;
       public int ItemCount => Items.Count;
 
+      // An item is known by its value: adding it again (a grid's combo, filled on every line)
+      // replaces it.
       public void addItem(string value, string description, int index)
       {
-         Items.Add(new KeyValuePair<string, string>(value, description));
+         int i = Items.FindIndex(item => StringUtil.StrCmp(item.Key, value) == 0);
+         if (i >= 0)
+            Items[i] = new KeyValuePair<string, string>(value, description);
+         else
+            Items.Add(new KeyValuePair<string, string>(value, description));
       }
       // A value not among the items becomes the first item's value.
       public string getValidValue(string value)

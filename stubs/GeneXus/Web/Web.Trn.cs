@@ -24,6 +24,9 @@ namespace GeneXus.WebControls
       {
          context.WriteHtmlText("<td>");
          LastControl = (string)p[type == "edit" ? 0 : 1];
+         // An edit drawn with no formatted value shows its value.
+         if (type == "edit" && string.IsNullOrEmpty((string)p[2]))
+            p[2] = p[1];
          switch (type)
          {
             case "edit":
