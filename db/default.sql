@@ -319,6 +319,15 @@ CREATE TABLE [AGENTE] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
    [RZAGENTE] TEXT COLLATE NOCASE,
+   [RUTAGENTE] INTEGER,
+   [AgenteDireccion] TEXT COLLATE NOCASE,
+   [AgenteComuna] TEXT COLLATE NOCASE,
+   [AgenteCiudad] TEXT COLLATE NOCASE,
+   [AgenteTelefono] TEXT COLLATE NOCASE,
+   [AgenteNombreCorto] TEXT COLLATE NOCASE,
+   [AgenteCorreo] TEXT COLLATE NOCASE,
+   [AgenteEstado] INTEGER,
+   [AgenteVentaAcc] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -451,3 +460,50 @@ CREATE VIEW [Parametros] AS SELECT p.*, c.[ParWSCarID], c.[ParCorreoVendedor], c
    FROM [ERPParametros] p LEFT JOIN [ERPParametrosCAR] c ON c.[tbCountry] = p.[tbCountry] AND c.[ParCodigo] = p.[ParCodigo];
 CREATE VIEW [ParametrosWS] AS SELECT * FROM [ERPParametrosCAR];
 CREATE VIEW [ParametroWSLocalCarAdvisor] AS SELECT * FROM [ERPParametrosCAR];
+-- issue 8
+CREATE TABLE [AGENTELocales] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [AgenteDirDest] TEXT COLLATE NOCASE,
+   [AgenteTelefonoDest] TEXT COLLATE NOCASE,
+   [AgenteLocalTaller] TEXT COLLATE NOCASE,
+   [AgenteLocalEstado] INTEGER,
+   [AgenteKvpsService] TEXT COLLATE NOCASE,
+   [AgenteKvpsSales] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
+);
+-- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
+CREATE TABLE [KVPS] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCarAdvisor] INTEGER,
+   [KVPSSales] TEXT COLLATE NOCASE,
+   [KVPSService] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [MarcaCodigo])
+);
+CREATE TABLE [VendedoresVendedor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [VendedorCodigo] INTEGER NOT NULL,
+   [VendedorNombre] TEXT COLLATE NOCASE,
+   [VendoedorEstado] INTEGER,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo])
+);
+-- issue 8, only what its pages need until the owners' issues bring these tables whole (10: MobileUsuario,
+-- 12: MarcasPais): keep the owners' versions.
+CREATE TABLE [MobileUsuario] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER,
+   [AgenteLocalId] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MUsrCod])
+);
+CREATE TABLE [MarcasPais] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo])
+);

@@ -37,3 +37,10 @@ namespace GeneXus.Data.Encryption { static class Namespace { } }
 namespace GeneXus.WebServices { static class Namespace { } }
 namespace GeneXus.Skins { static class Namespace { } }
 namespace GeneXus.Themes { static class Namespace { } }
+namespace GeneXus.XMLSerialize { static class Namespace { } }
+namespace GeneXus.WebComponents { static class Namespace { } }
+namespace GeneXus.Service { static class Namespace { } }
+namespace GeneXus.Reorganization { static class Namespace { } }
+namespace GeneXus.Http.Client.OAuth1 { static class Namespace { } }
+namespace GeneXus.HttpHandlerFactory { static class Namespace { } }
+namespace GeneXus.Graphics { static class Namespace { } }
