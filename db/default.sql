@@ -277,3 +277,81 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
+-- issue 10: users' brands and the mobile app's users and access rights
+CREATE TABLE [ERPUsuarioMarcas] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [UsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [UsrFabFab] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [UsrCod], [UsrFabFab])
+);
+CREATE TABLE [CargaCarAdvisor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CarFolio] INTEGER NOT NULL,
+   [CarFileName] TEXT COLLATE NOCASE,
+   [UsrCod] TEXT COLLATE NOCASE,
+   [CarFechaUpload] DATE,
+   [CarHoraUpload] TEXT COLLATE NOCASE,
+   [CarEstado] INTEGER,
+   [CarFechaSend] DATE,
+   [CarHoraSend] TEXT COLLATE NOCASE,
+   [CarJsonEnviado] TEXT COLLATE NOCASE,
+   [CarJsonRespuesta] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CarFolio])
+);
+CREATE TABLE [MobileUsuario] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrName] TEXT COLLATE NOCASE,
+   [MUsrRut] INTEGER,
+   [MUsrDv] TEXT COLLATE NOCASE,
+   [MUsrEmail] TEXT COLLATE NOCASE,
+   [MUsrEst] INTEGER,
+   [MUsrPerfil] TEXT COLLATE NOCASE,
+   [MUsrFono] TEXT COLLATE NOCASE,
+   [MUsrxPass] TEXT COLLATE NOCASE,
+   [MUsrxClave] TEXT COLLATE NOCASE,
+   [MUsrConect] INTEGER,
+   [MUsrDispoId] TEXT COLLATE NOCASE,
+   [MUsrDipoName] TEXT COLLATE NOCASE,
+   [MUsrDispoOS] TEXT COLLATE NOCASE,
+   [MUsrCreacion] DATETIME,
+   [MUsrUltCon] DATETIME,
+   [MUsrComa] TEXT COLLATE NOCASE,
+   [MUsrCambiar] INTEGER,
+   [MUsrLocal] TEXT COLLATE NOCASE,
+   [MUsrTipo] TEXT COLLATE NOCASE,
+   [MUsrVinculacion] DATETIME,
+   [MUsrDesvinculacion] DATETIME,
+   [tbCountry] TEXT COLLATE NOCASE,
+   [CODIGOAGENTE] INTEGER,
+   [AgenteLocalId] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod])
+);
+-- The mobile access type header: no given SQL names this table; MobileTipoAcceso is this project's name for it.
+CREATE TABLE [MobileTipoAcceso] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccNom] TEXT COLLATE NOCASE,
+   [MTipoAccEst] INTEGER,
+   [MTipoAccOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod])
+);
+CREATE TABLE [MobileTipoAccesoObjetos] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjNom] TEXT COLLATE NOCASE,
+   [MTipoAccObjEst] INTEGER,
+   [MTipoAccObjOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod], [MTipoAccObjCod])
+);
+CREATE TABLE [MobileUsuarioTipo] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrTipAccEst] INTEGER,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod])
+);
+CREATE TABLE [MobileUsuarioTipoObjeto] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjUsuEst] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod], [MTipoAccObjCod])
+);
