@@ -222,6 +222,8 @@ CREATE TABLE [AGENTE] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
    [RZAGENTE] TEXT COLLATE NOCASE,
+   [AgenteNombreCorto] TEXT COLLATE NOCASE,
+   [AgenteEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -354,4 +356,13 @@ CREATE TABLE [MobileUsuarioTipoObjeto] (
    [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
    [MTipoAccObjUsuEst] TEXT COLLATE NOCASE,
    PRIMARY KEY ([MUsrCod], [MTipoAccCod], [MTipoAccObjCod])
+);
+-- issue 10 (until issue 8's whole table): an agent's locals, the columns the mobile user page reads.
+CREATE TABLE [AGENTELocales] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [AgenteLocalEstado] INTEGER,
+   [AgenteDirDest] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
 );

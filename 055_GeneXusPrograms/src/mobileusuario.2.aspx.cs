@@ -16,6 +16,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GxClasses.Web;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class mobileusuario : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -4,6 +4,7 @@ namespace GeneXus.Programs {
    using GeneXus.Encryption;
    using GeneXus.Http;
    using GeneXus.Utils;
+   using GeneXus.WebControls;
 
    public partial class mobileusuario : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -32,3 +32,6 @@ namespace GeneXus.Db { static class Namespace { } }
 namespace GeneXus.Reports { static class Namespace { } }
 namespace GeneXus.Web.Controls { static class Namespace { } }
 namespace GeneXus.Sorting { static class Namespace { } }
+namespace GeneXus.Cryptography { static class Namespace { } }
+namespace GeneXus.Images { static class Namespace { } }
+namespace GeneXus.Controls { static class Namespace { } }

@@ -54,6 +54,14 @@ namespace GeneXus.Data.NTier
             return d.Date;
          return DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t) ? t.Date : DateTime.MinValue;
       }
+      // A date and time column as stored; an empty one is DateTime.MinValue.
+      public DateTime getGXDateTime(int id)
+      {
+         object v = Value(id);
+         if (v is DateTime d)
+            return d;
+         return DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t) ? t : DateTime.MinValue;
+      }
       decimal Number(int id)
       {
          object v = Value(id);
