@@ -44,3 +44,6 @@ namespace GeneXus.Reorganization { static class Namespace { } }
 namespace GeneXus.Http.Client.OAuth1 { static class Namespace { } }
 namespace GeneXus.HttpHandlerFactory { static class Namespace { } }
 namespace GeneXus.Graphics { static class Namespace { } }
+namespace GeneXus.Cryptography { static class Namespace { } }
+namespace GeneXus.Images { static class Namespace { } }
+namespace GeneXus.Controls { static class Namespace { } }
