@@ -58,14 +58,6 @@ namespace GeneXus.Data.NTier
             return DateTime.MinValue;
          return t.Year == 1753 && t.DayOfYear == 1 ? DateTime.MinValue : t;
       }
-      // A date and time column as stored; an empty one is DateTime.MinValue.
-      public DateTime getGXDateTime(int id)
-      {
-         object v = Value(id);
-         if (v is DateTime d)
-            return d;
-         return DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t) ? t : DateTime.MinValue;
-      }
       decimal Number(int id)
       {
          object v = Value(id);
