@@ -106,6 +106,13 @@ CREATE TABLE [MarcasPaisModelos] (
    [GtiaModelo] TEXT COLLATE NOCASE NOT NULL,
    [GtiaEstado] INTEGER,
    [Cupones_ID] TEXT COLLATE NOCASE,
+   [GtiaVersion] TEXT COLLATE NOCASE,
+   [GtiaTexto] TEXT COLLATE NOCASE,
+   [GtiaTexto2] TEXT COLLATE NOCASE,
+   [GtiaTexto3] TEXT COLLATE NOCASE,
+   [GtiaAdjunto] INTEGER,
+   [GtiaAdjunto2] INTEGER,
+   [MarcaModeloAlternativo] TEXT COLLATE NOCASE,
    PRIMARY KEY ([MarcaCodigo], [tbCountry], [GtiaModelo])
 );
 CREATE TABLE [Ciudad] (
@@ -277,3 +284,63 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
+-- issue 12
+CREATE TABLE [MarcasPais] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCorreoGtia] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia2] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia3] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia4] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia5] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia6] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia7] TEXT COLLATE NOCASE,
+   [MarcaCorreoPDF] TEXT COLLATE NOCASE,
+   [MarcaCorreoCedula] TEXT COLLATE NOCASE,
+   [MarcaCorreoFoto] TEXT COLLATE NOCASE,
+   [MarcaMantencion] TEXT COLLATE NOCASE,
+   [MarcaCodigoIxvaLio] INTEGER,
+   [CorreosCodigo] INTEGER,
+   [MarcaGtiaArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaBlob] BLOB,
+   [MarcaGtiaExtension] TEXT COLLATE NOCASE,
+   [MarcaGtiaNameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtBlob] BLOB,
+   [MarcaGtiaExtExtension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtNameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2Blob] BLOB,
+   [MarcaGtiaExt2Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4Blob] BLOB,
+   [MarcaGtiaExt4Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5Blob] BLOB,
+   [MarcaGtiaExt5Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6Blob] BLOB,
+   [MarcaGtiaExt6Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7Blob] BLOB,
+   [MarcaGtiaExt7Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7NameArchivo] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo])
+);
+-- A brand's mail recipients; the mail procedures of 021 and 069 read them as figMarcaEmailGenera / CorreoWsIxvalio.
+CREATE TABLE [MarcasCorreos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCCorreo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCTipo] TEXT COLLATE NOCASE,
+   [MarcaCReporte] TEXT COLLATE NOCASE,
+   [MarcaCTgt] TEXT COLLATE NOCASE,
+   [MarcaCWsIxvalio] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo], [MarcaCCorreo])
+);
+CREATE VIEW [figMarcaEmailGenera] AS SELECT * FROM [MarcasCorreos];
+CREATE VIEW [CorreoWsIxvalio] AS SELECT * FROM [MarcasCorreos];
