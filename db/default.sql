@@ -299,7 +299,7 @@ CREATE TABLE [MarcasPais] (
    [MarcaCorreoCedula] TEXT COLLATE NOCASE,
    [MarcaCorreoFoto] TEXT COLLATE NOCASE,
    [MarcaMantencion] TEXT COLLATE NOCASE,
-   [MarcaCodigoIxvaLio] INTEGER,
+   [MarcaCodigoIxvaLio] TEXT COLLATE NOCASE,
    [CorreosCodigo] INTEGER,
    [MarcaGtiaArchivo] TEXT COLLATE NOCASE,
    [MarcaGtiaBlob] BLOB,

@@ -132,6 +132,8 @@ namespace GeneXus.Data.NTier
          {
             case null:
                return DBNull.Value;
+            case string s when p.Type == GXType.Blob:
+               return s.Trim().Length == 0 || !System.IO.File.Exists(s.Trim()) ? new byte[0] : System.IO.File.ReadAllBytes(s.Trim());
             case string s:
                return p.Type == GXType.LongVarChar || p.Type == GXType.NText || p.Type == GXType.Text ? s : s.TrimEnd();
             case bool b:

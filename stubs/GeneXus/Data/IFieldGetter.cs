@@ -11,5 +11,6 @@ namespace GeneXus.Data.NTier
       bool wasNull(int id);
       long getLong(int id);
       System.DateTime getGXDate(int id);
+      string getBLOBFile(int id, string extension, string name);
    }
 }

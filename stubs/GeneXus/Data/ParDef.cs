@@ -19,6 +19,8 @@ namespace GeneXus
       public int Length { get; }
       public int Scale { get; }
       public bool Nullable { get; set; }
+      // A blob kept in the database (its value is the path of the file whose bytes are stored).
+      public bool InDB { get; set; }
    }
 }
 namespace GeneXus.Data.ADO
