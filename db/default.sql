@@ -344,3 +344,23 @@ CREATE TABLE [MarcasCorreos] (
 );
 CREATE VIEW [figMarcaEmailGenera] AS SELECT * FROM [MarcasCorreos];
 CREATE VIEW [CorreoWsIxvalio] AS SELECT * FROM [MarcasCorreos];
+-- A branch's dealer codes per brand: issue 8's table (as its branch writes it), needed here by the
+-- brand delete's reference check; the integrator keeps one copy.
+CREATE TABLE [KVPS] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCarAdvisor] INTEGER,
+   [KVPSSales] TEXT COLLATE NOCASE,
+   [KVPSService] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [MarcaCodigo])
+);
+-- A brand's accessories ("Marca Accesorios"): 049/050 refuse a brand delete while one names it,
+-- 005 a country delete.
+CREATE TABLE [MarcaAccesorios] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCodigo] INTEGER NOT NULL,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo], [AccCodigo])
+);

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.WebControls;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;

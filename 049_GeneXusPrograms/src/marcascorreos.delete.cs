@@ -96,21 +96,21 @@ namespace GeneXus.Programs
 				// blocking reference at once.
 				if ( (pr_default.getStatus(17) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "KVPS"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new object[] {"KVPS"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1 ;
 				}
 				pr_default.close(17);
 				pr_default.execute(18, new Object[] {A5tbCountry, A21MarcaCodigo});
 				if ( (pr_default.getStatus(18) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "Modelos"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new object[] {"Modelos"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1 ;
 				}
 				pr_default.close(18);
 				pr_default.execute(19, new Object[] {A5tbCountry, A21MarcaCodigo});
 				if ( (pr_default.getStatus(19) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "Marca Accesorios"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new object[] {"Marca Accesorios"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1 ;
 				}
 				pr_default.close(19);

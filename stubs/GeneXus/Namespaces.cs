@@ -33,3 +33,16 @@ namespace GeneXus.Reports { static class Namespace { } }
 namespace GeneXus.Web.Controls { static class Namespace { } }
 namespace GeneXus.Sorting { static class Namespace { } }
 namespace WorkWithPlusDotNet { static class Namespace { } }
+namespace GeneXus.Mock { static class Namespace { } }
+namespace GeneXus.Mock.Web { static class Namespace { } }
+namespace Model { static class Namespace { } }
+namespace GeneXus.Xml { static class Namespace { } }
+namespace GeneXus.XMLSerialize { static class Namespace { } }
+namespace GeneXus.Webservice { static class Namespace { } }
+namespace GeneXus.WebServices { static class Namespace { } }
+namespace GeneXus.Office { static class Namespace { } }
+namespace GeneXus.Objects { static class Namespace { } }
+namespace GeneXus.Definitions { static class Namespace { } }
+namespace GeneXus.Cryptography { static class Namespace { } }
+namespace GeneXus.Controller { static class Namespace { } }
+namespace GeneXus.Artech.Security { static class Namespace { } }

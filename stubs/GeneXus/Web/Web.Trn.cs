@@ -23,7 +23,10 @@ namespace GeneXus.WebControls
       void AddEditableColumn(string type, object[] p)
       {
          context.WriteHtmlText("<td>");
-         LastControl = (string)p[type == "edit" ? 0 : 1];
+         LastControl = (string)p[type == "combobox" ? 1 : 0];
+         // An edit whose formatted value is left blank (an e-mail field) shows its value.
+         if (type == "edit" && string.IsNullOrEmpty((string)p[2]))
+            p[2] = p[1];
          switch (type)
          {
             case "edit":
@@ -38,6 +41,9 @@ namespace GeneXus.WebControls
          }
          if (type == "edit" || type == "combobox")
             context.AddHiddenField("GXORIG_" + p[type == "edit" ? 0 : 1], (string)p[2]);
+         // A box posts its checked value, or nothing when cleared.
+         if (type == "checkbox")
+            context.AddHiddenField("GXORIG_" + p[0], ((string)p[1] ?? "").TrimEnd() == ((string)p[6] ?? "").TrimEnd() ? (string)p[6] : "");
          context.WriteHtmlTextNl("</td>");
       }
    }
