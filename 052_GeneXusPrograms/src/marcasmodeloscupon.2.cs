@@ -8,6 +8,7 @@ using GeneXus.Http;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using System;
+using GeneXus.WebControls;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;

@@ -46,3 +46,10 @@ namespace GeneXus.Definitions { static class Namespace { } }
 namespace GeneXus.Cryptography { static class Namespace { } }
 namespace GeneXus.Controller { static class Namespace { } }
 namespace GeneXus.Artech.Security { static class Namespace { } }
+namespace GeneXus.Themes { static class Namespace { } }
+namespace GeneXus.Expressions { static class Namespace { } }
+namespace GeneXus.Drawing { static class Namespace { } }
+namespace GeneXus.Programs.marcas { static class Namespace { } }
+namespace GeneXus.Programs.genexusdef { static class Namespace { } }
+namespace GeneXus.Servlet { static class Namespace { } }
+namespace GeneXus.SOAP.Messages { static class Namespace { } }
