@@ -12,5 +12,6 @@ namespace GeneXus.Data.NTier
       long getLong(int id);
       System.DateTime getGXDate(int id);
       System.DateTime getGXDateTime(int id);
+      string getBLOBFile(int id, string extension, string name);
    }
 }
