@@ -32,3 +32,9 @@ namespace GeneXus.Db { static class Namespace { } }
 namespace GeneXus.Reports { static class Namespace { } }
 namespace GeneXus.Web.Controls { static class Namespace { } }
 namespace GeneXus.Sorting { static class Namespace { } }
+namespace GeneXus.Cryptography { static class Namespace { } }
+namespace GeneXus.Cryptography.Modular { static class Namespace { } }
+namespace GeneXus.Cryptography.Blowfish.Impl.Core { static class Namespace { } }
+namespace GeneXus.Cryptography.Rijndael.Impl.Core { static class Namespace { } }
+namespace GeneXus.Cryptography.Sha.Impl.Core { static class Namespace { } }
+namespace GeneXus.Cryptography.Crc32.Impl.Core { static class Namespace { } }

@@ -41,6 +41,11 @@ namespace GeneXus.Application
          return Messages.Get(id);
       }
 
+      // Statements commit as they run (GxDataStore): nothing is left to commit.
+      public void CommitDataStores()
+      {
+      }
+
       public void SetDefaultTheme(string theme, bool isDefault)
       {
       }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Net;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel;
@@ -11,8 +13,9 @@ using System.Xml;
 using System.Xml.Linq;
 // Stand-in for the hosting of the REST services: webHttp as the services declare it, mended where
 // Mono 6.8's WCF fails. Mono's formatter reads a wrapped body once per parameter ("Body xml reader is
-// already consumed") and its fault writer throws and ends the process, so wrapped operations read
-// and write their JSON here, and an error answers its status with the message as a JSON string.
+// already consumed") and its fault writer throws and ends the process, so operations read and write
+// their JSON here (wrapped or bare, with the values of their path), an answer has the status the
+// operation set (GxRestService), and an exception answers its status with the message as a JSON string.
 namespace GeneXus.Services
 {
    public class GxRestBehavior : WebHttpBehavior
@@ -26,12 +29,12 @@ namespace GeneXus.Services
 
       protected override IDispatchMessageFormatter GetRequestDispatchFormatter(OperationDescription od, ServiceEndpoint endpoint)
       {
-         return Wrapped(od, true) ? new Formatter(od) : base.GetRequestDispatchFormatter(od, endpoint);
+         return new Formatter(od);
       }
 
       protected override IDispatchMessageFormatter GetReplyDispatchFormatter(OperationDescription od, ServiceEndpoint endpoint)
       {
-         return Wrapped(od, false) ? new Formatter(od) : base.GetReplyDispatchFormatter(od, endpoint);
+         return new Formatter(od);
       }
 
       protected override WebHttpDispatchOperationSelector GetOperationSelector(ServiceEndpoint endpoint)
@@ -40,13 +43,51 @@ namespace GeneXus.Services
       }
 
       // Global.asax hands rest/<name>[/more] to <name>.svc, but the message keeps the address asked
-      // for: it is read here as <name>.svc[/more], the endpoint's own address.
+      // for: it is read here as <name>.svc[/more], the endpoint's own address. Mono 6.8's UriTemplate
+      // matches no "/{a},{b}" and reads "{x=null}" as a variable named "x=null", so the operation is
+      // chosen here by its method and template: a "{name}" takes a run of characters without "/", a
+      // last segment "{name=null}" may be left out (the parameter is then null); of the templates
+      // that match, the one with fewest variables wins. The values go with the message (Variables).
       class Selector : WebHttpDispatchOperationSelector
       {
          readonly string address;
+         readonly List<KeyValuePair<Regex, OperationDescription>> templates = new List<KeyValuePair<Regex, OperationDescription>>();
          public Selector(ServiceEndpoint endpoint) : base(endpoint)
          {
             address = endpoint.Address.Uri.GetLeftPart(UriPartial.Path).TrimEnd('/');
+            List<OperationDescription> ops = new List<OperationDescription>(endpoint.Contract.Operations);
+            ops.Sort((a, b) => Template(a).Split('{').Length - Template(b).Split('{').Length);
+            foreach (OperationDescription od in ops)
+               templates.Add(new KeyValuePair<Regex, OperationDescription>(Pattern(Template(od)), od));
+         }
+         static string Template(OperationDescription od)
+         {
+            WebInvokeAttribute i = od.Behaviors.Find<WebInvokeAttribute>();
+            WebGetAttribute g = od.Behaviors.Find<WebGetAttribute>();
+            return (i != null ? i.UriTemplate : g?.UriTemplate) ?? od.Name;
+         }
+         static string Method(OperationDescription od)
+         {
+            WebInvokeAttribute i = od.Behaviors.Find<WebInvokeAttribute>();
+            return i == null ? (od.Behaviors.Find<WebGetAttribute>() != null ? "GET" : "POST") : i.Method ?? "POST";
+         }
+         static Regex Pattern(string template)
+         {
+            string t = "/" + template.Split('?')[0].Trim('/');
+            Match optional = Regex.Match(t, @"/\{(\w+)=null\}$");
+            if (optional.Success)
+               t = t.Substring(0, optional.Index);
+            StringBuilder re = new StringBuilder("^");
+            int at = 0;
+            foreach (Match v in Regex.Matches(t, @"\{(\w+)\}"))
+            {
+               re.Append(Regex.Escape(t.Substring(at, v.Index - at))).Append("(?<").Append(v.Groups[1].Value).Append(">[^/]+?)");
+               at = v.Index + v.Length;
+            }
+            re.Append(Regex.Escape(t.Substring(at)));
+            if (optional.Success)
+               re.Append("(?:/(?<").Append(optional.Groups[1].Value).Append(">[^/]+))?");
+            return new Regex(re.Append("/?$").ToString(), RegexOptions.IgnoreCase);
          }
          protected override string SelectOperation(ref Message message, out bool uriMatched)
          {
@@ -59,7 +100,25 @@ namespace GeneXus.Services
                int slash = rest.IndexOf('/');
                message.Headers.To = new Uri(address + (slash < 0 ? "" : rest.Substring(slash)) + to.Query);
             }
-            return base.SelectOperation(ref message, out uriMatched);
+            string path = message.Headers.To.AbsolutePath.Substring(new Uri(address).AbsolutePath.Length);
+            string method = ((HttpRequestMessageProperty)message.Properties[HttpRequestMessageProperty.Name]).Method;
+            uriMatched = false;
+            foreach (KeyValuePair<Regex, OperationDescription> t in templates)
+            {
+               Match m = t.Key.Match(path.Length == 0 ? "/" : path);
+               if (!m.Success)
+                  continue;
+               uriMatched = true;
+               if (!string.Equals(Method(t.Value), method, StringComparison.OrdinalIgnoreCase))
+                  continue;
+               Dictionary<string, string> values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+               foreach (string name in t.Key.GetGroupNames())
+                  if (!char.IsDigit(name[0]))
+                     values[name] = m.Groups[name].Success ? Uri.UnescapeDataString(m.Groups[name].Value) : null;
+               message.Properties[Variables] = values;
+               return t.Value.Name;
+            }
+            return "";
          }
       }
 
@@ -94,16 +153,24 @@ namespace GeneXus.Services
 
       static Message Json(MessageVersion version, BodyWriter body, HttpStatusCode status = HttpStatusCode.OK)
       {
-         Message m = Message.CreateMessage(version, null, body);
+         Message m = body == null ? Message.CreateMessage(version, (string)null) : Message.CreateMessage(version, null, body);
          m.Properties.Add(WebBodyFormatMessageProperty.Name, new WebBodyFormatMessageProperty(WebContentFormat.Json));
-         HttpResponseMessageProperty http = new HttpResponseMessageProperty { StatusCode = status };
-         http.Headers[HttpResponseHeader.ContentType] = "application/json; charset=utf-8";
+         HttpResponseMessageProperty http = new HttpResponseMessageProperty { StatusCode = status, SuppressEntityBody = body == null };
+         if (body != null)
+            http.Headers[HttpResponseHeader.ContentType] = "application/json; charset=utf-8";
          m.Properties[HttpResponseMessageProperty.Name] = http;
          return m;
       }
 
-      // The body {"name": value, ...}: each parameter by its name; the answer holds the ref/out
-      // parameters and, when the operation returns one, <operation>Result.
+      // The matched template's values, as a message property.
+      internal const string Variables = "GxRestVariables";
+      // What the operation sets for its answer (GxRestService), as outgoing message properties.
+      internal const string Status = "GxRestStatus", Reply = "GxRestReply", Messages = "GxRestMessages";
+
+      // A wrapped body is {"name": value, ...}: each parameter by its name; the answer holds the
+      // ref/out parameters and, when the operation returns one, <operation>Result. A bare body is the
+      // one parameter the template does not name (a Stream takes the bytes as sent), and the answer
+      // is the value returned. A parameter named in the template takes the value matched.
       class Formatter : IDispatchMessageFormatter
       {
          readonly OperationDescription od;
@@ -111,16 +178,29 @@ namespace GeneXus.Services
 
          public void DeserializeRequest(Message message, object[] parameters)
          {
+            message.Properties.TryGetValue(Variables, out object v);
+            Dictionary<string, string> values = v as Dictionary<string, string> ?? new Dictionary<string, string>();
             XElement root = null;
+            byte[] raw = null;
             if (!message.IsEmpty)
                using (XmlDictionaryReader r = message.GetReaderAtBodyContents())
-                  root = XElement.Load(r);
+               {
+                  if (r.LocalName == "Binary")
+                     raw = r.ReadElementContentAsBase64();
+                  else
+                     root = XElement.Load(r);
+               }
+            bool wrapped = Wrapped(od, true);
             for (int i = 0; i < od.Messages[0].Body.Parts.Count; i++)
             {
                MessagePartDescription p = od.Messages[0].Body.Parts[i];
-               XElement e = root?.Element(p.Name);
-               if (e != null)
-                  parameters[i] = new DataContractJsonSerializer(p.Type, p.Name).ReadObject(e.CreateReader());
+               XElement e = wrapped ? root?.Element(p.Name) : root;
+               if (values.TryGetValue(p.Name, out string value))
+                  parameters[i] = value;
+               else if (p.Type == typeof(System.IO.Stream))
+                  parameters[i] = new System.IO.MemoryStream(raw ?? System.Text.Encoding.UTF8.GetBytes(root?.Value ?? ""));
+               else if (e != null)
+                  parameters[i] = new DataContractJsonSerializer(p.Type, e.Name.LocalName).ReadObject(e.CreateReader());
                else if (p.Type == typeof(string))
                   parameters[i] = "";
                else if (p.Type.IsValueType || p.Type.GetConstructor(Type.EmptyTypes) != null)
@@ -130,13 +210,33 @@ namespace GeneXus.Services
 
          public Message SerializeReply(MessageVersion version, object[] parameters, object result)
          {
-            MessageDescription reply = od.Messages[1];
+            MessageProperties set = OperationContext.Current?.OutgoingMessageProperties;
+            object status = null, reply = null, messages = null;
+            set?.TryGetValue(Status, out status);
+            set?.TryGetValue(Reply, out reply);
+            set?.TryGetValue(Messages, out messages);
+            HttpStatusCode code = status is HttpStatusCode c ? c : HttpStatusCode.OK;
+            Message m;
+            if (reply != null)
+               m = Json(version, new JsonBody(reply), code);
+            else if (!Wrapped(od, false))
+               m = Json(version, result == null ? null : new JsonBody(result), code);
+            else
+               m = Json(version, new JsonBody(Values(parameters, result)), code);
+            if (messages != null)
+               ((HttpResponseMessageProperty)m.Properties[HttpResponseMessageProperty.Name]).Headers["GeneXus-Messages"] = (string)messages;
+            return m;
+         }
+
+         List<KeyValuePair<string, object>> Values(object[] parameters, object result)
+         {
+            MessageDescription answer = od.Messages[1];
             List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
-            if (reply.Body.ReturnValue != null && reply.Body.ReturnValue.Type != typeof(void))
-               values.Add(new KeyValuePair<string, object>(reply.Body.ReturnValue.Name, result));
-            for (int i = 0; i < reply.Body.Parts.Count; i++)
-               values.Add(new KeyValuePair<string, object>(reply.Body.Parts[i].Name, parameters[i]));
-            return Json(version, new JsonBody(values));
+            if (answer.Body.ReturnValue != null && answer.Body.ReturnValue.Type != typeof(void))
+               values.Add(new KeyValuePair<string, object>(answer.Body.ReturnValue.Name, result));
+            for (int i = 0; i < answer.Body.Parts.Count; i++)
+               values.Add(new KeyValuePair<string, object>(answer.Body.Parts[i].Name, parameters[i]));
+            return values;
          }
       }
 

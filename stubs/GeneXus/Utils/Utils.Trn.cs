@@ -73,6 +73,7 @@ namespace GeneXus.Utils
    public partial class msglist
    {
       readonly List<KeyValuePair<string, string>> bound = new List<KeyValuePair<string, string>>();
+      readonly List<string> ids = new List<string>();
 
       public void addItem(string text, int type, string control)
       {
@@ -89,8 +90,14 @@ namespace GeneXus.Utils
       public void addItem(string text, string id, int type, string control)
       {
          addItem(text);
+         ids.Add(id);
          if (!string.IsNullOrEmpty(control))
             bound.Add(new KeyValuePair<string, string>(control, text ?? ""));
+      }
+      // True when a message was given with this id (a business component's failure, GxRestService).
+      internal bool HasId(string id)
+      {
+         return ids.Contains(id);
       }
       internal IEnumerable<string> For(string control)
       {
