@@ -277,3 +277,8 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
+-- issue 20
+CREATE TABLE [MobileClientInformation] (
+   [Deviceid] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([Deviceid])
+);

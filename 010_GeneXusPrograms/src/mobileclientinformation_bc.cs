@@ -116,7 +116,15 @@ namespace GeneXus.Programs {
       {
          AnyError = 0;
          A707Deviceid = bcMobileClientInformation.gxTv_SdtMobileClientInformation_Deviceid;
-         CheckOptimisticConcurrency3Z1( ) ;
+         if ( IsIns( ) )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), "CandidateKeyNotFound", 1, "DEVICEID");
+            AnyError = 1;
+         }
+         else
+         {
+            CheckOptimisticConcurrency3Z1( ) ;
+         }
          if ( AnyError == 0 )
          {
             /* Using cursor BC003Z5 */

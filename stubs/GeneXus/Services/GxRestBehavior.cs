@@ -27,6 +27,12 @@ namespace GeneXus.Services
          return s == WebMessageBodyStyle.Wrapped || s == (request ? WebMessageBodyStyle.WrappedRequest : WebMessageBodyStyle.WrappedResponse);
       }
 
+      // Mono's check of the operations reads their templates with its own UriTemplate: the templates
+      // are read by the Selector instead.
+      public override void Validate(ServiceEndpoint endpoint)
+      {
+      }
+
       protected override IDispatchMessageFormatter GetRequestDispatchFormatter(OperationDescription od, ServiceEndpoint endpoint)
       {
          return new Formatter(od);

@@ -20,7 +20,7 @@ namespace GeneXus.Http
 {
    public abstract partial class GXHttpHandler : IHttpHandler
    {
-      protected IGxContext context;
+      public IGxContext context;
       protected bool isStatic;
       bool ajaxCallMode;
       string[] pars;
