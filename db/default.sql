@@ -150,6 +150,23 @@ CREATE TABLE [ActaEntrega] (
    [Acta_R13_Nombres] TEXT COLLATE NOCASE,
    [Acta_R13_NroCliente] TEXT COLLATE NOCASE,
    [Acta_R13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_KM] NUMERIC,
+   [Acta_Estado] TEXT COLLATE NOCASE,
+   [Acta_PlacaPatente] TEXT COLLATE NOCASE,
+   [Acta_Combustible] INTEGER,
+   [Acta_Usuario] TEXT COLLATE NOCASE,
+   [Acta_AceptaNotificaciones] INTEGER,
+   [Acta_AceptaLegal] INTEGER,
+   [Acta_ContactoNombre] TEXT COLLATE NOCASE,
+   [Acta_ContactoCorreo] TEXT COLLATE NOCASE,
+   [Acta_ContactoCelular] TEXT COLLATE NOCASE,
+   [Acta_RC13_ComunaCarlos] INTEGER,
+   [Acta_RC13_Direccion] TEXT COLLATE NOCASE,
+   [Acta_RC13_Apellidos] TEXT COLLATE NOCASE,
+   [Acta_RC13_Nombres] TEXT COLLATE NOCASE,
+   [Acta_RC13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_Hora] TEXT COLLATE NOCASE,
+   [Acta_Fecha] DATE,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -281,4 +298,22 @@ CREATE TABLE [CuponesAccesorios] (
 CREATE TABLE [MobileClientInformation] (
    [Deviceid] TEXT COLLATE NOCASE NOT NULL,
    PRIMARY KEY ([Deviceid])
+);
+CREATE TABLE [ActaEntregaAnexos] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [ActaAnexoLinea] INTEGER NOT NULL,
+   [ActaAnexoName] TEXT COLLATE NOCASE,
+   [ActaAnexoExt] TEXT COLLATE NOCASE,
+   [ActaAnexoImagen] TEXT,
+   [ActaAnexoImagen_GXI] TEXT,
+   [ActaAnexoBlob] TEXT,
+   PRIMARY KEY ([Acta_TGT_FGNR], [ActaAnexoLinea])
+);
+CREATE TABLE [ActaEntregaAccesorios] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [AccCodigo] INTEGER NOT NULL,
+   [Acta_Acc_Nombre] TEXT COLLATE NOCASE,
+   [Acta_Acc_Orden] INTEGER,
+   [AccTicket] INTEGER,
+   PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );

@@ -53,7 +53,8 @@ namespace GeneXus.Services
       // matches no "/{a},{b}" and reads "{x=null}" as a variable named "x=null", so the operation is
       // chosen here by its method and template: a "{name}" takes a run of characters without "/", a
       // last segment "{name=null}" may be left out (the parameter is then null); of the templates
-      // that match, the one with fewest variables wins. The values go with the message (Variables).
+      // that match, one without variables wins, else the one with most. The values go with the
+      // message (Variables).
       class Selector : WebHttpDispatchOperationSelector
       {
          readonly string address;
@@ -62,9 +63,14 @@ namespace GeneXus.Services
          {
             address = endpoint.Address.Uri.GetLeftPart(UriPartial.Path).TrimEnd('/');
             List<OperationDescription> ops = new List<OperationDescription>(endpoint.Contract.Operations);
-            ops.Sort((a, b) => Template(a).Split('{').Length - Template(b).Split('{').Length);
+            ops.Sort((a, b) => Rank(a) - Rank(b));
             foreach (OperationDescription od in ops)
                templates.Add(new KeyValuePair<Regex, OperationDescription>(Pattern(Template(od)), od));
+         }
+         static int Rank(OperationDescription od)
+         {
+            int variables = Template(od).Split('{').Length - 1;
+            return variables == 0 ? 0 : 100 - variables;
          }
          static string Template(OperationDescription od)
          {
@@ -187,15 +193,11 @@ namespace GeneXus.Services
             message.Properties.TryGetValue(Variables, out object v);
             Dictionary<string, string> values = v as Dictionary<string, string> ?? new Dictionary<string, string>();
             XElement root = null;
-            byte[] raw = null;
-            if (!message.IsEmpty)
+            // A body of another type than JSON comes as Mono's raw message, which holds its stream.
+            System.IO.Stream raw = message.GetType().GetProperty("Stream")?.GetValue(message) as System.IO.Stream;
+            if (raw == null && !message.IsEmpty)
                using (XmlDictionaryReader r = message.GetReaderAtBodyContents())
-               {
-                  if (r.LocalName == "Binary")
-                     raw = r.ReadElementContentAsBase64();
-                  else
-                     root = XElement.Load(r);
-               }
+                  root = XElement.Load(r);
             bool wrapped = Wrapped(od, true);
             for (int i = 0; i < od.Messages[0].Body.Parts.Count; i++)
             {
@@ -204,7 +206,7 @@ namespace GeneXus.Services
                if (values.TryGetValue(p.Name, out string value))
                   parameters[i] = value;
                else if (p.Type == typeof(System.IO.Stream))
-                  parameters[i] = new System.IO.MemoryStream(raw ?? System.Text.Encoding.UTF8.GetBytes(root?.Value ?? ""));
+                  parameters[i] = raw ?? new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(root?.Value ?? ""));
                else if (e != null)
                   parameters[i] = new DataContractJsonSerializer(p.Type, e.Name.LocalName).ReadObject(e.CreateReader());
                else if (p.Type == typeof(string))
