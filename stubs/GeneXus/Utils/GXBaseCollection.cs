@@ -9,6 +9,9 @@ namespace GeneXus.Utils
    public class GXBaseCollection<T> : IGxCollection, IEnumerable<T> where T : GxUserType
    {
       readonly List<T> items = new List<T>();
+      public GXBaseCollection()
+      {
+      }
       public GXBaseCollection(IGxContext context, string itemName, string nameSpace)
       {
       }
