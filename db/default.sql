@@ -648,3 +648,26 @@ CREATE TABLE [MarcaAccesorios] (
    [AccCodigo] INTEGER NOT NULL,
    PRIMARY KEY ([tbCountry], [MarcaCodigo], [AccCodigo])
 );
+-- issue 20
+CREATE TABLE [MobileClientInformation] (
+   [Deviceid] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([Deviceid])
+);
+CREATE TABLE [ActaEntregaAnexos] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [ActaAnexoLinea] INTEGER NOT NULL,
+   [ActaAnexoName] TEXT COLLATE NOCASE,
+   [ActaAnexoExt] TEXT COLLATE NOCASE,
+   [ActaAnexoImagen] TEXT,
+   [ActaAnexoImagen_GXI] TEXT,
+   [ActaAnexoBlob] TEXT,
+   PRIMARY KEY ([Acta_TGT_FGNR], [ActaAnexoLinea])
+);
+CREATE TABLE [ActaEntregaAccesorios] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [AccCodigo] INTEGER NOT NULL,
+   [Acta_Acc_Nombre] TEXT COLLATE NOCASE,
+   [Acta_Acc_Orden] INTEGER,
+   [AccTicket] INTEGER,
+   PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
+);

@@ -64,3 +64,8 @@ namespace GeneXus.Programs.marcas { static class Namespace { } }
 namespace GeneXus.Programs.genexusdef { static class Namespace { } }
 namespace GeneXus.Servlet { static class Namespace { } }
 namespace GeneXus.SOAP.Messages { static class Namespace { } }
+namespace GeneXus.Cryptography.Modular { static class Namespace { } }
+namespace GeneXus.Cryptography.Blowfish.Impl.Core { static class Namespace { } }
+namespace GeneXus.Cryptography.Rijndael.Impl.Core { static class Namespace { } }
+namespace GeneXus.Cryptography.Sha.Impl.Core { static class Namespace { } }
+namespace GeneXus.Cryptography.Crc32.Impl.Core { static class Namespace { } }
