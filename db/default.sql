@@ -363,12 +363,14 @@ CREATE TABLE [AccesoriosCupon] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
    [AccCupNombre] TEXT COLLATE NOCASE,
+   [AccCupEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [AccCupCodigo])
 );
 CREATE TABLE [AccesoriosCuponMarcas] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
    [AccCupMarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupDetMarcaEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [AccCupCodigo], [AccCupMarcaCodigo])
 );
 CREATE TABLE [Cupones] (

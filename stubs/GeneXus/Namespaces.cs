@@ -69,3 +69,6 @@ namespace GeneXus.Cryptography.Blowfish.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Rijndael.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Sha.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Crc32.Impl.Core { static class Namespace { } }
+namespace GeneXus.Mail.Protocol { static class Namespace { } }
+namespace GeneXus.XtendedItems { static class Namespace { } }
+namespace GeneXus.WebSockets { static class Namespace { } }
