@@ -277,3 +277,53 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
+-- issue 11 (tables of issue 10 and AGENTELocales of issue 8, until their versions land)
+CREATE TABLE [MobileUsuario] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrName] TEXT COLLATE NOCASE,
+   [MUsrRut] INTEGER,
+   [MUsrDv] TEXT COLLATE NOCASE,
+   [MUsrEmail] TEXT COLLATE NOCASE,
+   [MUsrEst] INTEGER,
+   [MUsrConect] INTEGER,
+   [MUsrDispoId] TEXT COLLATE NOCASE,
+   [MUsrDipoName] TEXT COLLATE NOCASE,
+   [MUsrDispoOS] TEXT COLLATE NOCASE,
+   [MUsrCreacion] DATE,
+   [MUsrUltCon] DATETIME,
+   [MUsrxPass] TEXT COLLATE NOCASE,
+   [MUsrxClave] TEXT COLLATE NOCASE,
+   [MUsrPerfil] TEXT COLLATE NOCASE,
+   [MUsrFono] TEXT COLLATE NOCASE,
+   [MUsrComa] TEXT COLLATE NOCASE,
+   [MUsrCambiar] INTEGER,
+   [MUsrLocal] TEXT COLLATE NOCASE,
+   [MUsrVinculacion] DATE,
+   [MUsrDesvinculacion] DATE,
+   [MUsrTipo] TEXT COLLATE NOCASE,
+   [tbCountry] TEXT COLLATE NOCASE,
+   [CODIGOAGENTE] INTEGER,
+   [AgenteLocalId] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod])
+);
+CREATE TABLE [MobileUsuarioTipo] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrTipAccEst] INTEGER,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod])
+);
+CREATE TABLE [MobileUsuarioTipoObjeto] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjUsuEst] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod], [MTipoAccObjCod])
+);
+CREATE TABLE [MobileTipoAccesoObjetos] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjNom] TEXT COLLATE NOCASE,
+   [MTipoAccObjEst] INTEGER,
+   [MTipoAccObjOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod], [MTipoAccObjCod])
+);

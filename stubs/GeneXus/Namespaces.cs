@@ -32,3 +32,6 @@ namespace GeneXus.Db { static class Namespace { } }
 namespace GeneXus.Reports { static class Namespace { } }
 namespace GeneXus.Web.Controls { static class Namespace { } }
 namespace GeneXus.Sorting { static class Namespace { } }
+namespace GeneXus.Termination { static class Namespace { } }
+namespace GeneXus.Webservice { static class Namespace { } }
+namespace GeneXus.Data.NTier.Security { static class Namespace { } }
