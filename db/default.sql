@@ -222,6 +222,7 @@ CREATE TABLE [AGENTE] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
    [RZAGENTE] TEXT COLLATE NOCASE,
+   [AgenteIDNombre] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -326,4 +327,15 @@ CREATE TABLE [MobileTipoAccesoObjetos] (
    [MTipoAccObjEst] INTEGER,
    [MTipoAccObjOrd] INTEGER,
    PRIMARY KEY ([MTipoAccCod], [MTipoAccObjCod])
+);
+CREATE TABLE [AGENTELocales] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [AgenteDirDest] TEXT COLLATE NOCASE,
+   [AgenteTelefonoDest] TEXT COLLATE NOCASE,
+   [AgenteLocalEstado] INTEGER,
+   [AgenteLocalIDDireccion] TEXT COLLATE NOCASE,
+   [AgenteLocalTaller] INTEGER,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
 );

@@ -1,5 +1,8 @@
+using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text;
+using System.Text.RegularExpressions;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Programs;
@@ -82,6 +85,123 @@ namespace Tests
                Assert.Contains("\"existe\":0,", Puede(web, "NADIE", "x"));
             }
          }
+      }
+   }
+
+   public class MobileUsersPagesTests : IClassFixture<Site>
+   {
+      readonly Site site;
+      readonly Browser b;
+      const string List = "mantenedorusuariosmobile.aspx?CL";
+
+      public MobileUsersPagesTests(Site site)
+      {
+         this.site = site;
+         b = new Browser(site);
+         site.Data.Exec("insert or ignore into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE, AgenteIDNombre) values ('CL', 10, 'AUTOS SA', '10 AUTOS'), ('CL', 20, 'MOTORES LTDA', '20 MOTORES')");
+         site.Data.Exec("insert or ignore into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest) values ('CL', 10, 'L1', 'Av. Uno 100')");
+      }
+
+      void AddUser(string code, string name, int state, int agent)
+      {
+         site.Data.Exec($"insert or replace into MobileUsuario (MUsrCod, MUsrName, MUsrRut, MUsrDv, MUsrEmail, MUsrEst, MUsrPerfil, tbCountry, CODIGOAGENTE, AgenteLocalId, MUsrxPass, MUsrxClave) values ('{code}', '{name}', 12345678, '5', '{code.ToLower()}@x.test', {state}, 'VEN', 'CL', {agent}, 'L1', 'old', 'oldkey')");
+      }
+
+      string[] Codes => Regex.Matches(b.Page, "MUSRCOD_[0-9]{4}\" value=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+
+      [Fact]
+      public void ListFiltersByCodeStateAndAgentAndKeepsTheFilters()
+      {
+         AddUser("FA1", "ANA", 0, 10);
+         AddUser("FA2", "LUIS", 1, 20);
+         AddUser("FA3", "ANA MARIA", 0, 20);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         Assert.Contains("<option value=\"20\"", b.Page);
+         // Blank code and name, state 0 (the first), agent 0 (all).
+         b.Post(List, "EREFRESH.", "vFUSRCOD=fa");
+         Assert.Equal(new[] { "FA1", "FA3" }, Codes);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=FA", "vMUSREST=9");
+         Assert.Equal(new[] { "FA1", "FA2", "FA3" }, Codes);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=FA", "vMUSREST=9", "vCODIGOAGENTE=20", "vFUSRNAME=ana");
+         Assert.Equal(new[] { "FA3" }, Codes);
+         // The code, name and agent filters come back from the session on the next visit.
+         b.Get(List);
+         Assert.Contains("vFUSRCOD\" value=\"FA\"", b.Page);
+         Assert.Equal(new[] { "FA3" }, Codes);
+      }
+
+      [Fact]
+      public void UnsignedVisitorGoesToSignIn()
+      {
+         Browser other = new Browser(site);
+         other.Get(List);
+         Assert.Equal(HttpStatusCode.Found, other.Status);
+         Assert.Equal("applogin.aspx?", other.Location);
+      }
+
+      [Fact]
+      public void BlockAndUnblockPostedRowsSetTheState()
+      {
+         AddUser("BQ1", "UNO", 0, 10);
+         AddUser("BQ2", "DOS", 0, 10);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=BQ", "vMUSREST=9", "vCODIGOAGENTE=0");
+         b.Post(List, "E'BLOQUEA'.0002");
+         Assert.Equal("0|1", site.Data.Scalar("select group_concat(MUsrEst, '|') from (select MUsrEst from MobileUsuario where MUsrCod like 'BQ%' order by MUsrCod)"));
+         b.Post(List, "E'DESBLOQUEA'.0002");
+         Assert.Equal(0L, site.Data.Scalar("select MUsrEst from MobileUsuario where MUsrCod = 'BQ2'"));
+      }
+
+      [Fact]
+      public void HabilitarMailsANewPasswordThatTheAppAccepts()
+      {
+         AddUser("HB1", "UNO", 0, 10);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=HB1", "vMUSREST=9", "vCODIGOAGENTE=0");
+         // Without the mail template nothing is sent and the password stays.
+         site.Data.Exec("delete from ERPCorreos where CorreosCodigo = 20");
+         Assert.DoesNotContain("Contrase&#241;a reestablecida", b.Post(List, "E'HABILITAR'.0001"));
+         Assert.Contains("gx-message", b.Page);
+         Assert.Equal("old", site.Data.Scalar("select MUsrxPass from MobileUsuario where MUsrCod = 'HB1'"));
+         using (SmtpSink sink = new SmtpSink())
+         {
+            site.Data.Exec($"insert into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('CL', 20, '127.0.0.1', {sink.Port}, 0, 0, 'Usuarios', 'app@dealer.test', 0, 'Clave de #USRCOD#', '<p>Hola #NAME#, su clave es #PASSWORD#</p>', '')");
+            Assert.Contains("Contrase&#241;a reestablecida y enviada al correo", b.Post(List, "E'HABILITAR'.0001"));
+            SmtpSink.Mail m = sink.Single();
+            Assert.Equal(new[] { "hb1@x.test" }, m.Rcpt);
+            Assert.Equal("Clave de HB1", m.Header("Subject"));
+            string password = Regex.Match(m.Html, "su clave es (\\w+)").Groups[1].Value;
+            Assert.Equal(8, password.Length);
+            Assert.NotEqual("old", site.Data.Scalar("select MUsrxPass from MobileUsuario where MUsrCod = 'HB1'"));
+            using (HttpClient http = new HttpClient())
+            {
+               string answer = http.PostAsync(site.Url + "rest/pmovilpuede", new StringContent("{\"UsrCod\":\"HB1\",\"Password\":\"" + password + "\"}", Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result;
+               Assert.StartsWith("{\"Puede\":1,", answer);
+            }
+         }
+      }
+
+      [Fact]
+      public void ExcelExportsTheFilteredListAndInsertarOpensTheUserPage()
+      {
+         AddUser("EX1", "EXPORTADO", 0, 10);
+         AddUser("EX2", "OTRO", 0, 20);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=EX", "vMUSREST=0", "vCODIGOAGENTE=10");
+         b.Post(List, "E'EXCEL'.");
+         Assert.Equal("PublicTempStorage/UsuarioMobile_CHILE.xls", b.Location);
+         string xls = b.Get(b.Location);
+         Assert.Contains("EX1", xls);
+         Assert.Contains("AUTOS SA", xls);
+         Assert.Contains("Av. Uno 100", xls);
+         Assert.DoesNotContain("EX2", xls);
+         b.Get(List);
+         b.Post(List, "E'INSERTAR'.");
+         Assert.Equal("mobileusuario.aspx?CL,,CHILE,INS", b.Location);
       }
    }
 }

@@ -35,3 +35,5 @@ namespace GeneXus.Sorting { static class Namespace { } }
 namespace GeneXus.Termination { static class Namespace { } }
 namespace GeneXus.Webservice { static class Namespace { } }
 namespace GeneXus.Data.NTier.Security { static class Namespace { } }
+namespace GeneXus.Servlet { static class Namespace { } }
+namespace com.genexus { static class Namespace { } }

@@ -89,6 +89,10 @@ namespace GeneXus.Utils
       }
    }
 
+}
+
+namespace GeneXus.Application
+{
    // Messages a page gives with an id, a type (1 error, 0 information) and the control they are
    // about; the page shows them all, and each beside its control.
    public partial class msglist
@@ -121,6 +125,10 @@ namespace GeneXus.Utils
       }
    }
 
+}
+
+namespace GeneXus.Utils
+{
    // Matches a value against a pattern, as the pages check typed e-mail addresses.
    public static class GxRegex
    {

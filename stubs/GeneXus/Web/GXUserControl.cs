@@ -6,8 +6,8 @@ using GeneXus.Utils;
 // Stand-in for the runtime library: a user control (a script component of the original runtime).
 // Without script, a "slidedownmenu" renders its data as a list of groups whose sections are buttons;
 // a click posts the control's SDITEMCLICKED event with the chosen item in the selected-item field
-// (vSELECTEDITEM plus the control's suffix). Other controls render nothing: messages are shown by
-// the message list.
+// (vSELECTEDITEM plus the control's suffix). A "scamessage" (the page's message box) shows the
+// page's messages as the message list does; other controls render nothing.
 namespace GeneXus.WebControls
 {
    public class GXUserControl
@@ -21,6 +21,11 @@ namespace GeneXus.WebControls
 
       public void Render(IGxContext context, string type, string internalName, string containerName)
       {
+         if (type == "scamessage")
+         {
+            GxWebStd.gx_msg_list(context, "", 0, "", "ErrorViewer", "", "");
+            return;
+         }
          if (type != "slidedownmenu" || !(properties.TryGetValue("SlideDownMenuData", out object data) && data is IEnumerable groups))
             return;
          string suffix = internalName.EndsWith("_MPAGE") ? "_MPAGE" : "";

@@ -133,6 +133,9 @@ namespace GeneXus.WebControls
 
       public static void gx_msg_list(IGxContext context, string s1, int displayMode, string style, string cls, string s2, string s3)
       {
+         if (context.GX_msglist.Shown)
+            return;
+         context.GX_msglist.Shown = true;
          context.WriteHtmlText("<div class=\"" + A(cls) + "\">");
          foreach (string text in context.GX_msglist.Items)
             context.WriteHtmlText("<div class=\"gx-message\">" + H(msglist.Text(text)) + "</div>");
