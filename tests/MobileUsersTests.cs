@@ -189,15 +189,18 @@ namespace Tests
       {
          AddUser("EX1", "EXPORTADO", 0, 10);
          AddUser("EX2", "OTRO", 0, 20);
+         AddUser("EX3", "BLOQUEADO", 1, 10);
          b.SignIn("CHILE", "<initial-password>");
          b.Get(List);
-         b.Post(List, "EREFRESH.", "vFUSRCOD=EX", "vMUSREST=0", "vCODIGOAGENTE=10");
+         // The export takes the filters the list last showed (kept in the session), the state too.
+         b.Post(List, "EREFRESH.", "vFUSRCOD=EX", "vMUSREST=9", "vCODIGOAGENTE=10");
          b.Post(List, "E'EXCEL'.");
          Assert.Equal("PublicTempStorage/UsuarioMobile_CHILE.xls", b.Location);
          string xls = b.Get(b.Location);
          Assert.Contains("EX1", xls);
          Assert.Contains("AUTOS SA", xls);
          Assert.Contains("Av. Uno 100", xls);
+         Assert.Contains("EX3", xls);
          Assert.DoesNotContain("EX2", xls);
          b.Get(List);
          b.Post(List, "E'INSERTAR'.");

@@ -269,7 +269,7 @@ namespace GeneXus.Programs {
          AV15WebSession.Set("PERFIL", AV14mUsrPerfil);
          // The state is stored one digit wide and the agent code six digits wide, matching the
          // widths used when they are read back.
-         AV15WebSession.Set("ESTADO", StringUtil.Str( (decimal)(AV37usrest), 1, 0));
+         AV15WebSession.Set("ESTADO", StringUtil.Str( (decimal)(AV21MUsrEst), 1, 0));
          AV15WebSession.Set("CCS", StringUtil.Str( (decimal)(AV22CodigoAgente), 6, 0));
       }
 
