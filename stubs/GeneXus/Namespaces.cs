@@ -72,3 +72,6 @@ namespace GeneXus.Cryptography.Crc32.Impl.Core { static class Namespace { } }
 namespace GeneXus.Mail.Protocol { static class Namespace { } }
 namespace GeneXus.XtendedItems { static class Namespace { } }
 namespace GeneXus.WebSockets { static class Namespace { } }
+namespace GeneXus.Termination { static class Namespace { } }
+namespace GeneXus.Data.NTier.Security { static class Namespace { } }
+namespace com.genexus { static class Namespace { } }
