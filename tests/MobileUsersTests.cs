@@ -1,0 +1,210 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using GeneXus.Application;
+using GeneXus.Encryption;
+using GeneXus.Programs;
+using Xunit;
+// Mobile users (issue 11): access types granted by procedure (043), the app's password check over
+// REST (061), the list page with block, reset and export (048), the dummy transaction (037).
+namespace Tests
+{
+   public class MobileUsersTests
+   {
+      static void Create(TempData t)
+      {
+         ((GeneXus.Data.GxDataStore)new GxContext().GetDataStore("Default")).Connection.Close();
+      }
+
+      static void User(TempData t, string code, string password, int state)
+      {
+         string key = Crypto.GetEncryptionKey();
+         t.Exec($"insert into MobileUsuario (MUsrCod, MUsrName, MUsrEmail, MUsrEst, MUsrPerfil, MUsrComa, MUsrCambiar, MUsrxPass, MUsrxClave, tbCountry, CODIGOAGENTE) values ('{code}', 'ANA PEREZ', 'ana@x.test', {state}, 'VEN', 'SANTIAGO', 1, '{Crypto.Encrypt64(password, key)}', '{key}', 'CL', 10)");
+      }
+
+      [Fact]
+      public void GrantingATypeFlagsEachObjectAndARevokeUpdatesTheFlags()
+      {
+         using (TempData t = new TempData())
+         {
+            Create(t);
+            t.Exec("insert into MobileTipoAccesoObjetos (MTipoAccCod, MTipoAccObjCod, MTipoAccObjNom, MTipoAccObjEst) values ('VEN', 'ACTAS', 'Actas', 0), ('VEN', 'FOTOS', 'Fotos', 0)");
+            new pingresomobilusuariostiposacceso().execute("U1", "VEN", 0);
+            Assert.Equal("0|ACTAS:S FOTOS:S", t.Scalar("select (select MUsrTipAccEst from MobileUsuarioTipo where MUsrCod = 'U1' and MTipoAccCod = 'VEN') || '|' || group_concat(MTipoAccObjCod || ':' || MTipoAccObjUsuEst, ' ') from MobileUsuarioTipoObjeto where MUsrCod = 'U1' and MTipoAccCod = 'VEN'"));
+            // The type is there: each object's insert finds its key taken (status 1) and updates the flag.
+            new pingresomobilusuariostiposacceso().execute("U1", "VEN", 1);
+            Assert.Equal("1|ACTAS:N FOTOS:N", t.Scalar("select (select MUsrTipAccEst from MobileUsuarioTipo where MUsrCod = 'U1' and MTipoAccCod = 'VEN') || '|' || group_concat(MTipoAccObjCod || ':' || MTipoAccObjUsuEst, ' ') from MobileUsuarioTipoObjeto where MUsrCod = 'U1' and MTipoAccCod = 'VEN'"));
+         }
+      }
+
+      [Fact]
+      public void SettingOneObjectInsertsWhenTheUpdateFindsNoRowThenUpdates()
+      {
+         using (TempData t = new TempData())
+         {
+            Create(t);
+            string user = "U2", type = "VEN", obj = "ACTAS", sw = "S";
+            short state = 0;
+            new ingresomobilusuariostiposaccesoobj().execute(ref user, ref type, ref obj, ref sw, ref state);
+            Assert.Equal("0|S", t.Scalar("select MUsrTipAccEst || '|' || MTipoAccObjUsuEst from MobileUsuarioTipo join MobileUsuarioTipoObjeto using (MUsrCod, MTipoAccCod)"));
+            sw = "N";
+            state = 1;
+            new ingresomobilusuariostiposaccesoobj().execute(ref user, ref type, ref obj, ref sw, ref state);
+            Assert.Equal("1|N|1", t.Scalar("select MUsrTipAccEst || '|' || MTipoAccObjUsuEst || '|' || (select count(*) from MobileUsuarioTipoObjeto) from MobileUsuarioTipo join MobileUsuarioTipoObjeto using (MUsrCod, MTipoAccCod)"));
+         }
+      }
+
+      static string Puede(WebHost web, string user, string password)
+      {
+         using (HttpClient http = new HttpClient())
+         {
+            HttpResponseMessage r = http.PostAsync(web.Url("rest/pmovilpuede"), new StringContent("{\"UsrCod\":\"" + user + "\",\"Password\":\"" + password + "\"}", Encoding.UTF8, "application/json")).Result;
+            string body = r.Content.ReadAsStringAsync().Result;
+            Assert.True(r.IsSuccessStatusCode, body);
+            return body;
+         }
+      }
+
+      [Fact]
+      public void TheAppsPasswordCheckAnswersOverRest()
+      {
+         using (TempData t = new TempData())
+         {
+            Create(t);
+            User(t, "ANA", "clave1", 0);
+            User(t, "BETO", "clave2", 1);
+            using (WebHost web = new WebHost())
+            {
+               Assert.Equal("{\"Puede\":1,\"USRnAME\":\"ANA PEREZ\",\"Usremail\":\"ana@x.test\",\"usrPerfil\":\"VEN\",\"UsrComa\":\"SANTIAGO\",\"MUsrCambiar\":1,\"existe\":1,\"MUsrEst\":0,\"Passwordp\":\"clave1\"}", Puede(web, "ANA", "clave1"));
+               Assert.Contains("\"Puede\":0,", Puede(web, "ANA", "otra"));
+               Assert.Contains("\"Passwordp\":\"\"", Puede(web, "ANA", "otra"));
+               // A blocked user's right password does not let it in.
+               Assert.Contains("\"Puede\":0,", Puede(web, "BETO", "clave2"));
+               Assert.Contains("\"existe\":0,", Puede(web, "NADIE", "x"));
+            }
+         }
+      }
+   }
+
+   public class MobileUsersPagesTests : IClassFixture<Site>
+   {
+      readonly Site site;
+      readonly Browser b;
+      const string List = "mantenedorusuariosmobile.aspx?CL";
+
+      public MobileUsersPagesTests(Site site)
+      {
+         this.site = site;
+         b = new Browser(site);
+         site.Data.Exec("insert or ignore into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE, AgenteIDNombre) values ('CL', 10, 'AUTOS SA', '10 AUTOS'), ('CL', 20, 'MOTORES LTDA', '20 MOTORES')");
+         site.Data.Exec("insert or ignore into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest) values ('CL', 10, 'L1', 'Av. Uno 100')");
+      }
+
+      void AddUser(string code, string name, int state, int agent)
+      {
+         site.Data.Exec($"insert or replace into MobileUsuario (MUsrCod, MUsrName, MUsrRut, MUsrDv, MUsrEmail, MUsrEst, MUsrPerfil, tbCountry, CODIGOAGENTE, AgenteLocalId, MUsrxPass, MUsrxClave) values ('{code}', '{name}', 12345678, '5', '{code.ToLower()}@x.test', {state}, 'VEN', 'CL', {agent}, 'L1', 'old', 'oldkey')");
+      }
+
+      string[] Codes => Regex.Matches(b.Page, "MUSRCOD_[0-9]{4}\" value=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+
+      [Fact]
+      public void ListFiltersByCodeStateAndAgentAndKeepsTheFilters()
+      {
+         AddUser("FA1", "ANA", 0, 10);
+         AddUser("FA2", "LUIS", 1, 20);
+         AddUser("FA3", "ANA MARIA", 0, 20);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         Assert.Contains("<option value=\"20\"", b.Page);
+         // Blank code and name, state 0 (the first), agent 0 (all).
+         b.Post(List, "EREFRESH.", "vFUSRCOD=fa");
+         Assert.Equal(new[] { "FA1", "FA3" }, Codes);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=FA", "vMUSREST=9");
+         Assert.Equal(new[] { "FA1", "FA2", "FA3" }, Codes);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=FA", "vMUSREST=9", "vCODIGOAGENTE=20", "vFUSRNAME=ana");
+         Assert.Equal(new[] { "FA3" }, Codes);
+         // The code, name and agent filters come back from the session on the next visit.
+         b.Get(List);
+         Assert.Contains("vFUSRCOD\" value=\"FA\"", b.Page);
+         Assert.Equal(new[] { "FA3" }, Codes);
+      }
+
+      [Fact]
+      public void UnsignedVisitorGoesToSignIn()
+      {
+         Browser other = new Browser(site);
+         other.Get(List);
+         Assert.Equal(HttpStatusCode.Found, other.Status);
+         Assert.Equal("applogin.aspx?", other.Location);
+      }
+
+      [Fact]
+      public void BlockAndUnblockPostedRowsSetTheState()
+      {
+         AddUser("BQ1", "UNO", 0, 10);
+         AddUser("BQ2", "DOS", 0, 10);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=BQ", "vMUSREST=9", "vCODIGOAGENTE=0");
+         b.Post(List, "E'BLOQUEA'.0002");
+         Assert.Equal("0|1", site.Data.Scalar("select group_concat(MUsrEst, '|') from (select MUsrEst from MobileUsuario where MUsrCod like 'BQ%' order by MUsrCod)"));
+         b.Post(List, "E'DESBLOQUEA'.0002");
+         Assert.Equal(0L, site.Data.Scalar("select MUsrEst from MobileUsuario where MUsrCod = 'BQ2'"));
+      }
+
+      [Fact]
+      public void HabilitarMailsANewPasswordThatTheAppAccepts()
+      {
+         AddUser("HB1", "UNO", 0, 10);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=HB1", "vMUSREST=9", "vCODIGOAGENTE=0");
+         // Without the mail template nothing is sent and the password stays.
+         site.Data.Exec("delete from ERPCorreos where CorreosCodigo = 20");
+         Assert.DoesNotContain("Contrase&#241;a reestablecida", b.Post(List, "E'HABILITAR'.0001"));
+         Assert.Contains("gx-message", b.Page);
+         Assert.Equal("old", site.Data.Scalar("select MUsrxPass from MobileUsuario where MUsrCod = 'HB1'"));
+         using (SmtpSink sink = new SmtpSink())
+         {
+            site.Data.Exec($"insert into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('CL', 20, '127.0.0.1', {sink.Port}, 0, 0, 'Usuarios', 'app@dealer.test', 0, 'Clave de #USRCOD#', '<p>Hola #NAME#, su clave es #PASSWORD#</p>', '')");
+            Assert.Contains("Contrase&#241;a reestablecida y enviada al correo", b.Post(List, "E'HABILITAR'.0001"));
+            SmtpSink.Mail m = sink.Single();
+            Assert.Equal(new[] { "hb1@x.test" }, m.Rcpt);
+            Assert.Equal("Clave de HB1", m.Header("Subject"));
+            string password = Regex.Match(m.Html, "su clave es (\\w+)").Groups[1].Value;
+            Assert.Equal(8, password.Length);
+            Assert.NotEqual("old", site.Data.Scalar("select MUsrxPass from MobileUsuario where MUsrCod = 'HB1'"));
+            using (HttpClient http = new HttpClient())
+            {
+               string answer = http.PostAsync(site.Url + "rest/pmovilpuede", new StringContent("{\"UsrCod\":\"HB1\",\"Password\":\"" + password + "\"}", Encoding.UTF8, "application/json")).Result.Content.ReadAsStringAsync().Result;
+               Assert.StartsWith("{\"Puede\":1,", answer);
+            }
+         }
+      }
+
+      [Fact]
+      public void ExcelExportsTheFilteredListAndInsertarOpensTheUserPage()
+      {
+         AddUser("EX1", "EXPORTADO", 0, 10);
+         AddUser("EX2", "OTRO", 0, 20);
+         AddUser("EX3", "BLOQUEADO", 1, 10);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         // The export takes the filters the list last showed (kept in the session), the state too.
+         b.Post(List, "EREFRESH.", "vFUSRCOD=EX", "vMUSREST=9", "vCODIGOAGENTE=10");
+         b.Post(List, "E'EXCEL'.");
+         Assert.Equal("PublicTempStorage/UsuarioMobile_CHILE.xls", b.Location);
+         string xls = b.Get(b.Location);
+         Assert.Contains("EX1", xls);
+         Assert.Contains("AUTOS SA", xls);
+         Assert.Contains("Av. Uno 100", xls);
+         Assert.Contains("EX3", xls);
+         Assert.DoesNotContain("EX2", xls);
+         b.Get(List);
+         b.Post(List, "E'INSERTAR'.");
+         Assert.Equal("mobileusuario.aspx?CL,,CHILE,INS", b.Location);
+      }
+   }
+}
