@@ -60,18 +60,19 @@ namespace Tests
             Assert.Equal(0L, t.Scalar("select count(*) from CuponesAccesorios"));
          }
       }
-   
+
       // The coupon deliveries of CL from 2026-03-01 into Cupon_<date>_<time>.xlsx of the folder the
       // parameters name; the workbook's sheets as text, one line a row.
-      static string[] Excel(TempData t, string user, string perfil, out string url)
+      static string[] Excel(TempData t, string user, string perfil, out string url, string fgnr = "", int hdl = 0, DateTime hasta = default(DateTime))
       {
          string dir = Path.Combine(t.Dir, "xlsx") + "/";
          Directory.CreateDirectory(dir);
-         t.Exec("insert into ERPParametros (tbCountry, ParCodigo, ParRutaPDFGraba, ParRutaPDFURL) values ('CL', 1, '" + dir + "', 'http://files.test/xlsx/')");
+         foreach (string old in Directory.GetFiles(dir))
+            File.Delete(old);
+         t.Exec("insert or replace into ERPParametros (tbCountry, ParCodigo, ParRutaPDFGraba, ParRutaPDFURL) values ('CL', 1, '" + dir + "', 'http://files.test/xlsx/')");
          GxContext ctx = new GxContext();
-         string country = "CL", fgnr = "", cupon = "";
-         DateTime desde = new DateTime(2026, 3, 1), hasta = DateTime.MinValue;
-         int hdl = 0;
+         string country = "CL", cupon = "";
+         DateTime desde = new DateTime(2026, 3, 1);
          new pcuponexcel(ctx).execute(ref country, ref fgnr, ref cupon, ref desde, ref hasta, ref hdl, ref user, ref perfil);
          url = ctx.GetSession().Get("URLXLSX");
          string file = Directory.GetFiles(dir, "Cupon_*.xlsx").Single();
@@ -110,6 +111,19 @@ namespace Tests
             t.Exec("insert into ERPUsuarioMarcas (tbCountry, UsrCod, UsrFabFab) values ('CL', 'LUIS', 'A'), ('CL', 'LUIS', 'X'), ('CO', 'LUIS', 'V')");
             string[] sheets = Excel(t, "LUIS", "USR", out string url);
             Assert.Equal("Cupon:RUT|NOMBRE|VIN|MARCA|MODELO|CUPON|DESCRIPCION|FECHA ACTA|FOLIO ACTA\n2-2|LUIS SOTO|VIN2|A|A3|C1|Cupon uno|05/03/2026|78", sheets[0]);
+         }
+      }
+
+      [Fact]
+      public void PcuponexcelAppliesTheVinHdlAndEndDateFiltersGiven()
+      {
+         using (TempData t = new TempData())
+         {
+            Actas(t);
+            t.Exec("update ActaEntrega set Acta_TGT_HDL = 500 where Acta_TGT_FGNR = 'VIN1'; update ActaEntrega set Acta_CEDT_HDL = 500 where Acta_TGT_FGNR = 'VIN2';"
+               + "insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_TGT_HDL, Acta_Fecha) values ('VIN5', 'CL', 700, '2026-03-03'), ('ZZZ6', 'CL', 500, '2026-03-03')");
+            Assert.Equal(new[] { "VIN1", "VIN2" }, Excel(t, "ANA", "ADM", out string url, "VIN", 500)[0].Split('\n').Skip(1).Select(r => r.Split('|')[2]));
+            Assert.Equal(new[] { "VIN1" }, Excel(t, "ANA", "ADM", out url, "VIN", 500, new DateTime(2026, 3, 4))[0].Split('\n').Skip(1).Select(r => r.Split('|')[2]));
          }
       }
    }
