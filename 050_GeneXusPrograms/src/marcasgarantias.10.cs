@@ -1,4 +1,5 @@
 using System;
+using GeneXus.WebControls;
 using System.Data.SqlTypes;
 using System.Web.UI.WebControls;
 using System.Web.UI;

@@ -1,6 +1,7 @@
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using System;
+using GeneXus.WebControls;
 using System.Web;
 namespace GeneXus.Programs
 {

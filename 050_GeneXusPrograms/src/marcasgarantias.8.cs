@@ -1,4 +1,5 @@
 using System;
+using GeneXus.WebControls;
 using System.Security;
 using System.Security.Cryptography;
 using System.Xml.Serialization;

@@ -53,3 +53,10 @@ namespace GeneXus.Programs.marcas { static class Namespace { } }
 namespace GeneXus.Programs.genexusdef { static class Namespace { } }
 namespace GeneXus.Servlet { static class Namespace { } }
 namespace GeneXus.SOAP.Messages { static class Namespace { } }
+namespace Jayrock.Json { static class Namespace { } }
+namespace GeneXus.Transactions { static class Namespace { } }
+namespace GeneXus.Razor { static class Namespace { } }
+namespace GeneXus.Http.HttpClient { static class Namespace { } }
+namespace GeneXus.Controls { static class Namespace { } }
+namespace GeneXus.Common { static class Namespace { } }
+namespace GeneXus.Builder { static class Namespace { } }

@@ -55,13 +55,14 @@ namespace GeneXus.Data.NTier
          return DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t) ? t.Date : DateTime.MinValue;
       }
       // A blob reaches the code as a file: its bytes are written to the blob folder under the name
-      // and extension stored beside it (a blank name gets a unique one); an empty blob is "".
+      // and extension stored beside it, in a folder of its own (a blank name gets a unique one); an
+      // empty blob is "".
       public string getBLOBFile(int id, string extension, string name)
       {
          byte[] bytes = Value(id) as byte[];
          if (bytes == null || bytes.Length == 0)
             return "";
-         string dir = GeneXus.Utils.FileUtil.BlobFolder();
+         string dir = GeneXus.Utils.FileUtil.NewBlobFolder();
          string file = string.IsNullOrWhiteSpace(name) ? Guid.NewGuid().ToString("N") : name.Trim();
          if (!string.IsNullOrWhiteSpace(extension))
             file += "." + extension.Trim();

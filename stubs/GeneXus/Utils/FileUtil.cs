@@ -16,9 +16,10 @@ namespace GeneXus.Utils
       {
          return string.IsNullOrWhiteSpace(path) ? "" : Path.GetExtension(path.Trim()).TrimStart('.');
       }
-      public static string BlobFolder()
+      // A new folder inside the blob folder, so that files of the same name do not meet.
+      public static string NewBlobFolder()
       {
-         string dir = Settings.Path("TempDir", Path.Combine(Settings.Path("DataDir", "data"), "tmp"));
+         string dir = Path.Combine(Settings.Path("TempDir", Path.Combine(Settings.Path("DataDir", "data"), "tmp")), System.Guid.NewGuid().ToString("N"));
          Directory.CreateDirectory(dir);
          return dir;
       }

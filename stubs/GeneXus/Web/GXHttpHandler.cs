@@ -155,7 +155,7 @@ namespace GeneXus.Http
          }
          if (eventFields.TryGetValue(name, out string v) || (changedPostValues != null && changedPostValues.TryGetValue(name, out v)))
             return v;
-         return RowFlag(name, LastNonEmpty(request.Unvalidated.Form.GetValues(name)));
+         return Upload(name) ?? RowFlag(name, LastNonEmpty(request.Unvalidated.Form.GetValues(name)));
       }
       static string LastNonEmpty(string[] values)
       {
