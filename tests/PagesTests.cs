@@ -55,6 +55,20 @@ namespace Tests
       }
       public string Post(string path, string evt, params string[] fields)
       {
+         return Send(http.PostAsync(root + path, new FormUrlEncodedContent(Form(evt, fields))).Result);
+      }
+      // The same form as multipart, with files (field=path of a local file).
+      public string PostFiles(string path, string evt, string[] files, params string[] fields)
+      {
+         MultipartFormDataContent content = new MultipartFormDataContent();
+         foreach (KeyValuePair<string, string> p in Form(evt, fields))
+            content.Add(new StringContent(p.Value), p.Key);
+         foreach (string f in files)
+            content.Add(new ByteArrayContent(File.ReadAllBytes(f.Substring(f.IndexOf('=') + 1))), f.Substring(0, f.IndexOf('=')), Path.GetFileName(f.Substring(f.IndexOf('=') + 1)));
+         return Send(http.PostAsync(root + path, content).Result);
+      }
+      List<KeyValuePair<string, string>> Form(string evt, string[] fields)
+      {
          List<KeyValuePair<string, string>> form = new List<KeyValuePair<string, string>>();
          foreach (Match m in Regex.Matches(Page, "<input type=\"(?:hidden|text|password)\"[^>]* name=\"([^\"]*)\" value=\"([^\"]*)\""))
             form.Add(Pair(m.Groups[1].Value, m.Groups[2].Value));
@@ -67,7 +81,7 @@ namespace Tests
             form.Add(Pair(name, f.Substring(name.Length + 1)));
          }
          form.Add(Pair("_EventName", evt));
-         return Send(http.PostAsync(root + path, new FormUrlEncodedContent(form)).Result);
+         return form;
       }
       static KeyValuePair<string, string> Pair(string k, string v) => new KeyValuePair<string, string>(k, HttpUtility.HtmlDecode(v));
       string Send(HttpResponseMessage r)
