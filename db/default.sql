@@ -91,13 +91,43 @@ CREATE TABLE [Auditoria] (
    [AudClase] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [AudId])
 );
-CREATE TABLE [tbParam] (
+-- The parameter row of a country. tbParam, Parametro and SDT_Parametros name the same rows; Parametros
+-- adds its service rows (ERPParametrosCAR) beside them.
+CREATE TABLE [ERPParametros] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [ParCodigo] INTEGER NOT NULL,
+   [ParDescripcion] TEXT COLLATE NOCASE,
+   [ParMantencion] TEXT COLLATE NOCASE,
+   [ParHTMLLogin] TEXT COLLATE NOCASE,
+   [ParCodVendedor] INTEGER,
+   [ParFTPServer] TEXT COLLATE NOCASE,
+   [ParFTPUser] TEXT COLLATE NOCASE,
+   [ParFTPPasswd] TEXT COLLATE NOCASE,
+   [ParRutaImagenes] TEXT COLLATE NOCASE,
+   [ParRutaPDFGraba] TEXT COLLATE NOCASE,
+   [ParRutaURL] TEXT COLLATE NOCASE,
    [ParRutaProceso] TEXT COLLATE NOCASE,
-   [ParR14Ext] TEXT COLLATE NOCASE,
-   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParRutaPDFURL] TEXT COLLATE NOCASE,
+   [ParSTAT] TEXT COLLATE NOCASE,
    [ParR14Ruta] TEXT COLLATE NOCASE,
+   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParR14Ext] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioUsuario] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioClave] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioKey] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT1] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT2] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT3] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioHost] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioExecute] TEXT COLLATE NOCASE,
+   [ParWSIxvalioSecure] INTEGER,
+   [ParWSBUCHost] TEXT COLLATE NOCASE,
+   [ParWSBUCBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSBUCExecute] TEXT COLLATE NOCASE,
+   [ParWSBUCPort] INTEGER,
+   [ParWSBUCSecure] INTEGER,
+   [ParCUPTolerancia] INTEGER,
    PRIMARY KEY ([tbCountry], [ParCodigo])
 );
 CREATE TABLE [MarcasPaisModelos] (
@@ -121,6 +151,7 @@ CREATE TABLE [Comuna] (
    [CiudadId] TEXT COLLATE NOCASE,
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
+   [RegionId] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
 CREATE TABLE [ActaEntrega] (
@@ -150,23 +181,72 @@ CREATE TABLE [ActaEntrega] (
    [Acta_R13_Nombres] TEXT COLLATE NOCASE,
    [Acta_R13_NroCliente] TEXT COLLATE NOCASE,
    [Acta_R13_IdCliente] TEXT COLLATE NOCASE,
-   [Acta_KM] NUMERIC,
-   [Acta_Estado] TEXT COLLATE NOCASE,
-   [Acta_PlacaPatente] TEXT COLLATE NOCASE,
-   [Acta_Combustible] INTEGER,
-   [Acta_Usuario] TEXT COLLATE NOCASE,
-   [Acta_AceptaNotificaciones] INTEGER,
+   [Acta_AceptaConstancia] INTEGER,
+   [Acta_AceptaGarantia] INTEGER,
    [Acta_AceptaLegal] INTEGER,
-   [Acta_ContactoNombre] TEXT COLLATE NOCASE,
-   [Acta_ContactoCorreo] TEXT COLLATE NOCASE,
-   [Acta_ContactoCelular] TEXT COLLATE NOCASE,
+   [Acta_AceptaNotificaciones] INTEGER,
+   [Acta_AceptaOtro] INTEGER,
+   [Acta_CEDT_HDL] INTEGER,
+   [Acta_CEDT_NroFactura] INTEGER,
+   [Acta_Combustible] INTEGER,
+   [Acta_Cupones_Reclamado] INTEGER,
+   [Acta_Folio] INTEGER,
+   [Acta_KM] INTEGER,
+   [Acta_NroFactura] INTEGER,
+   [Acta_R13_ComunaCarlos] INTEGER,
    [Acta_RC13_ComunaCarlos] INTEGER,
-   [Acta_RC13_Direccion] TEXT COLLATE NOCASE,
-   [Acta_RC13_Apellidos] TEXT COLLATE NOCASE,
-   [Acta_RC13_Nombres] TEXT COLLATE NOCASE,
-   [Acta_RC13_IdCliente] TEXT COLLATE NOCASE,
-   [Acta_Hora] TEXT COLLATE NOCASE,
+   [Acta_RetiraCliente] INTEGER,
+   [Acta_SCL_NroGuia] INTEGER,
+   [Acta_TGT_HDL] INTEGER,
+   [Acta_CEDT_FchFactura] DATE,
    [Acta_Fecha] DATE,
+   [Acta_FechaReg] DATE,
+   [Acta_Ixvalio] DATE,
+   [Acta_SCL_FechaGuia] DATE,
+   [Acta_ServerFecha] DATE,
+   [Acta_TGT_Fecha] DATE,
+   [Acta_TGT_GARDAT] DATE,
+   [Acta_ContactoCelular] TEXT COLLATE NOCASE,
+   [Acta_ContactoCorreo] TEXT COLLATE NOCASE,
+   [Acta_ContactoNombre] TEXT COLLATE NOCASE,
+   [Acta_Cupones_ID] TEXT COLLATE NOCASE,
+   [Acta_ErrorRobot] TEXT COLLATE NOCASE,
+   [Acta_Estado] TEXT COLLATE NOCASE,
+   [Acta_GarantiaExtendida] TEXT COLLATE NOCASE,
+   [Acta_Hora] TEXT COLLATE NOCASE,
+   [Acta_Mantencion] TEXT COLLATE NOCASE,
+   [Acta_Observacion] TEXT COLLATE NOCASE,
+   [Acta_Pintura] TEXT COLLATE NOCASE,
+   [Acta_PlacaPatente] TEXT COLLATE NOCASE,
+   [Acta_R13_CPostal] TEXT COLLATE NOCASE,
+   [Acta_RC13_Apellidos] TEXT COLLATE NOCASE,
+   [Acta_RC13_CPostal] TEXT COLLATE NOCASE,
+   [Acta_RC13_Direccion] TEXT COLLATE NOCASE,
+   [Acta_RC13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_RC13_Nombres] TEXT COLLATE NOCASE,
+   [Acta_RC13_NroCliente] TEXT COLLATE NOCASE,
+   [Acta_RetiraCedula] TEXT COLLATE NOCASE,
+   [Acta_RetiraNombre] TEXT COLLATE NOCASE,
+   [Acta_SCL_Agendamiento] TEXT COLLATE NOCASE,
+   [Acta_ServerHora] TEXT COLLATE NOCASE,
+   [Acta_TGT_AGENT] TEXT COLLATE NOCASE,
+   [Acta_TGT_Color] TEXT COLLATE NOCASE,
+   [Acta_TGT_FABFAB] TEXT COLLATE NOCASE,
+   [Acta_TGT_FAKNR] TEXT COLLATE NOCASE,
+   [Acta_TGT_FAKTKZ] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGART] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGJAHR] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGKOMM] TEXT COLLATE NOCASE,
+   [Acta_TGT_Hora] TEXT COLLATE NOCASE,
+   [Acta_TGT_MGTMG] TEXT COLLATE NOCASE,
+   [Acta_TGT_MJGI] TEXT COLLATE NOCASE,
+   [Acta_TGT_MODBEZ] TEXT COLLATE NOCASE,
+   [Acta_TGT_MODELL] TEXT COLLATE NOCASE,
+   [Acta_TGT_STAT] TEXT COLLATE NOCASE,
+   [Acta_TGT_TSNR] TEXT COLLATE NOCASE,
+   [Acta_TGT_VFABFAB] TEXT COLLATE NOCASE,
+   [Acta_TVDescripcion] TEXT COLLATE NOCASE,
+   [Acta_Usuario] TEXT COLLATE NOCASE,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -239,6 +319,15 @@ CREATE TABLE [AGENTE] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
    [RZAGENTE] TEXT COLLATE NOCASE,
+   [RUTAGENTE] INTEGER,
+   [AgenteDireccion] TEXT COLLATE NOCASE,
+   [AgenteComuna] TEXT COLLATE NOCASE,
+   [AgenteCiudad] TEXT COLLATE NOCASE,
+   [AgenteTelefono] TEXT COLLATE NOCASE,
+   [AgenteNombreCorto] TEXT COLLATE NOCASE,
+   [AgenteCorreo] TEXT COLLATE NOCASE,
+   [AgenteEstado] INTEGER,
+   [AgenteVentaAcc] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -293,6 +382,200 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDescuento] INTEGER,
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
+);
+-- issue 14
+CREATE TABLE [ActaEntregaEvento] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [Acta_EventoFecha] DATE NOT NULL,
+   [Acta_EventoHora] TEXT COLLATE NOCASE NOT NULL,
+   [Acta_EventoLinea] INTEGER NOT NULL,
+   [Acta_EventoUsuario] TEXT COLLATE NOCASE,
+   [Acta_EventoMotivo] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea])
+);
+CREATE TABLE [FoliosDocumentos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [FolioTipo] TEXT COLLATE NOCASE NOT NULL,
+   [FolioInicial] INTEGER NOT NULL,
+   [FolioFinal] INTEGER,
+   [FolioUsado] INTEGER,
+   [FolioCritico] INTEGER,
+   [FolioEmitidos] INTEGER,
+   [FolioAnulados] INTEGER,
+   [FolioEstado] INTEGER,
+   [FolioTolerancia] INTEGER,
+   PRIMARY KEY ([tbCountry], [FolioTipo], [FolioInicial])
+);
+CREATE VIEW [ActaEntrega_EV] AS SELECT * FROM [ActaEntregaEvento];
+CREATE TABLE [TipoVenta] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [TVCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [TVDescripcion] TEXT COLLATE NOCASE,
+   [TVEstado] INTEGER,
+   [CarAdvisor] INTEGER,
+   PRIMARY KEY ([tbCountry], [TVCodigo])
+);
+CREATE VIEW [APTipoVenta] AS SELECT * FROM [TipoVenta];
+-- 009's names: the actas, a dealer's branches, sellers and communes.
+CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
+CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
+CREATE VIEW [comunas] AS SELECT * FROM [Comuna];
+-- issue 9
+-- The service rows of a parameter row; ParametrosWS and ParametroWSLocalCarAdvisor name the same rows.
+CREATE TABLE [ERPParametrosCAR] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ParCodigo] INTEGER NOT NULL,
+   [ParWSCarID] INTEGER NOT NULL,
+   [ParWSCarAdRuta] TEXT COLLATE NOCASE,
+   [ParWSCarAdDias] INTEGER,
+   [ParWSCarAdArchivo] TEXT COLLATE NOCASE,
+   [ParWSCarAdHost] TEXT COLLATE NOCASE,
+   [ParWSCarAdBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSCarAdSecure] INTEGER,
+   [ParWSCarAdPort] INTEGER,
+   [ParWSCarAdVia] TEXT COLLATE NOCASE,
+   [ParWSCarExecute] TEXT COLLATE NOCASE,
+   [ParWSCarAdToken] TEXT COLLATE NOCASE,
+   [ParWSCarAdUser] TEXT COLLATE NOCASE,
+   [ParWSCarAdPassword] TEXT COLLATE NOCASE,
+   [ParCorreoVendedor] TEXT COLLATE NOCASE,
+   [ParCorreoCCS] TEXT COLLATE NOCASE,
+   [ParWSCarAdTime] INTEGER,
+   [ParWSCarCantidad] INTEGER,
+   [ParAcreedorID] INTEGER,
+   [ParModoEnvio] INTEGER,
+   [ParRutaXML] TEXT COLLATE NOCASE,
+   [ParRutaPDF] TEXT COLLATE NOCASE,
+   [ParRutaFacOrigen] TEXT COLLATE NOCASE,
+   [ParRutaProcesado] TEXT COLLATE NOCASE,
+   [ParWSUser] TEXT COLLATE NOCASE,
+   [ParWSPassword] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [ParCodigo], [ParWSCarID])
+);
+CREATE VIEW [tbParam] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [Parametro] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [SDT_Parametros] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [Parametros] AS SELECT p.*, c.[ParWSCarID], c.[ParCorreoVendedor], c.[ParCorreoCCS]
+   FROM [ERPParametros] p LEFT JOIN [ERPParametrosCAR] c ON c.[tbCountry] = p.[tbCountry] AND c.[ParCodigo] = p.[ParCodigo];
+CREATE VIEW [ParametrosWS] AS SELECT * FROM [ERPParametrosCAR];
+CREATE VIEW [ParametroWSLocalCarAdvisor] AS SELECT * FROM [ERPParametrosCAR];
+-- issue 8
+-- issue 10: users' brands and the mobile app's users and access rights
+CREATE TABLE [ERPUsuarioMarcas] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [UsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [UsrFabFab] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [UsrCod], [UsrFabFab])
+);
+CREATE TABLE [CargaCarAdvisor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CarFolio] INTEGER NOT NULL,
+   [CarFileName] TEXT COLLATE NOCASE,
+   [UsrCod] TEXT COLLATE NOCASE,
+   [CarFechaUpload] DATE,
+   [CarHoraUpload] TEXT COLLATE NOCASE,
+   [CarEstado] INTEGER,
+   [CarFechaSend] DATE,
+   [CarHoraSend] TEXT COLLATE NOCASE,
+   [CarJsonEnviado] TEXT COLLATE NOCASE,
+   [CarJsonRespuesta] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CarFolio])
+);
+CREATE TABLE [MobileUsuario] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrName] TEXT COLLATE NOCASE,
+   [MUsrRut] INTEGER,
+   [MUsrDv] TEXT COLLATE NOCASE,
+   [MUsrEmail] TEXT COLLATE NOCASE,
+   [MUsrEst] INTEGER,
+   [MUsrPerfil] TEXT COLLATE NOCASE,
+   [MUsrFono] TEXT COLLATE NOCASE,
+   [MUsrxPass] TEXT COLLATE NOCASE,
+   [MUsrxClave] TEXT COLLATE NOCASE,
+   [MUsrConect] INTEGER,
+   [MUsrDispoId] TEXT COLLATE NOCASE,
+   [MUsrDipoName] TEXT COLLATE NOCASE,
+   [MUsrDispoOS] TEXT COLLATE NOCASE,
+   [MUsrCreacion] DATETIME,
+   [MUsrUltCon] DATETIME,
+   [MUsrComa] TEXT COLLATE NOCASE,
+   [MUsrCambiar] INTEGER,
+   [MUsrLocal] TEXT COLLATE NOCASE,
+   [MUsrTipo] TEXT COLLATE NOCASE,
+   [MUsrVinculacion] DATETIME,
+   [MUsrDesvinculacion] DATETIME,
+   [tbCountry] TEXT COLLATE NOCASE,
+   [CODIGOAGENTE] INTEGER,
+   [AgenteLocalId] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod])
+);
+-- The mobile access type header: no given SQL names this table; MobileTipoAcceso is this project's name for it.
+CREATE TABLE [MobileTipoAcceso] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccNom] TEXT COLLATE NOCASE,
+   [MTipoAccEst] INTEGER,
+   [MTipoAccOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod])
+);
+CREATE TABLE [MobileTipoAccesoObjetos] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjNom] TEXT COLLATE NOCASE,
+   [MTipoAccObjEst] INTEGER,
+   [MTipoAccObjOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod], [MTipoAccObjCod])
+);
+CREATE TABLE [MobileUsuarioTipo] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrTipAccEst] INTEGER,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod])
+);
+CREATE TABLE [MobileUsuarioTipoObjeto] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjUsuEst] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod], [MTipoAccObjCod])
+);
+CREATE TABLE [AGENTELocales] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [AgenteDirDest] TEXT COLLATE NOCASE,
+   [AgenteTelefonoDest] TEXT COLLATE NOCASE,
+   [AgenteLocalTaller] TEXT COLLATE NOCASE,
+   [AgenteLocalEstado] INTEGER,
+   [AgenteKvpsService] TEXT COLLATE NOCASE,
+   [AgenteKvpsSales] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
+);
+-- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
+CREATE TABLE [KVPS] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCarAdvisor] INTEGER,
+   [KVPSSales] TEXT COLLATE NOCASE,
+   [KVPSService] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [MarcaCodigo])
+);
+CREATE TABLE [VendedoresVendedor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [VendedorCodigo] INTEGER NOT NULL,
+   [VendedorNombre] TEXT COLLATE NOCASE,
+   [VendoedorEstado] INTEGER,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo])
+);
+-- issue 8, only what its pages need until issue 12 brings MarcasPais whole.
+CREATE TABLE [MarcasPais] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo])
 );
 -- issue 20
 CREATE TABLE [MobileClientInformation] (
