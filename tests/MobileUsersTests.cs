@@ -98,7 +98,7 @@ namespace Tests
       {
          this.site = site;
          b = new Browser(site);
-         site.Data.Exec("insert or ignore into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE, AgenteIDNombre) values ('CL', 10, 'AUTOS SA', '10 AUTOS'), ('CL', 20, 'MOTORES LTDA', '20 MOTORES')");
+         site.Data.Exec("insert or ignore into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE, AgenteNombreCorto) values ('CL', 10, 'AUTOS SA', 'AUTOS'), ('CL', 20, 'MOTORES LTDA', 'MOTORES')");
          site.Data.Exec("insert or ignore into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest) values ('CL', 10, 'L1', 'Av. Uno 100')");
       }
 
@@ -117,7 +117,7 @@ namespace Tests
          AddUser("FA3", "ANA MARIA", 0, 20);
          b.SignIn("CHILE", "<initial-password>");
          b.Get(List);
-         Assert.Contains("<option value=\"20\"", b.Page);
+         Assert.Contains("<option value=\"20\">20-MOTORES</option>", b.Page);
          // Blank code and name, state 0 (the first), agent 0 (all).
          b.Post(List, "EREFRESH.", "vFUSRCOD=fa");
          Assert.Equal(new[] { "FA1", "FA3" }, Codes);
@@ -205,6 +205,36 @@ namespace Tests
          b.Get(List);
          b.Post(List, "E'INSERTAR'.");
          Assert.Equal("mobileusuario.aspx?CL,,CHILE,INS", b.Location);
+      }
+
+      [Fact]
+      public void DummyTransactionCreatesShowsAndDeletesAUser()
+      {
+         b.SignIn("CHILE", "<initial-password>");
+         const string Ins = "dummyusuariomobile.aspx?,INS";
+         string[] fields = { "MUSRCOD=dm1", "MUSRNAME=DUMMY UNO", "MUSRRUT=12345678", "MUSRDV=5", "MUSREMAIL=dm1@x.test", "MUSRPERFIL=JEF",
+            "MUSRCREACION=01/12/2026", "MUSRULTCON=02/12/26 10:30", "TBCOUNTRY=CL", "CODIGOAGENTE=99", "AGENTELOCALID=" };
+         b.Get(Ins);
+         Assert.Contains("No existe &#39;Agente&#39;.", b.Post(Ins, "EENTER.", fields));
+         Assert.Contains("Campo Fecha Creaci&#243;n fuera de rango", b.Post(Ins, "EENTER.", fields.Select(f => f.Replace("CODIGOAGENTE=99", "CODIGOAGENTE=10").Replace("01/12/2026", "01/12/1700")).ToArray()));
+         Assert.Equal(0L, site.Data.Scalar("select count(*) from MobileUsuario where MUsrCod = 'DM1'"));
+         b.Post(Ins, "EENTER.", fields.Select(f => f.Replace("CODIGOAGENTE=99", "CODIGOAGENTE=10")).ToArray());
+         Assert.Equal("DUMMY UNO|12345678|JEF|2026-12-01|2026-12-02 10:30:00|10", site.Data.Scalar("select MUsrName||'|'||MUsrRut||'|'||MUsrPerfil||'|'||date(MUsrCreacion)||'|'||datetime(MUsrUltCon)||'|'||CODIGOAGENTE from MobileUsuario where MUsrCod = 'DM1'"));
+         Assert.Contains("name=\"MUSRNAME\" value=\"DUMMY UNO\"", b.Get("dummyusuariomobile.aspx?viewer,DM1"));
+         Assert.DoesNotContain("EENTER.", b.Page);
+         // Delete mode: the record is reached with the toolbar, then Confirmar deletes it; a user
+         // with access types stays.
+         site.Data.Exec("insert into MobileUsuario (MUsrCod, MUsrName, tbCountry) values ('ZZZ1', 'CON TIPOS', 'CL'), ('ZZZ2', 'ULTIMO', 'CL')");
+         site.Data.Exec("insert into MobileUsuarioTipo (MUsrCod, MTipoAccCod, MUsrTipAccEst) values ('ZZZ1', 'VEN', 0)");
+         const string Dlt = "dummyusuariomobile.aspx?x,DLT";
+         b.Get(Dlt);
+         Assert.Contains("name=\"MUSRCOD\" value=\"ZZZ2\"", b.Post(Dlt, "ELAST."));
+         b.Post(Dlt, "EENTER.");
+         Assert.Equal(0L, site.Data.Scalar("select count(*) from MobileUsuario where MUsrCod = 'ZZZ2'"));
+         Assert.Contains("name=\"MUSRCOD\" value=\"ZZZ1\"", b.Post(Dlt, "ELAST."));
+         b.Post(Dlt, "EENTER.");
+         Assert.Equal(1L, site.Data.Scalar("select count(*) from MobileUsuario where MUsrCod = 'ZZZ1'"));
+         Assert.Contains("gx-message", b.Page);
       }
    }
 }

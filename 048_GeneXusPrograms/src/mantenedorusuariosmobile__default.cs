@@ -8,9 +8,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data-store helper of the mobile user list. H000T2 reads the country's agents for the agent
-   /// combo; H000T3 reads one page of MobileUsuario and H000T4 counts the rows of the same filter,
-   /// both dynamic: the filters left empty (code, name, profile; state 9 = all; agent 0 = all) are
-   /// left out of the WHERE, as in eexcelusuariomobile.
+   /// combo (AgenteIDNombre, code-short name); H000T3 reads one page of MobileUsuario and H000T4
+   /// counts the rows of the same filter, both dynamic: the filters left empty (code, name,
+   /// profile; state 9 = all; agent 0 = all) are left out of the WHERE, as in eexcelusuariomobile.
    /// </summary>
    public class mantenedorusuariosmobile__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
             new ParDef("@AV22CodigoAgente",GXType.Int32,6,0)
             };
             def= new CursorDef[] {
-                new CursorDef("H000T2", "SELECT [CODIGOAGENTE], [tbCountry], [AgenteIDNombre] FROM [AGENTE] WITH (NOLOCK) WHERE [tbCountry] = @AV23tbCountry ORDER BY [AgenteIDNombre]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH000T2,0, GxCacheFrequency.OFF ,true,false )
+                new CursorDef("H000T2", "SELECT [CODIGOAGENTE], [tbCountry], [AgenteNombreCorto] FROM [AGENTE] WITH (NOLOCK) WHERE [tbCountry] = @AV23tbCountry ORDER BY [CODIGOAGENTE]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH000T2,0, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("H000T3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH000T3,16, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("H000T4", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH000T4,1, GxCacheFrequency.OFF ,false,false )
             };
@@ -191,7 +191,8 @@ namespace GeneXus.Programs {
                case 0 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 3);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  // AgenteIDNombre is a formula of the agent: its code, "-", its short name.
+                  ((string[]) buf[2])[0] = StringUtil.Trim( StringUtil.Str( (decimal)(rslt.getInt(1)), 6, 0)) + "-" + StringUtil.Trim( rslt.getVarchar(3));
                   return;
                case 1 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 3);

@@ -52,3 +52,4 @@ namespace GeneXus.Graphics { static class Namespace { } }
 namespace GeneXus.Cryptography { static class Namespace { } }
 namespace GeneXus.Images { static class Namespace { } }
 namespace GeneXus.Controls { static class Namespace { } }
+namespace GeneXus.DataAccess { static class Namespace { } }

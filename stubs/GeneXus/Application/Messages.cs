@@ -21,6 +21,9 @@ namespace GeneXus.Application
          ["GXM_lock"] = "%1 está bloqueado por otro usuario",
          ["GXM_del"] = "No se puede eliminar: hay %1 que lo usan",
          ["GXM_badnum"] = "Número inválido",
+         ["GXM_faildate"] = "%1 no es una fecha válida",
+         ["GXM_baddatetime"] = "%1 no es una fecha y hora válida",
+         ["GXM_norectobrow"] = "No hay registros",
       };
       public static string Get(string id)
       {

@@ -39,5 +39,17 @@ namespace GeneXus.Utils
       {
          return value == DateTime.MinValue ? "" : value.ToString("dd" + separator + "MM" + separator + "yyyy").Replace("/", separator);
       }
+      // An impossible date and time gives the empty date.
+      public DateTime YMDHMSToT(int year, int month, int day, int hour, int minute, int second)
+      {
+         DateTime d = YMDToD(year, month, day);
+         return d == DateTime.MinValue ? d : d.AddHours(hour).AddMinutes(minute).AddSeconds(second);
+      }
+      // 1 when the text is a date and time as CToT reads it (or blank), 0 when it is not.
+      public short VCDateTime(string text, int format, int timeFormat)
+      {
+         string t = (text ?? "").Trim();
+         return (short)(t.Replace("/", "").Replace(":", "").Trim().Length == 0 || CToT(t, format) != DateTime.MinValue ? 1 : 0);
+      }
 }
 }
