@@ -32,6 +32,11 @@ namespace GeneXus.Db { static class Namespace { } }
 namespace GeneXus.Reports { static class Namespace { } }
 namespace GeneXus.Web.Controls { static class Namespace { } }
 namespace GeneXus.Sorting { static class Namespace { } }
+namespace GeneXus.Termination { static class Namespace { } }
+namespace GeneXus.Webservice { static class Namespace { } }
+namespace GeneXus.Data.NTier.Security { static class Namespace { } }
+namespace GeneXus.Servlet { static class Namespace { } }
+namespace com.genexus { static class Namespace { } }
 namespace GeneXus.Mail.Protocol { static class Namespace { } }
 namespace GeneXus.Xml { static class Namespace { } }
 namespace GeneXus.XtendedItems { static class Namespace { } }
@@ -51,11 +56,11 @@ namespace GeneXus.Graphics { static class Namespace { } }
 namespace GeneXus.Cryptography { static class Namespace { } }
 namespace GeneXus.Images { static class Namespace { } }
 namespace GeneXus.Controls { static class Namespace { } }
+namespace GeneXus.DataAccess { static class Namespace { } }
 namespace WorkWithPlusDotNet { static class Namespace { } }
 namespace GeneXus.Mock { static class Namespace { } }
 namespace GeneXus.Mock.Web { static class Namespace { } }
 namespace Model { static class Namespace { } }
-namespace GeneXus.Webservice { static class Namespace { } }
 namespace GeneXus.Office { static class Namespace { } }
 namespace GeneXus.Objects { static class Namespace { } }
 namespace GeneXus.Definitions { static class Namespace { } }
@@ -65,7 +70,6 @@ namespace GeneXus.Expressions { static class Namespace { } }
 namespace GeneXus.Drawing { static class Namespace { } }
 namespace GeneXus.Programs.marcas { static class Namespace { } }
 namespace GeneXus.Programs.genexusdef { static class Namespace { } }
-namespace GeneXus.Servlet { static class Namespace { } }
 namespace GeneXus.SOAP.Messages { static class Namespace { } }
 namespace Jayrock.Json { static class Namespace { } }
 namespace GeneXus.Transactions { static class Namespace { } }
@@ -78,6 +82,3 @@ namespace GeneXus.Cryptography.Blowfish.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Rijndael.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Sha.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Crc32.Impl.Core { static class Namespace { } }
-namespace GeneXus.Termination { static class Namespace { } }
-namespace GeneXus.Data.NTier.Security { static class Namespace { } }
-namespace com.genexus { static class Namespace { } }
