@@ -8,6 +8,8 @@ namespace GeneXus.Procedure
    {
       protected IGxContext context;
       public bool IsMain { get; set; }
+      // The messages a procedure adds go to its context's list (a page that called it shows them).
+      protected msglist GX_msglist => context.GX_msglist;
 
       public virtual void initialize()
       {

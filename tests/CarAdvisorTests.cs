@@ -1,0 +1,43 @@
+using System.IO;
+using System.Linq;
+using GeneXus.Programs;
+using Xunit;
+// Car advisor (issue 17): the CSV upload (063), its pages (064, 032, 068, 029), the sends to the
+// car-advisor service and the morning batch (025).
+namespace Tests
+{
+   public class CarAdvisorTests
+   {
+      // A row of the upload's 37 columns: VIN, model code, brand, ..., dealer number (9th),
+      // customer event id (36th).
+      public static string Row(string vin, string dealer, string eventId)
+      {
+         string[] f = Enumerable.Repeat("x", 37).ToArray();
+         f[0] = vin; f[2] = "CUPRA"; f[4] = "25/12/2023"; f[5] = "TRUE"; f[6] = "02/01/2024"; f[8] = dealer;
+         f[19] = "ANA"; f[29] = "ana@x.test"; f[30] = "B2C"; f[31] = "11/01/2024"; f[33] = "true"; f[34] = "FALSE"; f[35] = eventId; f[36] = "FALSE";
+         return string.Join(";", f);
+      }
+
+      public static string Csv(string dir, params string[] rows)
+      {
+         string path = Path.Combine(dir, "carga.csv");
+         File.WriteAllLines(path, new[] { "Carga Car Advisor", "vin;modelcode;brand;..." }.Concat(rows));
+         return path;
+      }
+
+      [Fact]
+      public void AnUploadMakesABatchOfItsRowsAndSkipsAVinOverSeventeenCharacters()
+      {
+         using (TempData t = new TempData())
+         {
+            string csv = Csv(t.Dir, Row("VSSZZZKJZPR000001", "1001", "EV1"), Row("VSSZZZKJZPR0000022", "1002", "EV2"));
+            long folio;
+            new pcargacaradvisor().execute("CL", "CHILE", "carga.csv", csv, ";", "\"", out folio);
+            Assert.True(folio > 0);
+            Assert.Equal("carga.csv|CHILE|1|1", t.Scalar($"select CarFileName || '|' || UsrCod || '|' || CarEstado || '|' || (select count(*) from CargaCarAdvisorDetalle d where d.CarFolio = c.CarFolio) from CargaCarAdvisor c where tbCountry = 'CL' and CarFolio = {folio}"));
+            Assert.Equal("VSSZZZKJZPR000001|1001|1001|2023-12-25|1|1|1", t.Scalar("select CarDet_vin || '|' || CarDet_dealerNr || '|' || CarDet_AGENT || '|' || CarDet_deliveryDate || '|' || CarDet_Connected || '|' || CarDet_annualService || '|' || CarDet_Estado from CargaCarAdvisorDetalle"));
+            Assert.Equal("Sube Archivo|carga.csv|" + folio, t.Scalar("select AudObs || '|' || AudVal_ant || '|' || AudClave from Auditoria where AudReg = 'CargaCarAdvisor'"));
+         }
+      }
+   }
+}
