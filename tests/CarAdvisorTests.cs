@@ -6,8 +6,18 @@ using Xunit;
 // car-advisor service and the morning batch (025).
 namespace Tests
 {
-   public class CarAdvisorTests
+   public class CarAdvisorTests : IClassFixture<Site>
    {
+      readonly Site site;
+      readonly Browser b;
+
+      public CarAdvisorTests(Site site)
+      {
+         this.site = site;
+         b = new Browser(site);
+         b.SignIn("CHILE", "<initial-password>");
+      }
+
       // A row of the upload's 37 columns: VIN, model code, brand, ..., dealer number (9th),
       // customer event id (36th).
       public static string Row(string vin, string dealer, string eventId)
@@ -38,6 +48,19 @@ namespace Tests
             Assert.Equal("VSSZZZKJZPR000001|1001|1001|2023-12-25|1|1|1", t.Scalar("select CarDet_vin || '|' || CarDet_dealerNr || '|' || CarDet_AGENT || '|' || CarDet_deliveryDate || '|' || CarDet_Connected || '|' || CarDet_annualService || '|' || CarDet_Estado from CargaCarAdvisorDetalle"));
             Assert.Equal("Sube Archivo|carga.csv|" + folio, t.Scalar("select AudObs || '|' || AudVal_ant || '|' || AudClave from Auditoria where AudReg = 'CargaCarAdvisor'"));
          }
+      }
+
+      [Fact]
+      public void TheUploadPageLoadsTheChosenFileAndListsTheBatchWithItsTotals()
+      {
+         string csv = Csv(site.Data.Dir, Row("VSSZZZKJZPR000101", "1001", "EV1"), Row("VSSZZZKJZPR0001022", "1002", "EV2"));
+         b.Get("subircaradvisor.aspx?CL");
+         string page = b.PostFiles("subircaradvisor.aspx?CL", "E'SUBIR'.", new[] { "LOADER1=" + csv });
+         Assert.Contains("Error VSSZZZKJZPR0001022", page);
+         long folio = (long)site.Data.Scalar("select max(CarFolio) from CargaCarAdvisor");
+         Assert.Contains("Archivo cargado, folio " + folio, page);
+         Assert.Equal(1L, site.Data.Scalar($"select count(*) from CargaCarAdvisorDetalle where CarFolio = {folio}"));
+         Assert.Matches(">" + folio + "<.*>CHILE<.*>carga<.*>1<.*>1<.*>0<.*>0<", page.Replace("\n", ""));
       }
    }
 }

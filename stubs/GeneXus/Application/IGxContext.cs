@@ -152,6 +152,11 @@ namespace GeneXus.Application
       {
          wjLoc = url;
       }
+      // No script opens a second window: the browser goes to the popup's page.
+      public void PopUp(string url, object[] parms)
+      {
+         wjLoc = url;
+      }
       // Ends the request: the redirect the page asked for, or the page it wrote.
       public void SendResponse()
       {
