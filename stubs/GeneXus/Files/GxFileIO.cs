@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-// Stand-in for the runtime library: the delimited-file reader (dfr*) programs import with. A record
+// Stand-in for the runtime library: the delimited-file reader (dfr*) programs import with, and its writer (dfw*). A record
 // is a line; its fields are split by the separator, a field may be enclosed in the delimiter.
 // Each call returns 0 when it worked and -1 when there is no file, record or field left.
 namespace GeneXus.Utils
@@ -94,24 +94,47 @@ namespace GeneXus.Utils
             writer = null;
             return -1;
          }
+         wSeparator = separator ?? "";
+         wDelimiter = delimiter ?? "";
+         firstField = true;
+         return 0;
+      }
+      // Fields of a record are joined by the separator; text is enclosed in the delimiter.
+      string wSeparator = "", wDelimiter = "";
+      bool firstField = true;
+      short Field(string text)
+      {
+         if (writer == null)
+            return -1;
+         if (!firstField)
+            writer.Write(wSeparator);
+         firstField = false;
+         writer.Write(text);
          return 0;
       }
       public short dfwptxt(string text, int length)
       {
-         if (writer == null)
-            return -1;
-         writer.Write(text ?? "");
-         return 0;
+         return Field(wDelimiter + (text ?? "") + wDelimiter);
       }
       public short dfwpnum(decimal value, int decimals)
       {
-         return dfwptxt(Math.Round(value, decimals).ToString(System.Globalization.CultureInfo.InvariantCulture), 0);
+         return Field(Math.Round(value, decimals).ToString(System.Globalization.CultureInfo.InvariantCulture));
+      }
+      // A date in the order its format gives (y, m, d), joined by the date separator; the empty
+      // date is an empty field.
+      public short dfwpdate(DateTime value, string format, string dateSeparator)
+      {
+         List<string> parts = new List<string>();
+         foreach (char c in format ?? "")
+            parts.Add(c == 'y' ? value.ToString("yyyy") : c == 'm' ? value.ToString("MM") : c == 'd' ? value.ToString("dd") : "");
+         return Field(value == DateTime.MinValue ? "" : string.Join(dateSeparator ?? "", parts));
       }
       public short dfwnext()
       {
          if (writer == null)
             return -1;
          writer.WriteLine();
+         firstField = true;
          return 0;
       }
       public short dfwclose()

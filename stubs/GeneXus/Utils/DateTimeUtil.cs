@@ -9,6 +9,11 @@ namespace GeneXus.Utils
       {
          return DateTime.Today;
       }
+      // The last day of the date's month.
+      public static DateTime DateEndOfMonth(DateTime date)
+      {
+         return new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month));
+      }
       // The date moved by a number of days; the empty date stays empty.
       public static DateTime DAdd(DateTime date, int days)
       {

@@ -19,6 +19,10 @@ namespace GeneXus.Utils
          else
             items.Insert(index - 1, item);
       }
+      public void Clear()
+      {
+         items.Clear();
+      }
       public int Count => items.Count;
       public T Item(int index)
       {
