@@ -91,13 +91,43 @@ CREATE TABLE [Auditoria] (
    [AudClase] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [AudId])
 );
-CREATE TABLE [tbParam] (
+-- The parameter row of a country. tbParam, Parametro and SDT_Parametros name the same rows; Parametros
+-- adds its service rows (ERPParametrosCAR) beside them.
+CREATE TABLE [ERPParametros] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [ParCodigo] INTEGER NOT NULL,
+   [ParDescripcion] TEXT COLLATE NOCASE,
+   [ParMantencion] TEXT COLLATE NOCASE,
+   [ParHTMLLogin] TEXT COLLATE NOCASE,
+   [ParCodVendedor] INTEGER,
+   [ParFTPServer] TEXT COLLATE NOCASE,
+   [ParFTPUser] TEXT COLLATE NOCASE,
+   [ParFTPPasswd] TEXT COLLATE NOCASE,
+   [ParRutaImagenes] TEXT COLLATE NOCASE,
+   [ParRutaPDFGraba] TEXT COLLATE NOCASE,
+   [ParRutaURL] TEXT COLLATE NOCASE,
    [ParRutaProceso] TEXT COLLATE NOCASE,
-   [ParR14Ext] TEXT COLLATE NOCASE,
-   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParRutaPDFURL] TEXT COLLATE NOCASE,
+   [ParSTAT] TEXT COLLATE NOCASE,
    [ParR14Ruta] TEXT COLLATE NOCASE,
+   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParR14Ext] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioUsuario] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioClave] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioKey] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT1] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT2] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT3] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioHost] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioExecute] TEXT COLLATE NOCASE,
+   [ParWSIxvalioSecure] INTEGER,
+   [ParWSBUCHost] TEXT COLLATE NOCASE,
+   [ParWSBUCBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSBUCExecute] TEXT COLLATE NOCASE,
+   [ParWSBUCPort] INTEGER,
+   [ParWSBUCSecure] INTEGER,
+   [ParCUPTolerancia] INTEGER,
    PRIMARY KEY ([tbCountry], [ParCodigo])
 );
 CREATE TABLE [MarcasPaisModelos] (
@@ -289,6 +319,15 @@ CREATE TABLE [AGENTE] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
    [RZAGENTE] TEXT COLLATE NOCASE,
+   [RUTAGENTE] INTEGER,
+   [AgenteDireccion] TEXT COLLATE NOCASE,
+   [AgenteComuna] TEXT COLLATE NOCASE,
+   [AgenteCiudad] TEXT COLLATE NOCASE,
+   [AgenteTelefono] TEXT COLLATE NOCASE,
+   [AgenteNombreCorto] TEXT COLLATE NOCASE,
+   [AgenteCorreo] TEXT COLLATE NOCASE,
+   [AgenteEstado] INTEGER,
+   [AgenteVentaAcc] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -311,6 +350,7 @@ CREATE TABLE [Marcas] (
    [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
    [MarcaDescripcion] TEXT COLLATE NOCASE,
    [MarcaEstado] INTEGER,
+   [MarcaCortaDescripcion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([MarcaCodigo])
 );
 CREATE TABLE [AccesoriosCupon] (
@@ -382,3 +422,171 @@ CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
 CREATE VIEW [comunas] AS SELECT * FROM [Comuna];
+-- A brand's mail recipients (issue 12's table, as its branch defines it, until that is merged).
+CREATE TABLE [MarcasCorreos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCCorreo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCTipo] TEXT COLLATE NOCASE,
+   [MarcaCReporte] TEXT COLLATE NOCASE,
+   [MarcaCTgt] TEXT COLLATE NOCASE,
+   [MarcaCWsIxvalio] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo], [MarcaCCorreo])
+);
+-- issue 9
+-- The service rows of a parameter row; ParametrosWS and ParametroWSLocalCarAdvisor name the same rows.
+CREATE TABLE [ERPParametrosCAR] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ParCodigo] INTEGER NOT NULL,
+   [ParWSCarID] INTEGER NOT NULL,
+   [ParWSCarAdRuta] TEXT COLLATE NOCASE,
+   [ParWSCarAdDias] INTEGER,
+   [ParWSCarAdArchivo] TEXT COLLATE NOCASE,
+   [ParWSCarAdHost] TEXT COLLATE NOCASE,
+   [ParWSCarAdBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSCarAdSecure] INTEGER,
+   [ParWSCarAdPort] INTEGER,
+   [ParWSCarAdVia] TEXT COLLATE NOCASE,
+   [ParWSCarExecute] TEXT COLLATE NOCASE,
+   [ParWSCarAdToken] TEXT COLLATE NOCASE,
+   [ParWSCarAdUser] TEXT COLLATE NOCASE,
+   [ParWSCarAdPassword] TEXT COLLATE NOCASE,
+   [ParCorreoVendedor] TEXT COLLATE NOCASE,
+   [ParCorreoCCS] TEXT COLLATE NOCASE,
+   [ParWSCarAdTime] INTEGER,
+   [ParWSCarCantidad] INTEGER,
+   [ParAcreedorID] INTEGER,
+   [ParModoEnvio] INTEGER,
+   [ParRutaXML] TEXT COLLATE NOCASE,
+   [ParRutaPDF] TEXT COLLATE NOCASE,
+   [ParRutaFacOrigen] TEXT COLLATE NOCASE,
+   [ParRutaProcesado] TEXT COLLATE NOCASE,
+   [ParWSUser] TEXT COLLATE NOCASE,
+   [ParWSPassword] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [ParCodigo], [ParWSCarID])
+);
+CREATE VIEW [tbParam] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [Parametro] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [SDT_Parametros] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [Parametros] AS SELECT p.*, c.[ParWSCarID], c.[ParCorreoVendedor], c.[ParCorreoCCS]
+   FROM [ERPParametros] p LEFT JOIN [ERPParametrosCAR] c ON c.[tbCountry] = p.[tbCountry] AND c.[ParCodigo] = p.[ParCodigo];
+CREATE VIEW [ParametrosWS] AS SELECT * FROM [ERPParametrosCAR];
+CREATE VIEW [ParametroWSLocalCarAdvisor] AS SELECT * FROM [ERPParametrosCAR];
+-- issue 8
+-- issue 10: users' brands and the mobile app's users and access rights
+CREATE TABLE [ERPUsuarioMarcas] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [UsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [UsrFabFab] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [UsrCod], [UsrFabFab])
+);
+CREATE TABLE [CargaCarAdvisor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CarFolio] INTEGER NOT NULL,
+   [CarFileName] TEXT COLLATE NOCASE,
+   [UsrCod] TEXT COLLATE NOCASE,
+   [CarFechaUpload] DATE,
+   [CarHoraUpload] TEXT COLLATE NOCASE,
+   [CarEstado] INTEGER,
+   [CarFechaSend] DATE,
+   [CarHoraSend] TEXT COLLATE NOCASE,
+   [CarJsonEnviado] TEXT COLLATE NOCASE,
+   [CarJsonRespuesta] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CarFolio])
+);
+CREATE TABLE [MobileUsuario] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrName] TEXT COLLATE NOCASE,
+   [MUsrRut] INTEGER,
+   [MUsrDv] TEXT COLLATE NOCASE,
+   [MUsrEmail] TEXT COLLATE NOCASE,
+   [MUsrEst] INTEGER,
+   [MUsrPerfil] TEXT COLLATE NOCASE,
+   [MUsrFono] TEXT COLLATE NOCASE,
+   [MUsrxPass] TEXT COLLATE NOCASE,
+   [MUsrxClave] TEXT COLLATE NOCASE,
+   [MUsrConect] INTEGER,
+   [MUsrDispoId] TEXT COLLATE NOCASE,
+   [MUsrDipoName] TEXT COLLATE NOCASE,
+   [MUsrDispoOS] TEXT COLLATE NOCASE,
+   [MUsrCreacion] DATETIME,
+   [MUsrUltCon] DATETIME,
+   [MUsrComa] TEXT COLLATE NOCASE,
+   [MUsrCambiar] INTEGER,
+   [MUsrLocal] TEXT COLLATE NOCASE,
+   [MUsrTipo] TEXT COLLATE NOCASE,
+   [MUsrVinculacion] DATETIME,
+   [MUsrDesvinculacion] DATETIME,
+   [tbCountry] TEXT COLLATE NOCASE,
+   [CODIGOAGENTE] INTEGER,
+   [AgenteLocalId] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod])
+);
+-- The mobile access type header: no given SQL names this table; MobileTipoAcceso is this project's name for it.
+CREATE TABLE [MobileTipoAcceso] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccNom] TEXT COLLATE NOCASE,
+   [MTipoAccEst] INTEGER,
+   [MTipoAccOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod])
+);
+CREATE TABLE [MobileTipoAccesoObjetos] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjNom] TEXT COLLATE NOCASE,
+   [MTipoAccObjEst] INTEGER,
+   [MTipoAccObjOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod], [MTipoAccObjCod])
+);
+CREATE TABLE [MobileUsuarioTipo] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrTipAccEst] INTEGER,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod])
+);
+CREATE TABLE [MobileUsuarioTipoObjeto] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjUsuEst] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod], [MTipoAccObjCod])
+);
+CREATE TABLE [AGENTELocales] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [AgenteDirDest] TEXT COLLATE NOCASE,
+   [AgenteTelefonoDest] TEXT COLLATE NOCASE,
+   [AgenteLocalTaller] TEXT COLLATE NOCASE,
+   [AgenteLocalEstado] INTEGER,
+   [AgenteKvpsService] TEXT COLLATE NOCASE,
+   [AgenteKvpsSales] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
+);
+-- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
+CREATE TABLE [KVPS] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCarAdvisor] INTEGER,
+   [KVPSSales] TEXT COLLATE NOCASE,
+   [KVPSService] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [MarcaCodigo])
+);
+CREATE TABLE [VendedoresVendedor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CODIGOAGENTE] INTEGER NOT NULL,
+   [AgenteLocalId] TEXT COLLATE NOCASE NOT NULL,
+   [VendedorCodigo] INTEGER NOT NULL,
+   [VendedorNombre] TEXT COLLATE NOCASE,
+   [VendoedorEstado] INTEGER,
+   PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo])
+);
+-- issue 8, only what its pages need until issue 12 brings MarcasPais whole.
+CREATE TABLE [MarcasPais] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaGtiaExtension] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo])
+);

@@ -85,6 +85,99 @@ namespace Tests
       }
 
       [Fact]
+      public void ApactaentregaStampsIxvalioAndMailsEachBrandItsActasWithoutIt()
+      {
+         using (TempData t = new TempData())
+         using (SmtpSink sink = new SmtpSink())
+         {
+            Repo.Launch("pcreaseguridad", out string output);
+            Templates(t, sink, 3);
+            t.Exec("insert into ERPParametros (tbCountry, ParCodigo, ParSTAT) values ('CL', 1, 'Z')");
+            t.Exec("insert into Marcas (MarcaCodigo, MarcaDescripcion) values ('AU', 'Audi'), ('VW', 'Volkswagen'), ('SK', 'Skoda')");
+            t.Exec("insert into MarcasPais (tbCountry, MarcaCodigo, MarcaGtiaExtension) values ('CL', 'AU', 'pdf'), ('CL', 'VW', 'pdf'), ('CL', 'SK', '')");
+            t.Exec("insert into MarcasCorreos (tbCountry, MarcaCodigo, MarcaCCorreo, MarcaCTipo, MarcaCTgt) values ('CL', 'AU', 'to@audi.test', 'TO', 'S'), ('CL', 'AU', 'cc@audi.test', 'CC', 'S'), ('CL', 'AU', 'no@audi.test', 'TO', 'N')");
+            t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_TGT_FABFAB, Acta_Estado) values ('VIN01', 'CL', 'AU', 'I'), ('VIN02', 'CL', 'AU', 'S'), ('VIN03', 'CL', 'VW', 'I'), ('VIN04', 'CL', 'AU', 'I'), ('VIN06', 'CL', 'SK', 'I')");
+            // VIN01 delivered yesterday; VIN02's source is older than 14 days; VIN05 arrives with STAT Z (the parameter) and no acta.
+            Store(t, "sytavia", "insert into TAGESTAB (FZGKOMM, FGNR, tbCountry, GARDAT, STAT) values ('K1', 'VIN01', 'CL', date('now','localtime','-1 day'), 'E'), ('K2', 'VIN02', 'CL', date('now','localtime','-20 day'), 'E'), ('K5', 'VIN05', 'CL', '1753-01-01', 'Z')");
+            Assert.Equal(0, Repo.Launch("apactaentrega CL 0", out output));
+            Assert.Equal("S", Scalar(t, "sytavia", "select ACTAFLAG from TAGESTAB where FZGKOMM = 'K1'"));
+            // Phase 1 created VIN05 (STAT Z, no invoice: S); phase 2 stamped VIN01 and, through its brand, VIN02.
+            Assert.Equal("VIN01 T 1|VIN02 T 1|VIN03 I 0|VIN04 I 0|VIN05 S 0|VIN06 I 0", t.Scalar("select group_concat(Acta_TGT_FGNR||' '||Acta_Estado||' '||(Acta_Ixvalio is not null), '|') from (select * from ActaEntrega order by 1)"));
+            // Only AU and VW have a warranty file; each is told its actas without Ixvalio; VW has no recipients of its own.
+            Assert.Equal(2, sink.Received.Count);
+            SmtpSink.Mail audi = sink.Received.Single(m => m.Rcpt.Contains("to@audi.test"));
+            Assert.Equal(new[] { "cc@audi.test", "tgt@dealer.test", "to@audi.test" }, audi.Rcpt.OrderBy(r => r));
+            Assert.Contains("VIN04 [I]", audi.Html);
+            Assert.DoesNotContain("VIN01", audi.Html);
+            Assert.Equal(new[] { "tgt@dealer.test" }, sink.Received.Single(m => m != audi).Rcpt);
+            Assert.Equal(4L, t.Scalar("select count(*) from ActaEntregaEvento where Acta_EventoMotivo in ('IxvaLio Acta', 'Avisa sin IxvaLio')"));
+         }
+      }
+
+      static void ReportData(TempData t, SmtpSink sink, string country)
+      {
+         Repo.Launch("pcreaseguridad", out string output);
+         t.Exec($"insert into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('{country}', 12, '127.0.0.1', {sink.Port}, 0, 0, 'Actas', 'actas@dealer.test', 0, 'Reporte', '', '')");
+         t.Exec("insert into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado, MarcaCortaDescripcion) values ('AU', 'Audi', 0, 'Audi'), ('VW', 'Volkswagen', 0, 'VW')");
+         t.Exec($"insert into MarcasCorreos (tbCountry, MarcaCodigo, MarcaCCorreo, MarcaCTipo, MarcaCReporte) values ('{country}', 'AU', 'rep@audi.test', 'TO', 'S'), ('{country}', 'AU', 'otro@audi.test', 'TO', 'N'), ('{country}', 'VW', 'rep@vw.test', 'TO', 'S')");
+         t.Exec($"insert into MobileUsuario (MUsrCod, MUsrName, tbCountry, CODIGOAGENTE, AgenteLocalId) values ('U1', 'Juan App', '{country}', 100, 'L1')");
+         t.Exec($"insert into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE) values ('{country}', 100, 'Dealer SA')");
+         t.Exec($"insert into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest) values ('{country}', 100, 'L1', 'Calle 1')");
+         t.Exec($"insert into VendedoresVendedor (tbCountry, CODIGOAGENTE, AgenteLocalId, VendedorCodigo, VendedorNombre) values ('{country}', 100, 'L1', 7, 'Pedro')");
+         // In the morning shift with a folio; in the afternoon; without folio.
+         t.Exec($"insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_Fecha, Acta_Hora, Acta_TGT_FABFAB, Acta_TGT_FZGKOMM, Acta_Usuario, Acta_RC13_Tratamiento, Acta_RC13_Vendedor, Acta_RC13_Nombres, Acta_AceptaLegal, Acta_KM) values ('VIN01', '{country}', 55, date('now','localtime'), '08:30:00', 'AU', 'K1', 'U1', 'W', 7, 'Ana', 1, 12), ('VIN02', '{country}', 56, date('now','localtime'), '12:00:00', 'AU', 'K2', 'U1', 'M', 7, 'Luis', 0, 0), ('VIN03', '{country}', 0, date('now','localtime'), '09:00:00', 'VW', 'K3', 'U1', 'M', 7, 'Eva', 0, 0)");
+      }
+
+      [Fact]
+      public void ApgeneraactacsvWritesTheShiftsCsvAndMailsEachBrandItsRows()
+      {
+         using (TempData t = new TempData())
+         using (SmtpSink sink = new SmtpSink())
+         {
+            ReportData(t, sink, "CO");
+            string dir = Path.Combine(t.Dir, "csv") + "/";
+            Assert.Equal(0, Repo.Launch("apgeneraactacsv CO " + dir + " M", out string output));
+            string file = Path.Combine(dir, "Acta_" + DateTime.Today.ToString("yyyyMMdd") + "_110000.csv");
+            string[] lines = File.ReadAllLines(file);
+            Assert.Equal(new[] { "", "", "" }, new[] { lines[0], lines[3], lines.Length == 4 ? "" : "more" });
+            Assert.StartsWith("\"Folio\";\"Fecha\";\"Hora\";\"Concesionario\"", lines[1]);
+            Assert.Equal("55;" + DateTime.Today.ToString("yyyy-MM-dd") + ";\"08:30:00\";\"Dealer SA\";\"Calle 1\";\"Señora\"", string.Join(";", lines[2].Split(';').Take(6)));
+            Assert.Contains(";\"Pedro\";", lines[2]);
+            Assert.EndsWith(";12;\"\";\"\";\"\";0;\"\";;\"\";\"NO\";\"SI\";\"NO\";\"NO\";\"\";\"\";\"Juan App\"", lines[2]);
+            // Only AU had rows: its report recipient gets them; VW gets no mail.
+            SmtpSink.Mail m = sink.Single();
+            Assert.Equal(new[] { "rep@audi.test" }, m.Rcpt);
+            Assert.Contains("(AU)<br>VIN01;K1;100<br>", m.Html);
+         }
+      }
+
+      [Fact]
+      public void ApgeneraactacsvNamesTheFileAfterTheShiftAndWritesNoneForAnotherCountry()
+      {
+         using (TempData t = new TempData())
+         using (SmtpSink sink = new SmtpSink())
+         {
+            ReportData(t, sink, "CL");
+            string dir = Path.Combine(t.Dir, "csv") + "/";
+            Assert.Equal(0, Repo.Launch("apgeneraactacsv CL " + dir + " T", out string output));
+            Assert.False(Directory.Exists(dir));
+            Assert.Contains("VIN02;K2;100", sink.Single().Html);
+            Assert.Equal(0, Repo.Launch("apgeneraactacsv CO " + dir + " D", out output));
+            Assert.Equal(new[] { "Acta_" + DateTime.Today.ToString("yyyyMMdd") + "_TODO.csv" }, Directory.GetFiles(dir).Select(Path.GetFileName));
+         }
+      }
+
+      static object Scalar(TempData t, string store, string sql)
+      {
+         using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(t.Dir, "data", store + ".db")))
+         {
+            c.Open();
+            using (Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand(sql, c))
+               return cmd.ExecuteScalar();
+         }
+      }
+
+      [Fact]
       public void PcreafolioOpensARangeThenHandsOutTheNextNumber()
       {
          using (TempData t = new TempData())

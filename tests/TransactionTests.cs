@@ -59,7 +59,7 @@ namespace Tests
       [Fact]
       public void CuponSavedWithItsLinesShownAndDeletedOnceNoModelUsesIt()
       {
-         site.Data.Exec("insert or replace into Marcas values ('V', 'Volkswagen', 0); insert or replace into AccesoriosCupon values ('CL', 'ALFOMBRA', 'Alfombra goma');"
+         site.Data.Exec("insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('V', 'Volkswagen', 0); insert or replace into AccesoriosCupon values ('CL', 'ALFOMBRA', 'Alfombra goma');"
             + "insert or replace into AccesoriosCupon values ('CL', 'PISADERA', 'Pisadera'); insert or replace into AccesoriosCuponMarcas values ('CL', 'ALFOMBRA', 'V');"
             + "insert or replace into AccesoriosCuponMarcas values ('CL', 'PISADERA', 'V')");
          const string ins = "cupones.aspx?CL,,INS", upd = "cupones.aspx?CL,CUP1,UPD";
