@@ -167,6 +167,52 @@ namespace Tests
          }
       }
 
+      // A stand-in server of stubs/ (python3 script PORT FILE) on a free loopback port.
+      sealed class StubServer : IDisposable
+      {
+         readonly System.Diagnostics.Process process;
+         public int Port { get; }
+         public StubServer(string script, string file)
+         {
+            System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            Port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", Path.Combine(Repo.Root, "stubs", script) + " " + Port + " " + file) { UseShellExecute = false, RedirectStandardOutput = true });
+            process.StandardOutput.ReadLine();
+         }
+         public void Dispose()
+         {
+            try { process.Kill(); process.WaitForExit(); } catch (InvalidOperationException) { }
+            process.Dispose();
+         }
+      }
+
+      [Fact]
+      public void ApbucactasSendsTodaysActasToWsTmpDataAndGoesOnAfterARefusal()
+      {
+         using (TempData t = new TempData())
+         {
+            string records = Path.Combine(t.Dir, "buc.jsonl");
+            using (StubServer buc = new StubServer("wstmpdata/wstmpdata.py", records))
+            {
+               Repo.Launch("pcreaseguridad", out string output);
+               t.Exec($"insert into ERPParametros (tbCountry, ParCodigo, ParWSBUCHost, ParWSBUCBaseUrl, ParWSBUCPort, ParWSBUCSecure) values ('CL', 1, '127.0.0.1', '/buc20/', {buc.Port}, 0)");
+               t.Exec("insert into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest) values ('CL', 100, '12', 'Av. Central 1')");
+               t.Exec("insert into VendedoresVendedor (tbCountry, CODIGOAGENTE, AgenteLocalId, VendedorCodigo, VendedorNombre) values ('CL', 100, '12', 7, 'Pedro')");
+               t.Exec("insert into Comuna (tbCountry, ComunaId, ComunaDescripcion, CiudadId, RegionId) values ('CL', '13101', 'Providencia', 'SANTIAGO', 'RM')");
+               t.Exec("insert into TipoVenta (tbCountry, TVCodigo, TVDescripcion) values ('CL', 'PKW', 'Pasajeros')");
+               // Newest first: 102 without VIN (tomorrow), 103 (today); 101 of yesterday is left out with opc 0.
+               t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_ServerFecha, Acta_Fecha, Acta_TGT_HDL, Acta_TGT_AGENT, Acta_RC13_Vendedor, Acta_RC13_ComunaId, Acta_TGT_FZGART, Acta_RC13_Nombres, Acta_RC13_Tratamiento) values "
+                  + "('VIN101', 'CL', 101, date('now','localtime','-1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Eva', 'M'), ('', 'CL', 102, date('now','localtime','+1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Sin', 'M'), ('VIN103', 'CL', 103, date('now','localtime'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Ana', 'W')");
+               Assert.Equal(0, Repo.Launch("apbucactas 0", out output));
+               Assert.Equal(new[] { "Error WS BUC Registro 102 sin VIN", "Copio 103" }, output.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0));
+               Assert.Equal("VIN103|AV. CENTRAL 1|SEÑORA|SANTIAGO|RM|Pedro|Pasajeros|ACTA DE ENTREGA", string.Join("|", new[] { "Tmpvin", "Tmpdatade", "Tmpgenero", "Tmpciudad", "Tmpregion", "Tmpvendedor", "Tmpventadescripcion", "Tmpevento" }.Select(k => System.Text.RegularExpressions.Regex.Match(File.ReadAllText(records), "\"" + k + "\": \"([^\"]*)\"").Groups[1].Value.Trim())));
+               Assert.Single(File.ReadAllLines(records));
+            }
+         }
+      }
+
       static object Scalar(TempData t, string store, string sql)
       {
          using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(t.Dir, "data", store + ".db")))

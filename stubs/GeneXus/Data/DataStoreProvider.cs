@@ -119,10 +119,11 @@ namespace GeneXus.Data.NTier
                continue;
             string name = p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
             object dbValue = isNull ? DBNull.Value : ToDb(p, value);
+            // A name given again (a helper that lists a null flag and its value under one name) takes
+            // the later value, with the type of that value.
             if (cmd.Parameters.Contains(name))
-               cmd.Parameters[name].Value = dbValue;
-            else
-               cmd.Parameters.Add(new SqliteParameter(name, dbValue));
+               cmd.Parameters.RemoveAt(name);
+            cmd.Parameters.Add(new SqliteParameter(name, dbValue));
          }
       }
 
