@@ -422,6 +422,61 @@ CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
 CREATE VIEW [comunas] AS SELECT * FROM [Comuna];
+CREATE TABLE [CargaCarAdvisorDetalle] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CarFolio] INTEGER NOT NULL,
+   [CarDet_vin] TEXT COLLATE NOCASE NOT NULL,
+   [CarDet_AGENT] TEXT COLLATE NOCASE,
+   [CarDet_Connected] INTEGER,
+   [CarDet_Envio] TEXT COLLATE NOCASE,
+   [CarDet_Estado] INTEGER,
+   [CarDet_Respuesta] TEXT COLLATE NOCASE,
+   [CarDet_academicTitle] TEXT COLLATE NOCASE,
+   [CarDet_annualService] INTEGER,
+   [CarDet_brand] TEXT COLLATE NOCASE,
+   [CarDet_city] TEXT COLLATE NOCASE,
+   [CarDet_countryC] TEXT COLLATE NOCASE,
+   [CarDet_countryD] TEXT COLLATE NOCASE,
+   [CarDet_crossOrderType] TEXT COLLATE NOCASE,
+   [CarDet_cupraspecialist] INTEGER,
+   [CarDet_customerEventId] TEXT COLLATE NOCASE,
+   [CarDet_customerId] TEXT COLLATE NOCASE,
+   [CarDet_dealerNr] TEXT COLLATE NOCASE,
+   [CarDet_dealerReportNr] TEXT COLLATE NOCASE,
+   [CarDet_deliveryDate] TEXT COLLATE NOCASE,
+   [CarDet_eMobility] INTEGER,
+   [CarDet_email] TEXT COLLATE NOCASE,
+   [CarDet_employeeFirstName] TEXT COLLATE NOCASE,
+   [CarDet_employeeLastName] TEXT COLLATE NOCASE,
+   [CarDet_firstName] TEXT COLLATE NOCASE,
+   [CarDet_gaId] TEXT COLLATE NOCASE,
+   [CarDet_iacs] INTEGER,
+   [CarDet_invoiceDate] TEXT COLLATE NOCASE,
+   [CarDet_kdbId] TEXT COLLATE NOCASE,
+   [CarDet_lastName] TEXT COLLATE NOCASE,
+   [CarDet_modelcode] TEXT COLLATE NOCASE,
+   [CarDet_modelvariant] TEXT COLLATE NOCASE,
+   [CarDet_nameAffix] TEXT COLLATE NOCASE,
+   [CarDet_phone] TEXT COLLATE NOCASE,
+   [CarDet_phoneCompany] TEXT COLLATE NOCASE,
+   [CarDet_phoneMobile] TEXT COLLATE NOCASE,
+   [CarDet_registrationDate] TEXT COLLATE NOCASE,
+   [CarDet_salutation] TEXT COLLATE NOCASE,
+   [CarDet_street] TEXT COLLATE NOCASE,
+   [CarDet_type] TEXT COLLATE NOCASE,
+   [CarDet_vkId] TEXT COLLATE NOCASE,
+   [CarDet_zip] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CarFolio], [CarDet_vin])
+);
+CREATE TABLE [MarcasCarAdvisor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcasCarAdvisor_id] TEXT COLLATE NOCASE NOT NULL,
+   [MarcasCarAdvisor_reporte] TEXT COLLATE NOCASE,
+   [MarcasCarAdvisor_Dias] INTEGER,
+   [MarcasCarAdvisor_DiasAviso] INTEGER,
+   [MarcasCarAdvisor_Homologa] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcasCarAdvisor_id])
+);
 -- A brand's mail recipients (issue 12's table, as its branch defines it, until that is merged).
 CREATE TABLE [MarcasCorreos] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,

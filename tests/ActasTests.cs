@@ -238,6 +238,27 @@ namespace Tests
       }
 
       [Fact]
+      public void PcaradvisorestadoStampsTheSendThenRatesTheFolioByItsDetail()
+      {
+         using (TempData t = new TempData())
+         {
+            GxContext ctx = Ctx();
+            t.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, CarEstado) values ('CL', 7, 0), ('CL', 8, 0)");
+            t.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_Estado, CarDet_customerEventId) values ('CL', 7, 'VIN1', 2, 'E1'), ('CL', 7, 'VIN2', 1, 'CLE2'), ('CL', 8, 'VIN3', 0, 'E3')");
+            new pcaradvisorestado(ctx).execute("CL", "ADM", 7, 1, "WEB", out string msg);
+            Assert.Equal("1|" + DateTime.Today.ToString("yyyy-MM-dd"), t.Scalar("select CarEstado||'|'||CarFechaSend from CargaCarAdvisor where CarFolio = 7"));
+            Assert.Equal("VIN1 0 CLE1|VIN2 0 CLE2", t.Scalar("select group_concat(CarDet_vin||' '||CarDet_Estado||' '||CarDet_customerEventId, '|') from (select * from CargaCarAdvisorDetalle where CarFolio = 7 order by 1)"));
+            Assert.Equal(2L, t.Scalar("select count(*) from ActaEntregaEvento where Acta_EventoMotivo = 'Envia CarAdvisor'"));
+            // A detail that failed afterwards: 1; all well: 2, "Envio OK".
+            t.Exec("update CargaCarAdvisorDetalle set CarDet_Estado = 2 where CarDet_vin = 'VIN2'");
+            new pcaradvisorestado(ctx).execute("CL", "ADM", 7, 3, "WEB", out msg);
+            new pcaradvisorestado(ctx).execute("CL", "ADM", 8, 3, "WEB", out string ok);
+            Assert.Equal("Envio con Errores revisar detalle|Envio OK", msg + "|" + ok);
+            Assert.Equal("1 2", t.Scalar("select group_concat(CarEstado, ' ') from (select * from CargaCarAdvisor order by CarFolio)"));
+         }
+      }
+
+      [Fact]
       public void PcreaeventoNumbersEventsOfTheSameSecond()
       {
          using (TempData t = new TempData())
