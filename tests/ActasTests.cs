@@ -259,6 +259,32 @@ namespace Tests
       }
 
       [Fact]
+      public void PavisocorreosactaSendsTheTemplateWithTheSessionsValuesAndPrefix()
+      {
+         using (TempData t = new TempData())
+         using (SmtpSink sink = new SmtpSink())
+         {
+            GxContext ctx = Ctx();
+            t.Exec($"insert into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('CL', 5, '127.0.0.1', {sink.Port}, 0, 0, 'Actas', 'actas@dealer.test', 0, 'Acta #FOLIO#', '<p>Hola #NOMBRE#, VIN #VIN#</p>', '<i>#DEALER#</i>')");
+            t.Exec("insert into ERPCorreosPara values ('CL', 5, 'a@x.test', 'TO'), ('CL', 5, 'b@x.test', 'BCC')");
+            ctx.GetSession().Set("#PREFIJO#", "URGENTE");
+            ctx.GetSession().Set("#FOLIO#", "55");
+            ctx.GetSession().Set("#NOMBRE#", "Ana");
+            ctx.GetSession().Set("#VIN#", "VIN01");
+            ctx.GetSession().Set("#DEALER#", "Dealer SA");
+            string error = "", msgE = "";
+            GeneXus.Mail.GXMailMessage msg = new GeneXus.Mail.GXMailMessage();
+            new pavisocorreosacta(ctx).execute("CL", 5, ref msg, ref error, ref msgE);
+            Assert.Equal("N", error + msgE);
+            SmtpSink.Mail m = sink.Single();
+            Assert.Equal("URGENTE-Acta 55", m.Header("Subject"));
+            Assert.Equal(new[] { "a@x.test", "b@x.test" }, m.Rcpt);
+            Assert.Contains("<p>Hola Ana, VIN VIN01</p>", m.Html);
+            Assert.Contains("<i>Dealer SA</i>", m.Html);
+         }
+      }
+
+      [Fact]
       public void PcreaeventoNumbersEventsOfTheSameSecond()
       {
          using (TempData t = new TempData())
