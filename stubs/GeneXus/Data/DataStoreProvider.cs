@@ -53,7 +53,7 @@ namespace GeneXus.Data.NTier
             sql = (string)stmt[0];
             skip = (short[])stmt[1];
          }
-         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Connection);
+         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Db);
          Bind(cmd, c.Def, parms, skip);
          try
          {

@@ -12,14 +12,25 @@ namespace GeneXus.Data.NTier
       {
          this.row = row;
       }
+      int last;
       object Value(int id)
       {
+         last = id;
          object v = row.GetValue(id - 1);
          return v is DBNull ? null : v;
       }
       public bool wasNull(int id)
       {
          return Value(id) == null;
+      }
+      // Whether the column read last was NULL.
+      public bool wasNull()
+      {
+         return wasNull(last);
+      }
+      public bool getBool(int id)
+      {
+         return Number(id) != 0;
       }
       public string getVarchar(int id)
       {

@@ -14,11 +14,17 @@ namespace GeneXus.Data
       {
          Name = name;
       }
+      public GxDataStore() : this("Default")
+      {
+      }
       public string Name { get; }
       public string FileName => Path.Combine(Settings.Path("DataDir", "data"), Name.ToLowerInvariant() + ".db");
 
+      // The store's connection as programs see it (its data source, closing it).
+      public GxConnection Connection => new GxConnection(this);
+
       static readonly object createLock = new object();
-      public SqliteConnection Connection
+      public SqliteConnection Db
       {
          get
          {

@@ -9,6 +9,8 @@ namespace GeneXus.Data.NTier
       short getShort(int id);
       int getInt(int id);
       bool wasNull(int id);
+      bool wasNull();
+      bool getBool(int id);
       long getLong(int id);
       System.DateTime getGXDate(int id);
       System.DateTime getGXDateTime(int id);

@@ -9,8 +9,32 @@ namespace GeneXus.Utils
    public class GXBaseCollection<T> : IGxCollection, IEnumerable<T> where T : GxUserType
    {
       readonly List<T> items = new List<T>();
+      readonly IGxContext context;
       public GXBaseCollection(IGxContext context, string itemName, string nameSpace)
       {
+         this.context = context;
+      }
+      // The items of a JSON array, each made from its object; text that is no array reads as none.
+      public bool FromJSonString(string json, object messages)
+      {
+         object[] values;
+         try
+         {
+            values = new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(json) as object[];
+         }
+         catch (System.ArgumentException)
+         {
+            return false;
+         }
+         if (values == null)
+            return false;
+         foreach (object v in values)
+         {
+            T item = (T)System.Activator.CreateInstance(typeof(T), context);
+            item.FromJSonString(new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(v));
+            items.Add(item);
+         }
+         return true;
       }
       public void Add(T item, int index)
       {

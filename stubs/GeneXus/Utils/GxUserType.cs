@@ -33,6 +33,16 @@ namespace GeneXus.Utils
          return sb.Append('}').ToString();
       }
 
+      public string ToJSonString(bool includeState, bool includeNonInitialized)
+      {
+         return ToJSonString(includeState);
+      }
+
+      public bool FromJSonString(string json, object messages)
+      {
+         return FromJSonString(json);
+      }
+
       public bool FromJSonString(string json)
       {
          Dictionary<string, object> values;
@@ -88,7 +98,8 @@ namespace GeneXus.Utils
       void SetMember(string name, object value)
       {
          PropertyInfo p = GetType().GetProperty("gxTpr_" + name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-         if (p == null || !p.CanWrite || value == null)
+         // Members of nested structures or lists in the text are left as they are.
+         if (p == null || !p.CanWrite || value == null || value is Dictionary<string, object> || value is object[])
             return;
          p.SetValue(this, p.PropertyType == typeof(DateTime)
             ? DateTime.Parse(value.ToString(), CultureInfo.InvariantCulture)
