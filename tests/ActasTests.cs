@@ -213,6 +213,34 @@ namespace Tests
          }
       }
 
+      [Fact]
+      public void PcaradvisorunoSendsADetailToCarAdvisorAndStoresTheAnswer()
+      {
+         using (TempData t = new TempData())
+         {
+            string log = Path.Combine(t.Dir, "car.jsonl");
+            using (StubServer car = new StubServer("caradvisor/caradvisor.py", log))
+            {
+               GxContext ctx = Ctx();
+               t.Exec($"insert into ERPParametrosCAR (tbCountry, ParCodigo, ParWSCarID, ParWSCarAdHost, ParWSCarAdBaseUrl, ParWSCarExecute, ParWSCarAdSecure, ParWSCarAdUser, ParWSCarAdPassword, ParWSCarAdToken) values ('CL', 1, 1, '127.0.0.1:{car.Port}', '/car/', 'deliveries', 0, 'dealer', 'secret', ''), ('CO', 1, 1, '127.0.0.1:{car.Port}', '/co/', 'upload', 0, '', '', 'TK')");
+               t.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, CarEstado) values ('CL', 7, 0), ('CO', 9, 0)");
+               t.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_Estado, CarDet_customerEventId, CarDet_brand, CarDet_firstName, CarDet_phone) values ('CL', 7, 'VIN1', 1, 'E1', 'V', 'Ana', '5551'), ('CO', 9, 'VIN9', 1, 'E9', 'S', 'Luis', '5559')");
+               new pcaradvisoruno(ctx).execute("CL", 7, "VIN1", "ADM", "WEB", out string msg);
+               Assert.Equal("Enviado Satisfactoriamente", msg);
+               Assert.Equal("0|CLE1", t.Scalar("select CarDet_Estado||'|'||CarDet_customerEventId from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
+               Assert.Contains("\"status\":\"OK\"", (string)t.Scalar("select CarDet_Respuesta from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
+               Assert.Contains("\"Firstname\":\"Ana", (string)t.Scalar("select CarDet_Envio from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
+               // CO posts the flat record with the token.
+               new pcaradvisoruno(ctx).execute("CO", 9, "VIN9", "ADM", "WEB", out msg);
+               Assert.Equal("Envio Satisfactoriamente", msg);
+               string[] requests = File.ReadAllLines(log);
+               Assert.Contains("\"path\": \"/car/deliveries\", \"token\": \"\", \"basic\": true", requests[0]);
+               Assert.Contains("\"path\": \"/co/upload\", \"token\": \"TK\"", requests[1]);
+               Assert.Equal("0", t.Scalar("select CarDet_Estado from CargaCarAdvisorDetalle where CarDet_vin = 'VIN9'").ToString());
+            }
+         }
+      }
+
       static object Scalar(TempData t, string store, string sql)
       {
          using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(t.Dir, "data", store + ".db")))
