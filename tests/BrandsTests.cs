@@ -16,7 +16,7 @@ namespace Tests
          this.site = site;
          b = new Browser(site);
          b.SignIn("CHILE", "<initial-password>");
-         site.Data.Exec("insert or replace into Marcas values ('VW', 'Volkswagen', 1), ('AU', 'Audi', 1), ('SE', 'Seat', 1), ('SK', 'Skoda', 1)");
+         site.Data.Exec("insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('VW', 'Volkswagen', 1), ('AU', 'Audi', 1), ('SE', 'Seat', 1), ('SK', 'Skoda', 1)");
          site.Data.Exec("insert or replace into MarcasPais (tbCountry, MarcaCodigo, CorreosCodigo) values ('CL', 'VW', 0), ('CL', 'AU', 0), ('CL', 'SE', 0)");
          site.Data.Exec("insert or replace into ERPCorreos (tbCountry, CorreosCodigo, CorreosDescripcion) values ('CL', 1, 'Garantias')");
          site.Data.Exec("insert or replace into Cupones (tbCountry, Cupones_ID, Cupones_Descripcion, Cupones_Estado, Cupones_MarcaCodigo) values ('CL', 'CUP1', 'Cupon uno', 'AC', 'VW')");
