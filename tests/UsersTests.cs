@@ -21,6 +21,39 @@ namespace Tests
       string Db(string sql) => System.Convert.ToString(site.Data.Scalar(sql));
 
       [Fact]
+      public void ErpUsuarioWithItsBrandsSavedRenamedAuditedAndDeleted()
+      {
+         site.Data.Exec("insert or replace into Marcas values ('V', 'Volkswagen', 0); insert or replace into Marcas values ('A', 'Audi', 0); insert or replace into Marcas values ('X', 'Vieja', 1)");
+         const string ins = "erpusuario.aspx?CL,,CHILE,INS", key = "erpusuario.aspx?CL,JUAN,CHILE,";
+         // The brand combo offers the brands in use only.
+         Assert.DoesNotContain("Vieja", b.Get(ins));
+         b.Post(ins, "EENTER.", "USRCOD=JUAN", "USRNAME=Juan", "USREMAIL=juan@uno.cl", "USRPERFIL=CON", "USRFABFAB_0001=V", "USRFABFAB_0002=A");
+         Assert.Equal("Juan|CON|A,V", Db("select UsrName||'|'||UsrPerfil||'|'||(select group_concat(UsrFabFab) from (select UsrFabFab from ERPUsuarioMarcas where UsrCod = 'JUAN' order by 1)) from ERPUsuario where UsrCod = 'JUAN'"));
+         Assert.Equal("A,V", Db("select group_concat(AudVal_nvo) from (select AudVal_nvo from Auditoria where AudTabla = 'ERPUsuario' and AudReg = 'UsrFabFab' and AudTipoAud = 'INS' and AudUsrCod = 'CHILE' order by 1)"));
+         // A bad e-mail is refused; a rename with a brand removed saves both, each audited.
+         b.Get(key + "UPD");
+         Assert.Contains("El valor de Correo no coincide con el patr&#243;n especificado", b.Post(key + "UPD", "EENTER.", "USREMAIL=juan@@uno"));
+         Assert.Equal("juan@uno.cl", Db("select UsrEMail from ERPUsuario where UsrCod = 'JUAN'"));
+         b.Get(key + "UPD");
+         b.Post(key + "UPD", "EENTER.", "USRNAME=Juan Perez", "GXDEL_0002=1");
+         Assert.Equal("Juan Perez|A", Db("select UsrName||'|'||(select group_concat(UsrFabFab) from ERPUsuarioMarcas where UsrCod = 'JUAN') from ERPUsuario where UsrCod = 'JUAN'"));
+         Assert.Equal("Juan>Juan Perez", Db("select AudVal_ant||'>'||AudVal_nvo from Auditoria where AudReg = 'UsrName' and AudTipoAud = 'UPD'"));
+         // A user with an access type is not deleted, nor are its brands; without it both go.
+         site.Data.Exec("insert into ERPUsuarioTipo values ('CL', 'JUAN', 'T1', 0)");
+         b.Get(key + "DLT");
+         Assert.Contains("No se puede eliminar", b.Post(key + "DLT", "EENTER."));
+         Assert.Equal("1|1", Db("select (select count(*) from ERPUsuario where UsrCod = 'JUAN')||'|'||(select count(*) from ERPUsuarioMarcas)"));
+         site.Data.Exec("delete from ERPUsuarioTipo");
+         b.Get(key + "DLT");
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("0|0", Db("select (select count(*) from ERPUsuario where UsrCod = 'JUAN')||'|'||(select count(*) from ERPUsuarioMarcas)"));
+         // Without a session the page sends to the sign-in.
+         Browser visitor = new Browser(site);
+         visitor.Get(key + "UPD");
+         Assert.StartsWith("applogin.aspx", visitor.Location);
+      }
+
+      [Fact]
       public void MobileUsuarioNeedsAgentAndLocalIsAuditedAndKeptWhileItHasAccessTypes()
       {
          const string ins = "mobileusuario.aspx?CL,,CHILE,INS", key = "mobileusuario.aspx?CL,MOB1,CHILE,";
