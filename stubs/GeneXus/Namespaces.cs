@@ -50,6 +50,5 @@ namespace GeneXus.Controls { static class Namespace { } }
 namespace GeneXus.Secure { static class Namespace { } }
 namespace GeneXus.Storage.GXStorage { static class Namespace { } }
 namespace GeneXus.Presentation { static class Namespace { } }
-namespace GeneXus.Graphics { static class Namespace { } }
 namespace Microsoft.Drawing { static class Namespace { } }
 namespace System.Web.HtmlControls { static class Namespace { } }
