@@ -54,6 +54,31 @@ namespace Tests
       }
 
       [Fact]
+      public void MobileTipoAccesoSavesItsObjectsAndKeepsThemAllWhileAUserUsesOne()
+      {
+         const string ins = "mobiletipoacceso.aspx?,INS", upd = "mobiletipoacceso.aspx?T1,UPD", dlt = "mobiletipoacceso.aspx?T1,DLT";
+         b.Get(ins);
+         b.Post(ins, "EENTER.", "MTIPOACCCOD=T1", "MTIPOACCNOM=Tipo Uno", "MTIPOACCOBJCOD_0001=OBJ1", "MTIPOACCOBJNOM_0001=Uno", "MTIPOACCOBJCOD_0002=OBJ2", "MTIPOACCOBJNOM_0002=Dos", "MTIPOACCOBJCOD_0003=OBJ3");
+         string objects = "select group_concat(MTipoAccObjCod||':'||ifnull(MTipoAccObjNom,'')||':'||MTipoAccObjEst) from (select * from MobileTipoAccesoObjetos where MTipoAccCod = 'T1' order by 1, 2)";
+         Assert.Equal("Tipo Uno|OBJ1:Uno:2,OBJ2:Dos:2,OBJ3::2", Db("select MTipoAccNom||'|'||(" + objects + ") from MobileTipoAcceso"));
+         // A line changed and a line removed with the header.
+         b.Get(upd);
+         b.Post(upd, "EENTER.", "MTIPOACCOBJNOM_0001=Uno B", "GXDEL_0003=1");
+         Assert.Equal("OBJ1:Uno B:2,OBJ2:Dos:2", Db(objects));
+         // An object a user's rights name is kept, and the type with all its objects.
+         site.Data.Exec("insert into MobileUsuarioTipoObjeto values ('MOB9', 'T1', 'OBJ2', '1')");
+         b.Get(upd);
+         Assert.Contains("No se puede eliminar: hay Mobile Usuario Tipo Objeto que lo usan", b.Post(upd, "EENTER.", "GXDEL_0002=1"));
+         b.Get(dlt);
+         Assert.Contains("No se puede eliminar", b.Post(dlt, "EENTER."));
+         Assert.Equal("1|OBJ1:Uno B:2,OBJ2:Dos:2", Db("select (select count(*) from MobileTipoAcceso)||'|'||(" + objects + ")"));
+         site.Data.Exec("delete from MobileUsuarioTipoObjeto");
+         b.Get(dlt);
+         b.Post(dlt, "EENTER.");
+         Assert.Equal("0|0", Db("select (select count(*) from MobileTipoAcceso)||'|'||(select count(*) from MobileTipoAccesoObjetos)"));
+      }
+
+      [Fact]
       public void MobileUsuarioNeedsAgentAndLocalIsAuditedAndKeptWhileItHasAccessTypes()
       {
          const string ins = "mobileusuario.aspx?CL,,CHILE,INS", key = "mobileusuario.aspx?CL,MOB1,CHILE,";

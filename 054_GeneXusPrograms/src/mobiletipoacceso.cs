@@ -7,6 +7,7 @@ using GeneXus.Controls;
 using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
