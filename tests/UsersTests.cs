@@ -60,7 +60,7 @@ namespace Tests
          b.Get(ins);
          b.Post(ins, "EENTER.", "MTIPOACCCOD=T1", "MTIPOACCNOM=Tipo Uno", "MTIPOACCOBJCOD_0001=OBJ1", "MTIPOACCOBJNOM_0001=Uno", "MTIPOACCOBJCOD_0002=OBJ2", "MTIPOACCOBJNOM_0002=Dos", "MTIPOACCOBJCOD_0003=OBJ3");
          string objects = "select group_concat(MTipoAccObjCod||':'||ifnull(MTipoAccObjNom,'')||':'||MTipoAccObjEst) from (select * from MobileTipoAccesoObjetos where MTipoAccCod = 'T1' order by 1, 2)";
-         Assert.Equal("Tipo Uno|OBJ1:Uno:2,OBJ2:Dos:2,OBJ3::2", Db("select MTipoAccNom||'|'||(" + objects + ") from MobileTipoAcceso"));
+         Assert.Equal("Tipo Uno|OBJ1:Uno:2,OBJ2:Dos:2,OBJ3::2", Db("select MTipoAccNom||'|'||(" + objects + ") from MobileTipoAcceso where MTipoAccCod = 'T1'"));
          // A line changed and a line removed with the header.
          b.Get(upd);
          b.Post(upd, "EENTER.", "MTIPOACCOBJNOM_0001=Uno B", "GXDEL_0003=1");
@@ -71,11 +71,37 @@ namespace Tests
          Assert.Contains("No se puede eliminar: hay Mobile Usuario Tipo Objeto que lo usan", b.Post(upd, "EENTER.", "GXDEL_0002=1"));
          b.Get(dlt);
          Assert.Contains("No se puede eliminar", b.Post(dlt, "EENTER."));
-         Assert.Equal("1|OBJ1:Uno B:2,OBJ2:Dos:2", Db("select (select count(*) from MobileTipoAcceso)||'|'||(" + objects + ")"));
-         site.Data.Exec("delete from MobileUsuarioTipoObjeto");
+         Assert.Equal("1|OBJ1:Uno B:2,OBJ2:Dos:2", Db("select (select count(*) from MobileTipoAcceso where MTipoAccCod = 'T1')||'|'||(" + objects + ")"));
+         site.Data.Exec("delete from MobileUsuarioTipoObjeto where MUsrCod = 'MOB9'");
          b.Get(dlt);
          b.Post(dlt, "EENTER.");
-         Assert.Equal("0|0", Db("select (select count(*) from MobileTipoAcceso)||'|'||(select count(*) from MobileTipoAccesoObjetos)"));
+         Assert.Equal("0|0", Db("select (select count(*) from MobileTipoAcceso where MTipoAccCod = 'T1')||'|'||(select count(*) from MobileTipoAccesoObjetos where MTipoAccCod = 'T1')"));
+      }
+
+      [Fact]
+      public void MobileUsuarioTipoObjetoChecksItsKeysAndObjectsBeforeSavingAnyRow()
+      {
+         site.Data.Exec("insert or replace into MobileUsuario (MUsrCod, MUsrName, tbCountry) values ('MOB5', 'Movil Uno', 'CL');"
+            + "insert or replace into MobileTipoAcceso values ('T5', 'Tipo', 0, 0); insert or replace into MobileTipoAccesoObjetos values ('T5', 'OBJ1', 'Uno', 2, 0);"
+            + "insert or replace into MobileTipoAccesoObjetos values ('T5', 'OBJ2', 'Dos', 2, 0)");
+         const string page = "mobileusuariotipoobjeto.aspx";
+         b.Get(page);
+         string refused = b.Post(page, "EENTER.", "MUSRCOD=MOBX", "MTIPOACCCOD=TX");
+         Assert.Contains("No existe &#39;Mobile Usuario&#39;.", refused);
+         Assert.Contains("No existe &#39;Mobile Tipo Acceso&#39;.", refused);
+         // An object the type lacks refuses the whole: no row is written.
+         Assert.Contains("No existe &#39;Objetos&#39;.", b.Post(page, "EENTER.", "MUSRCOD=MOB5", "MTIPOACCCOD=T5", "MTIPOACCOBJCOD_0001=OBJ9", "MTIPOACCOBJUSUEST_0001=S"));
+         Assert.Equal("0", Db("select count(*) from MobileUsuarioTipo where MUsrCod = 'MOB5'"));
+         b.Post(page, "EENTER.", "MTIPOACCOBJCOD_0001=OBJ1", "MTIPOACCOBJUSUEST_0001=S", "MTIPOACCOBJCOD_0002=OBJ2", "MTIPOACCOBJUSUEST_0002=N");
+         string rows = "select (select group_concat(MUsrTipAccEst) from MobileUsuarioTipo where MUsrCod = 'MOB5')||'|'||(select group_concat(MTipoAccObjCod||':'||MTipoAccObjUsuEst) from (select * from MobileUsuarioTipoObjeto where MUsrCod = 'MOB5' order by 3))";
+         Assert.Equal("0|OBJ1:S,OBJ2:N", Db(rows));
+         // Loaded from the toolbar: the state and a flag changed, a line removed; then deleted whole.
+         Assert.Contains("name=\"MUSRNAME\" value=\"Movil Uno\" readonly", b.Post(page, "EFIRST."));
+         b.Post(page, "EENTER.", "MUSRTIPACCEST=1", "MTIPOACCOBJUSUEST_0002=S", "GXDEL_0001=1");
+         Assert.Equal("1|OBJ2:S", Db(rows));
+         b.Post(page, "ELAST.");
+         b.Post(page, "EDELETE.");
+         Assert.Equal("0|0", Db("select (select count(*) from MobileUsuarioTipo where MUsrCod = 'MOB5')||'|'||(select count(*) from MobileUsuarioTipoObjeto where MUsrCod = 'MOB5')"));
       }
 
       [Fact]
@@ -99,17 +125,17 @@ namespace Tests
          Assert.Equal("Movil Uno>Movil Dos", Db("select AudVal_ant||'>'||AudVal_nvo from Auditoria where AudTabla = 'MobileUsuario' and AudReg = 'MUsrName' and AudTipoAud = 'UPD'"));
          // The password is shown decrypted with the row's own key.
          string clave = GeneXus.Encryption.Crypto.GetEncryptionKey();
-         site.Data.Exec("update MobileUsuario set MUsrxClave = '" + clave + "', MUsrxPass = '" + GeneXus.Encryption.Crypto.Encrypt64("secreto1", clave) + "'");
+         site.Data.Exec("update MobileUsuario set MUsrxClave = '" + clave + "', MUsrxPass = '" + GeneXus.Encryption.Crypto.Encrypt64("secreto1", clave) + "' where MUsrCod = 'MOB1'");
          Assert.Contains("name=\"vPASSWORD\" value=\"secreto1\" readonly", b.Get(key + "DSP"));
          // A user with access types is not deleted; without them it is.
          site.Data.Exec("insert into MobileUsuarioTipo values ('MOB1', 'T1', 0)");
          b.Get(key + "DLT");
          Assert.Contains("No se puede eliminar", b.Post(key + "DLT", "EENTER."));
-         Assert.Equal("1", Db("select count(*) from MobileUsuario"));
-         site.Data.Exec("delete from MobileUsuarioTipo");
+         Assert.Equal("1", Db("select count(*) from MobileUsuario where MUsrCod = 'MOB1'"));
+         site.Data.Exec("delete from MobileUsuarioTipo where MUsrCod = 'MOB1'");
          b.Get(key + "DLT");
          b.Post(key + "DLT", "EENTER.");
-         Assert.Equal("0", Db("select count(*) from MobileUsuario"));
+         Assert.Equal("0", Db("select count(*) from MobileUsuario where MUsrCod = 'MOB1'"));
       }
    }
 }

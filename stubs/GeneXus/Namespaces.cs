@@ -52,3 +52,4 @@ namespace GeneXus.Storage.GXStorage { static class Namespace { } }
 namespace GeneXus.Presentation { static class Namespace { } }
 namespace Microsoft.Drawing { static class Namespace { } }
 namespace System.Web.HtmlControls { static class Namespace { } }
+namespace GeneXus.WebSockets { static class Namespace { } }
