@@ -136,6 +136,13 @@ CREATE TABLE [MarcasPaisModelos] (
    [GtiaModelo] TEXT COLLATE NOCASE NOT NULL,
    [GtiaEstado] INTEGER,
    [Cupones_ID] TEXT COLLATE NOCASE,
+   [GtiaVersion] TEXT COLLATE NOCASE,
+   [GtiaTexto] TEXT COLLATE NOCASE,
+   [GtiaTexto2] TEXT COLLATE NOCASE,
+   [GtiaTexto3] TEXT COLLATE NOCASE,
+   [GtiaAdjunto] INTEGER,
+   [GtiaAdjunto2] INTEGER,
+   [MarcaModeloAlternativo] TEXT COLLATE NOCASE,
    PRIMARY KEY ([MarcaCodigo], [tbCountry], [GtiaModelo])
 );
 CREATE TABLE [Ciudad] (
@@ -328,6 +335,7 @@ CREATE TABLE [AGENTE] (
    [AgenteCorreo] TEXT COLLATE NOCASE,
    [AgenteEstado] INTEGER,
    [AgenteVentaAcc] TEXT COLLATE NOCASE,
+   [AgenteIDNombre] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -356,12 +364,14 @@ CREATE TABLE [AccesoriosCupon] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
    [AccCupNombre] TEXT COLLATE NOCASE,
+   [AccCupEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [AccCupCodigo])
 );
 CREATE TABLE [AccesoriosCuponMarcas] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
    [AccCupMarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupDetMarcaEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [AccCupCodigo], [AccCupMarcaCodigo])
 );
 CREATE TABLE [Cupones] (
@@ -552,6 +562,68 @@ CREATE TABLE [AGENTELocales] (
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
 );
 -- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
+-- issue 12
+CREATE TABLE [MarcasPais] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCorreoGtia] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia2] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia3] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia4] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia5] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia6] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia7] TEXT COLLATE NOCASE,
+   [MarcaCorreoPDF] TEXT COLLATE NOCASE,
+   [MarcaCorreoCedula] TEXT COLLATE NOCASE,
+   [MarcaCorreoFoto] TEXT COLLATE NOCASE,
+   [MarcaMantencion] TEXT COLLATE NOCASE,
+   [MarcaCodigoIxvaLio] TEXT COLLATE NOCASE,
+   [CorreosCodigo] INTEGER,
+   [MarcaGtiaArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaBlob] BLOB,
+   [MarcaGtiaExtension] TEXT COLLATE NOCASE,
+   [MarcaGtiaNameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtBlob] BLOB,
+   [MarcaGtiaExtExtension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtNameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2Blob] BLOB,
+   [MarcaGtiaExt2Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4Blob] BLOB,
+   [MarcaGtiaExt4Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5Blob] BLOB,
+   [MarcaGtiaExt5Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6Blob] BLOB,
+   [MarcaGtiaExt6Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7Blob] BLOB,
+   [MarcaGtiaExt7Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7NameArchivo] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo])
+);
+-- A brand's mail recipients; the mail procedures of 021 and 069 read them as figMarcaEmailGenera / CorreoWsIxvalio.
+CREATE TABLE [MarcasCorreos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCCorreo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCTipo] TEXT COLLATE NOCASE,
+   [MarcaCReporte] TEXT COLLATE NOCASE,
+   [MarcaCTgt] TEXT COLLATE NOCASE,
+   [MarcaCWsIxvalio] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo], [MarcaCCorreo])
+);
+CREATE VIEW [figMarcaEmailGenera] AS SELECT * FROM [MarcasCorreos];
+CREATE VIEW [CorreoWsIxvalio] AS SELECT * FROM [MarcasCorreos];
+-- A branch's dealer codes per brand: issue 8's table (as its branch writes it), needed here by the
+-- brand delete's reference check; the integrator keeps one copy.
 CREATE TABLE [KVPS] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
@@ -571,9 +643,34 @@ CREATE TABLE [VendedoresVendedor] (
    [VendoedorEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo])
 );
--- issue 8, only what its pages need until issue 12 brings MarcasPais whole.
-CREATE TABLE [MarcasPais] (
+-- A brand's accessories ("Marca Accesorios"): 049/050 refuse a brand delete while one names it,
+-- 005 a country delete.
+CREATE TABLE [MarcaAccesorios] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
-   PRIMARY KEY ([tbCountry], [MarcaCodigo])
+   [AccCodigo] INTEGER NOT NULL,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo], [AccCodigo])
+);
+-- issue 20
+CREATE TABLE [MobileClientInformation] (
+   [Deviceid] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([Deviceid])
+);
+CREATE TABLE [ActaEntregaAnexos] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [ActaAnexoLinea] INTEGER NOT NULL,
+   [ActaAnexoName] TEXT COLLATE NOCASE,
+   [ActaAnexoExt] TEXT COLLATE NOCASE,
+   [ActaAnexoImagen] TEXT,
+   [ActaAnexoImagen_GXI] TEXT,
+   [ActaAnexoBlob] TEXT,
+   PRIMARY KEY ([Acta_TGT_FGNR], [ActaAnexoLinea])
+);
+CREATE TABLE [ActaEntregaAccesorios] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [AccCodigo] INTEGER NOT NULL,
+   [Acta_Acc_Nombre] TEXT COLLATE NOCASE,
+   [Acta_Acc_Orden] INTEGER,
+   [AccTicket] INTEGER,
+   PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );
