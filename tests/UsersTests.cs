@@ -99,7 +99,7 @@ namespace Tests
          Assert.Contains("name=\"MUSRNAME\" value=\"Movil Uno\" readonly", b.Post(page, "EFIRST."));
          b.Post(page, "EENTER.", "MUSRTIPACCEST=1", "MTIPOACCOBJUSUEST_0002=S", "GXDEL_0001=1");
          Assert.Equal("1|OBJ2:S", Db(rows));
-         b.Post(page, "ELAST.");
+         Assert.Contains("value=\"EDELETE.\"", b.Post(page, "ELAST."));
          b.Post(page, "EDELETE.");
          Assert.Equal("0|0", Db("select (select count(*) from MobileUsuarioTipo where MUsrCod = 'MOB5')||'|'||(select count(*) from MobileUsuarioTipoObjeto where MUsrCod = 'MOB5')"));
       }

@@ -243,10 +243,7 @@ namespace GeneXus.Programs {
 
       protected void disable_std_buttons( )
       {
-         if ( IsIns( ) )
-         {
-            bttBtn_delete_Visible = 0;
-         }
+         bttBtn_delete_Visible = (IsIns( ) ? 0 : 1);
          if ( IsDsp( ) )
          {
             bttBtn_enter_Visible = 0;
