@@ -83,3 +83,8 @@ namespace GeneXus.Cryptography.Blowfish.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Rijndael.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Sha.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Crc32.Impl.Core { static class Namespace { } }
+namespace GeneXus.Secure { static class Namespace { } }
+namespace GeneXus.Storage.GXStorage { static class Namespace { } }
+namespace GeneXus.Presentation { static class Namespace { } }
+namespace Microsoft.Drawing { static class Namespace { } }
+namespace System.Web.HtmlControls { static class Namespace { } }
