@@ -43,5 +43,24 @@ namespace Tests
          b.Post("agente.aspx?CL,101,CHILE,DLT", "EENTER.");
          Assert.Equal("1", Db("select count(*) from AGENTE where CODIGOAGENTE = 101"));
       }
+
+      [Fact]
+      public void AgenteKvpsCodesSavedPerBrandAuditedAndBrandRefusals()
+      {
+         site.Data.Exec("insert or replace into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE) values ('CL', 102, 'Dealer K');"
+            + "insert or replace into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest, AgenteLocalEstado) values ('CL', 102, 'L01', 'Calle 1', 0);"
+            + "insert or replace into Marcas values ('V', 'Volkswagen', 0); insert or replace into Marcas values ('A', 'Audi', 0); insert or replace into MarcasPais (tbCountry, MarcaCodigo) values ('CL', 'V')");
+         const string upd = "agentekvps.aspx?CL,102,L01,CHILE,UPD";
+         b.Get(upd);
+         b.Post(upd, "EENTER.", "MARCACODIGO_0001=V", "KVPSSALES_0001=S123", "KVPSSERVICE_0001=SV9", "MARCACARADVISOR_0001=1");
+         Assert.Equal("S123|SV9|1|Calle 1", Db("select KVPSSales||'|'||KVPSService||'|'||MarcaCarAdvisor||'|'||(select AgenteDirDest from AGENTELocales where CODIGOAGENTE = 102) from KVPS where CODIGOAGENTE = 102 and MarcaCodigo = 'V'"));
+         Assert.Equal("3", Db("select count(*) from Auditoria where AudTabla = 'AgenteKVPS' and AudClave = 'L01-V'"));
+         // A brand without a MarcasPais row for the country, and a line without brand, are refused.
+         b.Get(upd);
+         Assert.Contains("No existe &#39;Marcas Pais&#39;.", b.Post(upd, "EENTER.", "MARCACODIGO_0002=A", "KVPSSALES_0002=X"));
+         b.Get(upd);
+         Assert.Contains("Debe ingresar Marca", b.Post(upd, "EENTER.", "KVPSSALES_0002=X"));
+         Assert.Equal("V", Db("select group_concat(MarcaCodigo) from KVPS where CODIGOAGENTE = 102"));
+      }
    }
 }

@@ -491,7 +491,7 @@ namespace GeneXus.Programs {
          chkMarcaCarAdvisor.Caption = "";
          AssignProp("", false, chkMarcaCarAdvisor_Internalname, "TitleCaption", chkMarcaCarAdvisor.Caption, !bGXsfl_69_Refreshing);
          // The checkbox is checked when the value is 1 and its unchecked value is 0.
-         chkMarcaCarAdvisor.CheckedValue = "0";
+         chkMarcaCarAdvisor.CheckedValue = "1";
          // On insert a zero advisor flag is stored as 0 with its null flag cleared, so new rows
          // save 0 rather than null.
          if ( IsIns( )  && (0==A914MarcaCarAdvisor) )

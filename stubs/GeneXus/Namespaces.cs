@@ -40,3 +40,10 @@ namespace GeneXus.Reorganization { static class Namespace { } }
 namespace GeneXus.Http.Client.OAuth1 { static class Namespace { } }
 namespace GeneXus.HttpHandlerFactory { static class Namespace { } }
 namespace GeneXus.Graphics { static class Namespace { } }
+namespace GeneXus.XMLSerializable { static class Namespace { } }
+namespace GeneXus.Windows { static class Namespace { } }
+namespace GeneXus.WebServer { static class Namespace { } }
+namespace GeneXus.Razor { static class Namespace { } }
+namespace GeneXus.Localization { static class Namespace { } }
+namespace GeneXus.Links { static class Namespace { } }
+namespace GeneXus.Diagnostics { static class Namespace { } }
