@@ -62,5 +62,24 @@ namespace Tests
          Assert.Contains("Debe ingresar Marca", b.Post(upd, "EENTER.", "KVPSSALES_0002=X"));
          Assert.Equal("V", Db("select group_concat(MarcaCodigo) from KVPS where CODIGOAGENTE = 102"));
       }
+
+      [Fact]
+      public void VendedorAddedToAnActiveBranchAuditedAndAnUnknownDealerRefused()
+      {
+         site.Data.Exec("insert or replace into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE, AgenteEstado) values ('CL', 103, 'Dealer V', 0);"
+            + "insert or replace into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest, AgenteLocalEstado) values ('CL', 103, 'L01', 'Calle 1', 0)");
+         const string ins = "vendedores.aspx?CL,103,L01,0,CHILE,INS", upd = "vendedores.aspx?CL,103,L01,7,CHILE,UPD";
+         Assert.Contains("<option value=\"L01\">L01</option>", b.Get(ins));
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "AGENTELOCALID=L01", "VENDEDORCODIGO=7", "VENDEDORNOMBRE=juan"));
+         Assert.Equal("JUAN|0", Db("select VendedorNombre||'|'||VendoedorEstado from VendedoresVendedor where CODIGOAGENTE = 103 and VendedorCodigo = 7"));
+         b.Get(upd);
+         b.Post(upd, "EENTER.", "VENDEDORNOMBRE=pedro", "VENDOEDORESTADO=1");
+         Assert.Equal("PEDRO|1", Db("select VendedorNombre||'|'||VendoedorEstado from VendedoresVendedor where CODIGOAGENTE = 103 and VendedorCodigo = 7"));
+         Assert.Equal("VendedorNombre:JUAN>PEDRO,VendoedorEstado", Db("select group_concat(AudReg||coalesce(':'||nullif(AudVal_ant,'')||'>'||AudVal_nvo,'')) from (select * from Auditoria where AudTabla = 'VendedoresVendedor' and AudTipoAud = 'UPD' order by AudReg)"));
+         const string unknown = "vendedores.aspx?CL,999,L01,0,CHILE,INS";
+         b.Get(unknown);
+         Assert.Contains("No existe &#39;Agente&#39;.", b.Post(unknown, "EENTER.", "AGENTELOCALID=L01", "VENDEDORCODIGO=8", "VENDEDORNOMBRE=x"));
+         Assert.Equal("0", Db("select count(*) from VendedoresVendedor where VendedorCodigo = 8"));
+      }
    }
 }

@@ -561,6 +561,7 @@ namespace GeneXus.Programs
 			}
 		}
 
+#if VENDEDORES_FIELDS_COPY // the same fields stand in vendedores.cs, which is built
 		private short O660VendoedorEstado ;
 		private short AnyError ;
 		private short nKeyPressed ;
@@ -635,6 +636,7 @@ namespace GeneXus.Programs
 		private int[] T000Q11_A26CODIGOAGENTE ;
 		private string[] T000Q11_A27AgenteLocalId ;
 		private int[] T000Q11_A658VendedorCodigo ;
+#endif
 	}
 
 }

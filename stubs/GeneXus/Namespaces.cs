@@ -47,3 +47,5 @@ namespace GeneXus.Razor { static class Namespace { } }
 namespace GeneXus.Localization { static class Namespace { } }
 namespace GeneXus.Links { static class Namespace { } }
 namespace GeneXus.Diagnostics { static class Namespace { } }
+namespace GeneXus.Otel { static class Namespace { } }
+namespace GeneXus.Controls { static class Namespace { } }
