@@ -91,13 +91,43 @@ CREATE TABLE [Auditoria] (
    [AudClase] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [AudId])
 );
-CREATE TABLE [tbParam] (
+-- The parameter row of a country. tbParam, Parametro and SDT_Parametros name the same rows; Parametros
+-- adds its service rows (ERPParametrosCAR) beside them.
+CREATE TABLE [ERPParametros] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [ParCodigo] INTEGER NOT NULL,
+   [ParDescripcion] TEXT COLLATE NOCASE,
+   [ParMantencion] TEXT COLLATE NOCASE,
+   [ParHTMLLogin] TEXT COLLATE NOCASE,
+   [ParCodVendedor] INTEGER,
+   [ParFTPServer] TEXT COLLATE NOCASE,
+   [ParFTPUser] TEXT COLLATE NOCASE,
+   [ParFTPPasswd] TEXT COLLATE NOCASE,
+   [ParRutaImagenes] TEXT COLLATE NOCASE,
+   [ParRutaPDFGraba] TEXT COLLATE NOCASE,
+   [ParRutaURL] TEXT COLLATE NOCASE,
    [ParRutaProceso] TEXT COLLATE NOCASE,
-   [ParR14Ext] TEXT COLLATE NOCASE,
-   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParRutaPDFURL] TEXT COLLATE NOCASE,
+   [ParSTAT] TEXT COLLATE NOCASE,
    [ParR14Ruta] TEXT COLLATE NOCASE,
+   [ParR14Name] TEXT COLLATE NOCASE,
+   [ParR14Ext] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioUsuario] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioClave] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioKey] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT1] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT2] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioCorreoIT3] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioHost] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSIxvaLioExecute] TEXT COLLATE NOCASE,
+   [ParWSIxvalioSecure] INTEGER,
+   [ParWSBUCHost] TEXT COLLATE NOCASE,
+   [ParWSBUCBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSBUCExecute] TEXT COLLATE NOCASE,
+   [ParWSBUCPort] INTEGER,
+   [ParWSBUCSecure] INTEGER,
+   [ParCUPTolerancia] INTEGER,
    PRIMARY KEY ([tbCountry], [ParCodigo])
 );
 CREATE TABLE [MarcasPaisModelos] (
@@ -106,6 +136,13 @@ CREATE TABLE [MarcasPaisModelos] (
    [GtiaModelo] TEXT COLLATE NOCASE NOT NULL,
    [GtiaEstado] INTEGER,
    [Cupones_ID] TEXT COLLATE NOCASE,
+   [GtiaVersion] TEXT COLLATE NOCASE,
+   [GtiaTexto] TEXT COLLATE NOCASE,
+   [GtiaTexto2] TEXT COLLATE NOCASE,
+   [GtiaTexto3] TEXT COLLATE NOCASE,
+   [GtiaAdjunto] INTEGER,
+   [GtiaAdjunto2] INTEGER,
+   [MarcaModeloAlternativo] TEXT COLLATE NOCASE,
    PRIMARY KEY ([MarcaCodigo], [tbCountry], [GtiaModelo])
 );
 CREATE TABLE [Ciudad] (
@@ -121,6 +158,7 @@ CREATE TABLE [Comuna] (
    [CiudadId] TEXT COLLATE NOCASE,
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
+   [RegionId] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
 CREATE TABLE [ActaEntrega] (
@@ -150,6 +188,72 @@ CREATE TABLE [ActaEntrega] (
    [Acta_R13_Nombres] TEXT COLLATE NOCASE,
    [Acta_R13_NroCliente] TEXT COLLATE NOCASE,
    [Acta_R13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_AceptaConstancia] INTEGER,
+   [Acta_AceptaGarantia] INTEGER,
+   [Acta_AceptaLegal] INTEGER,
+   [Acta_AceptaNotificaciones] INTEGER,
+   [Acta_AceptaOtro] INTEGER,
+   [Acta_CEDT_HDL] INTEGER,
+   [Acta_CEDT_NroFactura] INTEGER,
+   [Acta_Combustible] INTEGER,
+   [Acta_Cupones_Reclamado] INTEGER,
+   [Acta_Folio] INTEGER,
+   [Acta_KM] INTEGER,
+   [Acta_NroFactura] INTEGER,
+   [Acta_R13_ComunaCarlos] INTEGER,
+   [Acta_RC13_ComunaCarlos] INTEGER,
+   [Acta_RetiraCliente] INTEGER,
+   [Acta_SCL_NroGuia] INTEGER,
+   [Acta_TGT_HDL] INTEGER,
+   [Acta_CEDT_FchFactura] DATE,
+   [Acta_Fecha] DATE,
+   [Acta_FechaReg] DATE,
+   [Acta_Ixvalio] DATE,
+   [Acta_SCL_FechaGuia] DATE,
+   [Acta_ServerFecha] DATE,
+   [Acta_TGT_Fecha] DATE,
+   [Acta_TGT_GARDAT] DATE,
+   [Acta_ContactoCelular] TEXT COLLATE NOCASE,
+   [Acta_ContactoCorreo] TEXT COLLATE NOCASE,
+   [Acta_ContactoNombre] TEXT COLLATE NOCASE,
+   [Acta_Cupones_ID] TEXT COLLATE NOCASE,
+   [Acta_ErrorRobot] TEXT COLLATE NOCASE,
+   [Acta_Estado] TEXT COLLATE NOCASE,
+   [Acta_GarantiaExtendida] TEXT COLLATE NOCASE,
+   [Acta_Hora] TEXT COLLATE NOCASE,
+   [Acta_Mantencion] TEXT COLLATE NOCASE,
+   [Acta_Observacion] TEXT COLLATE NOCASE,
+   [Acta_Pintura] TEXT COLLATE NOCASE,
+   [Acta_PlacaPatente] TEXT COLLATE NOCASE,
+   [Acta_R13_CPostal] TEXT COLLATE NOCASE,
+   [Acta_RC13_Apellidos] TEXT COLLATE NOCASE,
+   [Acta_RC13_CPostal] TEXT COLLATE NOCASE,
+   [Acta_RC13_Direccion] TEXT COLLATE NOCASE,
+   [Acta_RC13_IdCliente] TEXT COLLATE NOCASE,
+   [Acta_RC13_Nombres] TEXT COLLATE NOCASE,
+   [Acta_RC13_NroCliente] TEXT COLLATE NOCASE,
+   [Acta_RetiraCedula] TEXT COLLATE NOCASE,
+   [Acta_RetiraNombre] TEXT COLLATE NOCASE,
+   [Acta_SCL_Agendamiento] TEXT COLLATE NOCASE,
+   [Acta_ServerHora] TEXT COLLATE NOCASE,
+   [Acta_TGT_AGENT] TEXT COLLATE NOCASE,
+   [Acta_TGT_Color] TEXT COLLATE NOCASE,
+   [Acta_TGT_FABFAB] TEXT COLLATE NOCASE,
+   [Acta_TGT_FAKNR] TEXT COLLATE NOCASE,
+   [Acta_TGT_FAKTKZ] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGART] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGJAHR] TEXT COLLATE NOCASE,
+   [Acta_TGT_FZGKOMM] TEXT COLLATE NOCASE,
+   [Acta_TGT_Hora] TEXT COLLATE NOCASE,
+   [Acta_TGT_MGTMG] TEXT COLLATE NOCASE,
+   [Acta_TGT_MJGI] TEXT COLLATE NOCASE,
+   [Acta_TGT_MODBEZ] TEXT COLLATE NOCASE,
+   [Acta_TGT_MODELL] TEXT COLLATE NOCASE,
+   [Acta_TGT_STAT] TEXT COLLATE NOCASE,
+   [Acta_TGT_TSNR] TEXT COLLATE NOCASE,
+   [Acta_TGT_VFABFAB] TEXT COLLATE NOCASE,
+   [Acta_TVDescripcion] TEXT COLLATE NOCASE,
+   [Acta_Usuario] TEXT COLLATE NOCASE,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -231,6 +335,7 @@ CREATE TABLE [AGENTE] (
    [AgenteCorreo] TEXT COLLATE NOCASE,
    [AgenteEstado] INTEGER,
    [AgenteVentaAcc] TEXT COLLATE NOCASE,
+   [AgenteIDNombre] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -259,12 +364,14 @@ CREATE TABLE [AccesoriosCupon] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
    [AccCupNombre] TEXT COLLATE NOCASE,
+   [AccCupEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [AccCupCodigo])
 );
 CREATE TABLE [AccesoriosCuponMarcas] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [AccCupCodigo] TEXT COLLATE NOCASE NOT NULL,
    [AccCupMarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [AccCupDetMarcaEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [AccCupCodigo], [AccCupMarcaCodigo])
 );
 CREATE TABLE [Cupones] (
@@ -286,7 +393,162 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
+-- issue 14
+CREATE TABLE [ActaEntregaEvento] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [Acta_EventoFecha] DATE NOT NULL,
+   [Acta_EventoHora] TEXT COLLATE NOCASE NOT NULL,
+   [Acta_EventoLinea] INTEGER NOT NULL,
+   [Acta_EventoUsuario] TEXT COLLATE NOCASE,
+   [Acta_EventoMotivo] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea])
+);
+CREATE TABLE [FoliosDocumentos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [FolioTipo] TEXT COLLATE NOCASE NOT NULL,
+   [FolioInicial] INTEGER NOT NULL,
+   [FolioFinal] INTEGER,
+   [FolioUsado] INTEGER,
+   [FolioCritico] INTEGER,
+   [FolioEmitidos] INTEGER,
+   [FolioAnulados] INTEGER,
+   [FolioEstado] INTEGER,
+   [FolioTolerancia] INTEGER,
+   PRIMARY KEY ([tbCountry], [FolioTipo], [FolioInicial])
+);
+CREATE VIEW [ActaEntrega_EV] AS SELECT * FROM [ActaEntregaEvento];
+CREATE TABLE [TipoVenta] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [TVCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [TVDescripcion] TEXT COLLATE NOCASE,
+   [TVEstado] INTEGER,
+   [CarAdvisor] INTEGER,
+   PRIMARY KEY ([tbCountry], [TVCodigo])
+);
+CREATE VIEW [APTipoVenta] AS SELECT * FROM [TipoVenta];
+-- 009's names: the actas, a dealer's branches, sellers and communes.
+CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
+CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
+CREATE VIEW [comunas] AS SELECT * FROM [Comuna];
+-- issue 9
+-- The service rows of a parameter row; ParametrosWS and ParametroWSLocalCarAdvisor name the same rows.
+CREATE TABLE [ERPParametrosCAR] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ParCodigo] INTEGER NOT NULL,
+   [ParWSCarID] INTEGER NOT NULL,
+   [ParWSCarAdRuta] TEXT COLLATE NOCASE,
+   [ParWSCarAdDias] INTEGER,
+   [ParWSCarAdArchivo] TEXT COLLATE NOCASE,
+   [ParWSCarAdHost] TEXT COLLATE NOCASE,
+   [ParWSCarAdBaseUrl] TEXT COLLATE NOCASE,
+   [ParWSCarAdSecure] INTEGER,
+   [ParWSCarAdPort] INTEGER,
+   [ParWSCarAdVia] TEXT COLLATE NOCASE,
+   [ParWSCarExecute] TEXT COLLATE NOCASE,
+   [ParWSCarAdToken] TEXT COLLATE NOCASE,
+   [ParWSCarAdUser] TEXT COLLATE NOCASE,
+   [ParWSCarAdPassword] TEXT COLLATE NOCASE,
+   [ParCorreoVendedor] TEXT COLLATE NOCASE,
+   [ParCorreoCCS] TEXT COLLATE NOCASE,
+   [ParWSCarAdTime] INTEGER,
+   [ParWSCarCantidad] INTEGER,
+   [ParAcreedorID] INTEGER,
+   [ParModoEnvio] INTEGER,
+   [ParRutaXML] TEXT COLLATE NOCASE,
+   [ParRutaPDF] TEXT COLLATE NOCASE,
+   [ParRutaFacOrigen] TEXT COLLATE NOCASE,
+   [ParRutaProcesado] TEXT COLLATE NOCASE,
+   [ParWSUser] TEXT COLLATE NOCASE,
+   [ParWSPassword] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [ParCodigo], [ParWSCarID])
+);
+CREATE VIEW [tbParam] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [Parametro] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [SDT_Parametros] AS SELECT * FROM [ERPParametros];
+CREATE VIEW [Parametros] AS SELECT p.*, c.[ParWSCarID], c.[ParCorreoVendedor], c.[ParCorreoCCS]
+   FROM [ERPParametros] p LEFT JOIN [ERPParametrosCAR] c ON c.[tbCountry] = p.[tbCountry] AND c.[ParCodigo] = p.[ParCodigo];
+CREATE VIEW [ParametrosWS] AS SELECT * FROM [ERPParametrosCAR];
+CREATE VIEW [ParametroWSLocalCarAdvisor] AS SELECT * FROM [ERPParametrosCAR];
 -- issue 8
+-- issue 10: users' brands and the mobile app's users and access rights
+CREATE TABLE [ERPUsuarioMarcas] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [UsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [UsrFabFab] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [UsrCod], [UsrFabFab])
+);
+CREATE TABLE [CargaCarAdvisor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CarFolio] INTEGER NOT NULL,
+   [CarFileName] TEXT COLLATE NOCASE,
+   [UsrCod] TEXT COLLATE NOCASE,
+   [CarFechaUpload] DATE,
+   [CarHoraUpload] TEXT COLLATE NOCASE,
+   [CarEstado] INTEGER,
+   [CarFechaSend] DATE,
+   [CarHoraSend] TEXT COLLATE NOCASE,
+   [CarJsonEnviado] TEXT COLLATE NOCASE,
+   [CarJsonRespuesta] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CarFolio])
+);
+CREATE TABLE [MobileUsuario] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrName] TEXT COLLATE NOCASE,
+   [MUsrRut] INTEGER,
+   [MUsrDv] TEXT COLLATE NOCASE,
+   [MUsrEmail] TEXT COLLATE NOCASE,
+   [MUsrEst] INTEGER,
+   [MUsrPerfil] TEXT COLLATE NOCASE,
+   [MUsrFono] TEXT COLLATE NOCASE,
+   [MUsrxPass] TEXT COLLATE NOCASE,
+   [MUsrxClave] TEXT COLLATE NOCASE,
+   [MUsrConect] INTEGER,
+   [MUsrDispoId] TEXT COLLATE NOCASE,
+   [MUsrDipoName] TEXT COLLATE NOCASE,
+   [MUsrDispoOS] TEXT COLLATE NOCASE,
+   [MUsrCreacion] DATETIME,
+   [MUsrUltCon] DATETIME,
+   [MUsrComa] TEXT COLLATE NOCASE,
+   [MUsrCambiar] INTEGER,
+   [MUsrLocal] TEXT COLLATE NOCASE,
+   [MUsrTipo] TEXT COLLATE NOCASE,
+   [MUsrVinculacion] DATETIME,
+   [MUsrDesvinculacion] DATETIME,
+   [tbCountry] TEXT COLLATE NOCASE,
+   [CODIGOAGENTE] INTEGER,
+   [AgenteLocalId] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod])
+);
+-- The mobile access type header: no given SQL names this table; MobileTipoAcceso is this project's name for it.
+CREATE TABLE [MobileTipoAcceso] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccNom] TEXT COLLATE NOCASE,
+   [MTipoAccEst] INTEGER,
+   [MTipoAccOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod])
+);
+CREATE TABLE [MobileTipoAccesoObjetos] (
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjNom] TEXT COLLATE NOCASE,
+   [MTipoAccObjEst] INTEGER,
+   [MTipoAccObjOrd] INTEGER,
+   PRIMARY KEY ([MTipoAccCod], [MTipoAccObjCod])
+);
+CREATE TABLE [MobileUsuarioTipo] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MUsrTipAccEst] INTEGER,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod])
+);
+CREATE TABLE [MobileUsuarioTipoObjeto] (
+   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjCod] TEXT COLLATE NOCASE NOT NULL,
+   [MTipoAccObjUsuEst] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([MUsrCod], [MTipoAccCod], [MTipoAccObjCod])
+);
 CREATE TABLE [AGENTELocales] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
@@ -299,7 +561,68 @@ CREATE TABLE [AGENTELocales] (
    [AgenteKvpsSales] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
 );
--- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
+-- issue 12
+CREATE TABLE [MarcasPais] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCorreoGtia] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia2] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia3] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia4] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia5] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia6] TEXT COLLATE NOCASE,
+   [MarcaCorreoGtia7] TEXT COLLATE NOCASE,
+   [MarcaCorreoPDF] TEXT COLLATE NOCASE,
+   [MarcaCorreoCedula] TEXT COLLATE NOCASE,
+   [MarcaCorreoFoto] TEXT COLLATE NOCASE,
+   [MarcaMantencion] TEXT COLLATE NOCASE,
+   [MarcaCodigoIxvaLio] TEXT COLLATE NOCASE,
+   [CorreosCodigo] INTEGER,
+   [MarcaGtiaArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaBlob] BLOB,
+   [MarcaGtiaExtension] TEXT COLLATE NOCASE,
+   [MarcaGtiaNameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtBlob] BLOB,
+   [MarcaGtiaExtExtension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExtNameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2Blob] BLOB,
+   [MarcaGtiaExt2Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt2NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4Blob] BLOB,
+   [MarcaGtiaExt4Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt4NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5Blob] BLOB,
+   [MarcaGtiaExt5Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt5NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6Blob] BLOB,
+   [MarcaGtiaExt6Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt6NameArchivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7Archivo] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7Blob] BLOB,
+   [MarcaGtiaExt7Extension] TEXT COLLATE NOCASE,
+   [MarcaGtiaExt7NameArchivo] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo])
+);
+-- A brand's mail recipients; the mail procedures of 021 and 069 read them as figMarcaEmailGenera / CorreoWsIxvalio.
+CREATE TABLE [MarcasCorreos] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCCorreo] TEXT COLLATE NOCASE NOT NULL,
+   [MarcaCTipo] TEXT COLLATE NOCASE,
+   [MarcaCReporte] TEXT COLLATE NOCASE,
+   [MarcaCTgt] TEXT COLLATE NOCASE,
+   [MarcaCWsIxvalio] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo], [MarcaCCorreo])
+);
+CREATE VIEW [figMarcaEmailGenera] AS SELECT * FROM [MarcasCorreos];
+CREATE VIEW [CorreoWsIxvalio] AS SELECT * FROM [MarcasCorreos];
+-- A branch's dealer codes per brand: issue 8's table (as its branch writes it), needed here by the
+-- brand delete's reference check; the integrator keeps one copy. 021 reads it as KvPs (the same name to SQLite).
 CREATE TABLE [KVPS] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
@@ -319,17 +642,34 @@ CREATE TABLE [VendedoresVendedor] (
    [VendoedorEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo])
 );
--- issue 8, only what its pages need until the owners' issues bring these tables whole (10: MobileUsuario,
--- 12: MarcasPais): keep the owners' versions.
-CREATE TABLE [MobileUsuario] (
-   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
-   [MUsrCod] TEXT COLLATE NOCASE NOT NULL,
-   [CODIGOAGENTE] INTEGER,
-   [AgenteLocalId] TEXT COLLATE NOCASE,
-   PRIMARY KEY ([tbCountry], [MUsrCod])
-);
-CREATE TABLE [MarcasPais] (
+-- A brand's accessories ("Marca Accesorios"): 049/050 refuse a brand delete while one names it,
+-- 005 a country delete.
+CREATE TABLE [MarcaAccesorios] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
-   PRIMARY KEY ([tbCountry], [MarcaCodigo])
+   [AccCodigo] INTEGER NOT NULL,
+   PRIMARY KEY ([tbCountry], [MarcaCodigo], [AccCodigo])
+);
+-- issue 20
+CREATE TABLE [MobileClientInformation] (
+   [Deviceid] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([Deviceid])
+);
+CREATE TABLE [ActaEntregaAnexos] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [ActaAnexoLinea] INTEGER NOT NULL,
+   [ActaAnexoName] TEXT COLLATE NOCASE,
+   [ActaAnexoExt] TEXT COLLATE NOCASE,
+   [ActaAnexoImagen] TEXT,
+   [ActaAnexoImagen_GXI] TEXT,
+   [ActaAnexoBlob] TEXT,
+   PRIMARY KEY ([Acta_TGT_FGNR], [ActaAnexoLinea])
+);
+CREATE TABLE [ActaEntregaAccesorios] (
+   [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
+   [AccCodigo] INTEGER NOT NULL,
+   [Acta_Acc_Nombre] TEXT COLLATE NOCASE,
+   [Acta_Acc_Orden] INTEGER,
+   [AccTicket] INTEGER,
+   PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );

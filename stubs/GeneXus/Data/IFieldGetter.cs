@@ -11,5 +11,7 @@ namespace GeneXus.Data.NTier
       bool wasNull(int id);
       long getLong(int id);
       System.DateTime getGXDate(int id);
+      System.DateTime getGXDateTime(int id);
+      string getBLOBFile(int id, string extension, string name);
    }
 }
