@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
+using GeneXus.Application;
+using GeneXus.Programs;
 using Xunit;
 // Issue 8, dealers: pages 001 agente (a dealer and its branches), 002 agentekvps (a branch's codes per
 // brand), 071 vendedores (a branch's salespeople) over HTTP through the host, and 045's procedures.
@@ -80,6 +85,129 @@ namespace Tests
          b.Get(unknown);
          Assert.Contains("No existe &#39;Agente&#39;.", b.Post(unknown, "EENTER.", "AGENTELOCALID=L01", "VENDEDORCODIGO=8", "VENDEDORNOMBRE=x"));
          Assert.Equal("0", Db("select count(*) from VendedoresVendedor where VendedorCodigo = 8"));
+      }
+   }
+}
+
+namespace Tests
+{
+   // 045's procedures, called through their classes as a program calls them.
+   public class DealerProceduresTests
+   {
+      static GxContext Ctx()
+      {
+         ((GeneXus.Data.GxDataStore)new GxContext().GetDataStore("Default")).Connection.Close();
+         return new GxContext();
+      }
+
+      static void Seed(TempData t)
+      {
+         Ctx();
+         t.Exec("insert into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE, RUTAGENTE, AgenteNombreCorto, AgenteEstado, AgenteVentaAcc) values ('CL', 101, 'Autos Norte', 761, 'NORTE', 0, 'N'), ('CL', 102, 'Motores Sur', 762, 'SUR', 1, 'N'), ('CO', 101, 'Autos Bogota', 900, 'BOG', 0, 'N');"
+            + "insert into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest, AgenteLocalEstado) values ('CL', 101, 'L01', 'Calle 1', 0), ('CL', 101, 'L02', 'Calle 2', 0), ('CL', 102, 'L01', 'Sur 1', 0);"
+            + "insert into Marcas values ('V', 'Volkswagen', 0), ('X', 'Vieja', 1); insert into KVPS values ('CL', 101, 'L02', 'V', 0, 'S77', 'SV77');"
+            + "insert into VendedoresVendedor values ('CL', 101, 'L01', 1, 'ANA PEREZ', 0), ('CL', 101, 'L02', 2, 'LUIS ANAYA', 1), ('CL', 102, 'L01', 3, 'PEDRO', 0)");
+      }
+
+      // The export is written relative to the working folder, as the program runs it.
+      static string Export(TempData t, Func<string> run)
+      {
+         string cwd = Environment.CurrentDirectory;
+         Environment.CurrentDirectory = t.Dir;
+         try { return File.ReadAllText(Path.Combine(t.Dir, run().Replace('\\', '/'))); }
+         finally { Environment.CurrentDirectory = cwd; }
+      }
+
+      [Fact]
+      public void ConcesionarioExportHasARowPerBranchWithItsBrandCodes()
+      {
+         using (TempData t = new TempData())
+         {
+            Seed(t);
+            string country = "CL", name = "", user = "CHILE", file = null;
+            long rut = 0;
+            short state = 9;
+            string xls = Export(t, () => { new eexcelconcesionario(Ctx()).execute(ref country, ref rut, ref name, ref state, ref user, out file); return file; });
+            Assert.Equal("PublicTempStorage\\Agente_CHILE.xls", file);
+            Assert.Contains("V SALES", xls);
+            Assert.DoesNotContain("X SALES", xls);
+            Assert.Equal(3, Regex.Matches(xls, "Calle 1|Calle 2|Sur 1").Count);
+            Assert.Contains("S77", xls);
+            Assert.DoesNotContain("Bogota", xls);
+            // A name filter matches the start of the name or of the short name; a state filters as given.
+            name = "sur";
+            xls = Export(t, () => { new eexcelconcesionario(Ctx()).execute(ref country, ref rut, ref name, ref state, ref user, out file); return file; });
+            Assert.Contains("Sur 1", xls);
+            Assert.DoesNotContain("Calle 1", xls);
+            name = "";
+            state = 0;
+            xls = Export(t, () => { new eexcelconcesionario(Ctx()).execute(ref country, ref rut, ref name, ref state, ref user, out file); return file; });
+            Assert.DoesNotContain("Sur 1", xls);
+            Assert.Contains("Calle 2", xls);
+         }
+      }
+
+      [Fact]
+      public void VendedoresExportFiltersByPartOfTheNameAndSkipsFiltersLeftOpen()
+      {
+         using (TempData t = new TempData())
+         {
+            Seed(t);
+            string country = "CL", local = "", part = "ana", user = "CHILE", file = null;
+            int dealer = 0;
+            short state = 9;
+            string xls = Export(t, () => { new eexcelccsvendedores(Ctx()).execute(ref country, ref dealer, ref local, ref part, ref state, ref user, out file); return file; });
+            Assert.Equal("PublicTempStorage\\Vendedores_CHILE.xls", file);
+            Assert.Contains("ANA PEREZ", xls);
+            Assert.Contains("LUIS ANAYA", xls);
+            Assert.DoesNotContain("PEDRO", xls);
+            dealer = 101;
+            local = "L02";
+            part = "";
+            state = 1;
+            xls = Export(t, () => { new eexcelccsvendedores(Ctx()).execute(ref country, ref dealer, ref local, ref part, ref state, ref user, out file); return file; });
+            Assert.Contains("LUIS ANAYA", xls);
+            Assert.DoesNotContain("ANA PEREZ", xls);
+         }
+      }
+
+      [Fact]
+      public void AgenteCorreoCreatedWithEveryFlagOffAndADuplicateGivesGxErr1()
+      {
+         using (TempData t = new TempData())
+         {
+            Seed(t);
+            string country = "CL";
+            int dealer = 101;
+            short id = 1;
+            GxContext ctx = Ctx();
+            new pcreaagentecorreo(ctx).execute(ref country, ref dealer, ref id);
+            Assert.Equal(0, ctx.Gx_err);
+            Assert.Equal("NNNNNNNNNN", t.Scalar("select AgenteCorreoGtia||AgenteCorreoGtia2||AgenteCorreoGtia3||AgenteCorreoGtia4||AgenteCorreoGtia5||AgenteCorreoGtia6||AgenteCorreoGtia7||AgenteCorreoPDF||AgenteCorreoCedula||AgenteCorreoFoto from AGENTECorreos where CODIGOAGENTE = 101"));
+            new pcreaagentecorreo(ctx).execute(ref country, ref dealer, ref id);
+            Assert.Equal(1, ctx.Gx_err);
+            Assert.Equal(1L, t.Scalar("select count(*) from AGENTECorreos"));
+         }
+      }
+
+      [Fact]
+      public void VentaAccesoriosSwitchedAndAuditedAnUnknownDealerUnchanged()
+      {
+         using (TempData t = new TempData())
+         {
+            Seed(t);
+            string country = "CL", user = "CHILE";
+            int dealer = 101;
+            new pcreavtaaccesorio(Ctx()).execute(ref country, ref dealer, ref user);
+            Assert.Equal("S", t.Scalar("select AgenteVentaAcc from AGENTE where tbCountry = 'CL' and CODIGOAGENTE = 101"));
+            Assert.Equal("N>S", t.Scalar("select AudVal_ant||'>'||AudVal_nvo from Auditoria where AudTabla = 'AGENTE'"));
+            new pcreavtaaccesorio(Ctx()).execute(ref country, ref dealer, ref user);
+            Assert.Equal("N", t.Scalar("select AgenteVentaAcc from AGENTE where tbCountry = 'CL' and CODIGOAGENTE = 101"));
+            dealer = 999;
+            new pcreavtaaccesorio(Ctx()).execute(ref country, ref dealer, ref user);
+            Assert.Equal(2L, t.Scalar("select count(*) from Auditoria"));
+            Assert.Equal("N|N", t.Scalar("select group_concat(AgenteVentaAcc, '|') from AGENTE where CODIGOAGENTE = 102 or tbCountry = 'CO'"));
+         }
       }
    }
 }

@@ -14,6 +14,7 @@ using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Programs;
 using GeneXus.Programs.commproc;
+using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
@@ -275,3 +276,5 @@ public class pcreaagentecorreo__default : DataStoreHelperBase, IDataStoreHelper
 }
 
 }
+// 045 names this namespace in a using directive; nothing of the program is in it.
+namespace GeneXus.Programs.commproc { static class Namespace { } }

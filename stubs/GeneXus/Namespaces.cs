@@ -83,3 +83,5 @@ namespace GeneXus.WebSockets { static class Namespace { } }
 namespace GeneXus.Termination { static class Namespace { } }
 namespace GeneXus.Data.NTier.Security { static class Namespace { } }
 namespace com.genexus { static class Namespace { } }
+namespace GeneXus.Deploy { static class Namespace { } }
+namespace GeneXus.Orm { static class Namespace { } }
