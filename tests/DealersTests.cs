@@ -27,9 +27,9 @@ namespace Tests
       {
          const string ins = "agente.aspx?CL,0,CHILE,INS", upd = "agente.aspx?CL,101,CHILE,UPD";
          b.Get(ins);
-         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "CODIGOAGENTE=101", "RZAGENTE=Dealer Norte", "AGENTECORREO=norte@dealer.cl",
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "CODIGOAGENTE=101", "RZAGENTE=Dealer Norte", "AGENTENOMBRECORTO=NORTE", "AGENTECORREO=norte@dealer.cl",
             "AGENTELOCALID_0001=L01", "AGENTEDIRDEST_0001=Calle 1", "AGENTELOCALID_0002=L02", "AGENTEDIRDEST_0002=Calle 2"));
-         Assert.Equal("Dealer Norte|N|L01,L02", Db("select RZAGENTE||'|'||AgenteVentaAcc||'|'||(select group_concat(AgenteLocalId) from AGENTELocales where CODIGOAGENTE = 101) from AGENTE where CODIGOAGENTE = 101"));
+         Assert.Equal("Dealer Norte|N|101-NORTE|L01,L02", Db("select RZAGENTE||'|'||AgenteVentaAcc||'|'||AgenteIDNombre||'|'||(select group_concat(AgenteLocalId) from AGENTELocales where CODIGOAGENTE = 101) from AGENTE where CODIGOAGENTE = 101"));
          // Renamed, a branch's address changed: each change audited with its old value.
          b.Get(upd);
          b.Post(upd, "EENTER.", "RZAGENTE=Dealer Sur", "AGENTEDIRDEST_0002=Calle 22");
