@@ -616,7 +616,6 @@ CREATE TABLE [AGENTELocales] (
    [AgenteKvpsSales] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
 );
--- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
 -- issue 12
 CREATE TABLE [MarcasPais] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
@@ -678,7 +677,7 @@ CREATE TABLE [MarcasCorreos] (
 CREATE VIEW [figMarcaEmailGenera] AS SELECT * FROM [MarcasCorreos];
 CREATE VIEW [CorreoWsIxvalio] AS SELECT * FROM [MarcasCorreos];
 -- A branch's dealer codes per brand: issue 8's table (as its branch writes it), needed here by the
--- brand delete's reference check; the integrator keeps one copy.
+-- brand delete's reference check; the integrator keeps one copy. 021 reads it as KvPs (the same name to SQLite).
 CREATE TABLE [KVPS] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,

@@ -54,9 +54,17 @@ namespace GeneXus.Reorganization { static class Namespace { } }
 namespace GeneXus.Http.Client.OAuth1 { static class Namespace { } }
 namespace GeneXus.HttpHandlerFactory { static class Namespace { } }
 namespace GeneXus.Graphics { static class Namespace { } }
+namespace GeneXus.XMLSerializable { static class Namespace { } }
+namespace GeneXus.Windows { static class Namespace { } }
+namespace GeneXus.WebServer { static class Namespace { } }
+namespace GeneXus.Razor { static class Namespace { } }
+namespace GeneXus.Localization { static class Namespace { } }
+namespace GeneXus.Links { static class Namespace { } }
+namespace GeneXus.Diagnostics { static class Namespace { } }
+namespace GeneXus.Otel { static class Namespace { } }
+namespace GeneXus.Controls { static class Namespace { } }
 namespace GeneXus.Cryptography { static class Namespace { } }
 namespace GeneXus.Images { static class Namespace { } }
-namespace GeneXus.Controls { static class Namespace { } }
 namespace GeneXus.DataAccess { static class Namespace { } }
 namespace WorkWithPlusDotNet { static class Namespace { } }
 namespace GeneXus.Mock { static class Namespace { } }
@@ -74,7 +82,6 @@ namespace GeneXus.Programs.genexusdef { static class Namespace { } }
 namespace GeneXus.SOAP.Messages { static class Namespace { } }
 namespace Jayrock.Json { static class Namespace { } }
 namespace GeneXus.Transactions { static class Namespace { } }
-namespace GeneXus.Razor { static class Namespace { } }
 namespace GeneXus.Http.HttpClient { static class Namespace { } }
 namespace GeneXus.Common { static class Namespace { } }
 namespace GeneXus.Builder { static class Namespace { } }
@@ -88,3 +95,5 @@ namespace GeneXus.Storage.GXStorage { static class Namespace { } }
 namespace GeneXus.Presentation { static class Namespace { } }
 namespace Microsoft.Drawing { static class Namespace { } }
 namespace System.Web.HtmlControls { static class Namespace { } }
+namespace GeneXus.Deploy { static class Namespace { } }
+namespace GeneXus.Orm { static class Namespace { } }
