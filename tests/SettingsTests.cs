@@ -25,6 +25,7 @@ namespace Tests
       {
          string dir = Path.Combine(site.Data.Dir, "r14");
          Directory.CreateDirectory(dir);
+         site.Data.Exec("delete from ERPParametrosCAR; delete from ERPParametros");
          const string ins = "erpparametros.aspx?CL,1,CHILE,INS", key = "erpparametros.aspx?CL,1,CHILE,";
          b.Get(ins);
          Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "PARDESCRIPCION=Chile", "PARR14RUTA=" + dir, "PARR14NAME=R14", "PARR14EXT=csv", "PARWSBUCPORT=8443", "PARWSBUCSECURE=1"));
@@ -47,6 +48,27 @@ namespace Tests
          b.Get(key + "DLT");
          b.Post(key + "DLT", "EENTER.");
          Assert.Equal("0", Db("select count(*) from ERPParametros"));
+      }
+
+      [Fact]
+      public void ServiceRowSavedUnderItsParameterRowWithThePasswordAuditedHidden()
+      {
+         site.Data.Exec("insert or ignore into ERPParametros (tbCountry, ParCodigo) values ('CL', 1); delete from ERPParametrosCAR where ParCodigo = 1 and ParWSCarID = 3");
+         const string ins = "erpparametroscar.aspx?CL,1,3,CHILE,INS", upd = "erpparametroscar.aspx?CL,1,3,CHILE,UPD";
+         b.Get(ins);
+         // An id outside 0-9 is refused on its field.
+         Assert.Contains("N&#250;mero inv&#225;lido", b.Post(ins, "EENTER.", "PARWSCARID=12", "PARWSCARADHOST=cars.example"));
+         Assert.Equal("0", Db("select count(*) from ERPParametrosCAR where ParWSCarID = 12"));
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "PARWSCARID=3", "PARWSCARADHOST=cars.example", "PARWSCARADPORT=8443", "PARWSCARADSECURE=1", "PARWSCARADVIA=POST", "PARWSCARADPASSWORD=uno"));
+         Assert.Equal("cars.example|8443|1|POST|uno|N|N", Db("select ParWSCarAdHost||'|'||ParWSCarAdPort||'|'||ParWSCarAdSecure||'|'||ParWSCarAdVia||'|'||ParWSCarAdPassword||'|'||ParCorreoVendedor||'|'||ParCorreoCCS from ERPParametrosCAR where tbCountry = 'CL' and ParCodigo = 1 and ParWSCarID = 3"));
+         // A changed password is audited without its values; an unchanged field is not audited.
+         b.Get(upd);
+         b.Post(upd, "EENTER.", "PARWSCARADPASSWORD=dos", "PARWSCARADSECURE=1");
+         Assert.Equal("dos", Db("select ParWSCarAdPassword from ERPParametrosCAR where ParWSCarID = 3"));
+         Assert.Equal("ParWSCarAdPassword|********|********|1-3|CHILE", Db("select group_concat(AudReg||'|'||AudVal_ant||'|'||AudVal_nvo||'|'||AudClave||'|'||AudUsrCod) from Auditoria where AudTabla = 'ERPParametrosCAR' and AudTipoAud = 'UPD'"));
+         // A service row needs its parameter row.
+         Assert.Contains("No existe &#39;Parametros&#39;.", b.Get("erpparametroscar.aspx?CL,7,1,CHILE,INS"));
       }
 
       [Fact]

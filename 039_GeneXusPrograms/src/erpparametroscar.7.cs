@@ -348,6 +348,9 @@ namespace GeneXus.Programs {
          n848ParCorreoVendedor = false;
       }
 
+#if ERPPARAMETROSCAR_FIELDS_REPEAT
+      // A second copy of the fields of erpparametroscar.cs (AV15usrCod there a string, here a
+      // short); the first copy is the one built.
       private short nRcdExists_76 ;
       private short nIsMod_76 ;
       private short gxajaxcallmode ;
@@ -730,11 +733,12 @@ namespace GeneXus.Programs {
       private short[] T001512_A29ParCodigo ;
       private short[] T001512_A755ParWSCarID ;
       private GeneXus.Utils.GXProperties AV14GXV1 ;
+#endif
    }
 
    /// <summary>
-   /// Holds the SQL statements and parameter layouts for the erpparametros table used by
-   /// erpparametroscar.
+   /// Holds the SQL statements and parameter layouts for the ERPParametrosCAR table used by
+   /// erpparametroscar (cursor 2 checks the parameter row in ERPParametros).
    /// </summary>
    public class erpparametroscar__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -774,38 +778,45 @@ namespace GeneXus.Programs {
           // tbCountry is bound as CHAR(3) in every statement that filters on it; keep the length
           // the same in all of them.
           prmT00154 = new Object[] {
-          new Object[] {"@tbCountry",SqlDbType.Char,3,0}
+          new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
+          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
           };
           Object[] prmT00155;
           // ParCodigo is bound as SmallInt, so codes above 32767 cannot be passed.
           prmT00155 = new Object[] {
           new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
-          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
+          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0} ,
+          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0}
           };
           Object[] prmT00156;
           prmT00156 = new Object[] {
           new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
-          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
+          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0} ,
+          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0}
           };
           Object[] prmT00153;
           prmT00153 = new Object[] {
           new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
-          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
+          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0} ,
+          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0}
           };
           Object[] prmT00157;
           prmT00157 = new Object[] {
+          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0} ,
           new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
           new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
           };
           Object[] prmT00158;
           prmT00158 = new Object[] {
+          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0} ,
           new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
           new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
           };
           Object[] prmT00152;
           prmT00152 = new Object[] {
           new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
-          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
+          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0} ,
+          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0}
           };
           // Parameters bind in the order listed, which matches the INSERT column list.
           // ParWSCarAdPort is Int and not SmallInt because a port can reach 65535, above the
@@ -814,98 +825,145 @@ namespace GeneXus.Programs {
           Object[] prmT00159;
           prmT00159 = new Object[] {
           new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0} ,
-          new Object[] {"@ParWSCarAdRuta",SqlDbType.VarChar,500,0} ,
-          new Object[] {"@ParWSCarAdDias",SqlDbType.SmallInt,1,0} ,
-          new Object[] {"@ParWSCarAdArchivo",SqlDbType.VarChar,20,0} ,
-          new Object[] {"@ParWSCarAdHost",SqlDbType.VarChar,150,0} ,
-          new Object[] {"@ParWSCarAdBaseUrl",SqlDbType.VarChar,200,0} ,
-          new Object[] {"@ParWSCarAdSecure",SqlDbType.SmallInt,1,0} ,
-          new Object[] {"@ParWSCarAdPort",SqlDbType.Int,8,0} ,
-          new Object[] {"@ParWSCarAdVia",SqlDbType.VarChar,3,0} ,
-          new Object[] {"@ParWSCarExecute",SqlDbType.VarChar,200,0} ,
-          new Object[] {"@ParWSCarAdToken",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdUser",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdPassword",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParCorreoVendedor",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParCorreoCCS",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdTime",SqlDbType.SmallInt,2,0} ,
-          new Object[] {"@ParWSCarCantidad",SqlDbType.SmallInt,2,0} ,
+          new ParDef("@ParWSCarAdRuta",GXType.VarChar,500,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdDias",GXType.Int16,1,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdArchivo",GXType.VarChar,20,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdHost",GXType.VarChar,150,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdBaseUrl",GXType.VarChar,200,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdSecure",GXType.Int16,1,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdPort",GXType.Int32,8,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdVia",GXType.VarChar,3,0){Nullable=true} ,
+          new ParDef("@ParWSCarExecute",GXType.VarChar,200,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdToken",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdUser",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdPassword",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParCorreoVendedor",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParCorreoCCS",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdTime",GXType.Int16,2,0){Nullable=true} ,
+          new ParDef("@ParWSCarCantidad",GXType.Int16,2,0){Nullable=true} ,
           new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
           new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
           };
-          // The update sets every column except tbCountry and ParCodigo, which come last and fill
-          // only its WHERE clause. This statement therefore never moves a row to another country
-          // or code.
+          // The update sets every column except the key (tbCountry, ParCodigo, ParWSCarID), which
+          // comes last and fills only its WHERE clause. This statement therefore never moves a row
+          // to another key.
           Object[] prmT001510;
           prmT001510 = new Object[] {
-          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0} ,
-          new Object[] {"@ParWSCarAdRuta",SqlDbType.VarChar,500,0} ,
-          new Object[] {"@ParWSCarAdDias",SqlDbType.SmallInt,1,0} ,
-          new Object[] {"@ParWSCarAdArchivo",SqlDbType.VarChar,20,0} ,
-          new Object[] {"@ParWSCarAdHost",SqlDbType.VarChar,150,0} ,
-          new Object[] {"@ParWSCarAdBaseUrl",SqlDbType.VarChar,200,0} ,
-          new Object[] {"@ParWSCarAdSecure",SqlDbType.SmallInt,1,0} ,
-          new Object[] {"@ParWSCarAdPort",SqlDbType.Int,8,0} ,
-          new Object[] {"@ParWSCarAdVia",SqlDbType.VarChar,3,0} ,
-          new Object[] {"@ParWSCarExecute",SqlDbType.VarChar,200,0} ,
-          new Object[] {"@ParWSCarAdToken",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdUser",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdPassword",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParCorreoVendedor",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParCorreoCCS",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdTime",SqlDbType.SmallInt,2,0} ,
-          new Object[] {"@ParWSCarCantidad",SqlDbType.SmallInt,2,0} ,
-          new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
-          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
-          };
-          Object[] prmT001511;
-          prmT001511 = new Object[] {
-          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0} ,
-          new Object[] {"@ParWSCarAdRuta",SqlDbType.VarChar,500,0} ,
-          new Object[] {"@ParWSCarAdDias",SqlDbType.SmallInt,1,0} ,
-          new Object[] {"@ParWSCarAdArchivo",SqlDbType.VarChar,20,0} ,
-          new Object[] {"@ParWSCarAdHost",SqlDbType.VarChar,150,0} ,
-          new Object[] {"@ParWSCarAdBaseUrl",SqlDbType.VarChar,200,0} ,
-          new Object[] {"@ParWSCarAdSecure",SqlDbType.SmallInt,1,0} ,
-          new Object[] {"@ParWSCarAdPort",SqlDbType.Int,8,0} ,
-          new Object[] {"@ParWSCarAdVia",SqlDbType.VarChar,3,0} ,
-          new Object[] {"@ParWSCarExecute",SqlDbType.VarChar,200,0} ,
-          new Object[] {"@ParWSCarAdToken",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdUser",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdPassword",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParCorreoVendedor",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParCorreoCCS",SqlDbType.VarChar,50,0} ,
-          new Object[] {"@ParWSCarAdTime",SqlDbType.SmallInt,2,0} ,
-          new Object[] {"@ParWSCarCantidad",SqlDbType.SmallInt,2,0} ,
-          new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
-          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
-          };
-          Object[] prmT001512;
-          prmT001512 = new Object[] {
+          new ParDef("@ParWSCarAdRuta",GXType.VarChar,500,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdDias",GXType.Int16,1,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdArchivo",GXType.VarChar,20,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdHost",GXType.VarChar,150,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdBaseUrl",GXType.VarChar,200,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdSecure",GXType.Int16,1,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdPort",GXType.Int32,8,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdVia",GXType.VarChar,3,0){Nullable=true} ,
+          new ParDef("@ParWSCarExecute",GXType.VarChar,200,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdToken",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdUser",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdPassword",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParCorreoVendedor",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParCorreoCCS",GXType.VarChar,50,0){Nullable=true} ,
+          new ParDef("@ParWSCarAdTime",GXType.Int16,2,0){Nullable=true} ,
+          new ParDef("@ParWSCarCantidad",GXType.Int16,2,0){Nullable=true} ,
           new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
           new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0} ,
           new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0}
           };
+          Object[] prmT001511;
+          prmT001511 = new Object[] {
+          new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
+          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0} ,
+          new Object[] {"@ParWSCarID",SqlDbType.SmallInt,4,0}
+          };
+          Object[] prmT001512;
+          prmT001512 = new Object[] {
+          new Object[] {"@tbCountry",SqlDbType.Char,3,0} ,
+          new Object[] {"@ParCodigo",SqlDbType.SmallInt,4,0}
+          };
           // An entry's position in this array is the index used by getCursors and by the buffer
           // list in erpparametroscar.initialize, so add, reorder or remove entries in all three
-          // places together. Every statement addresses one row by tbCountry and ParCodigo. T00152
+          // places together. Every statement addresses rows by tbCountry, ParCodigo and ParWSCarID. T00152
           // reads WITH (UPDLOCK), so inside the open transaction no other session can take an
           // update or exclusive lock on that row until commit or rollback. T00153, T00155 and the
           // key-only reads use NOLOCK and can see uncommitted changes. T00154 only checks that the
-          // country exists in y_tabcon. T00157 and T00158 run the same query.
+          // parameter row exists in ERPParametros. T00157 and T00158 find the next and previous id.
           def= new CursorDef[] {
-              new CursorDef("T00152", "SELECT [ParWSCarID], [ParWSCarAdRuta], [ParWSCarAdDias], [ParWSCarAdArchivo], [ParWSCarAdHost], [ParWSCarAdBaseUrl], [ParWSCarAdSecure], [ParWSCarAdPort], [ParWSCarAdVia], [ParWSCarExecute], [ParWSCarAdToken], [ParWSCarAdUser], [ParWSCarAdPassword], [ParCorreoVendedor], [ParCorreoCCS], [ParWSCarAdTime], [ParWSCarCantidad], [tbCountry], [ParCodigo] FROM [erpparametros] WITH (UPDLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo",true, GxErrorMask.GX_NOMASK, false, this,prmT00152,1, GxCacheFrequency.OFF ,false,true )
-             ,new CursorDef("T00153", "SELECT [ParWSCarID], [ParWSCarAdRuta], [ParWSCarAdDias], [ParWSCarAdArchivo], [ParWSCarAdHost], [ParWSCarAdBaseUrl], [ParWSCarAdSecure], [ParWSCarAdPort], [ParWSCarAdVia], [ParWSCarExecute], [ParWSCarAdToken], [ParWSCarAdUser], [ParWSCarAdPassword], [ParCorreoVendedor], [ParCorreoCCS], [ParWSCarAdTime], [ParWSCarCantidad], [tbCountry], [ParCodigo] FROM [erpparametros] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo ",true, GxErrorMask.GX_NOMASK, false, this,prmT00153,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T00154", "SELECT [tbCountry] FROM [y_tabcon] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry ",true, GxErrorMask.GX_NOMASK, false, this,prmT00154,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T00155", "SELECT TM1.[ParWSCarID], TM1.[ParWSCarAdRuta], TM1.[ParWSCarAdDias], TM1.[ParWSCarAdArchivo], TM1.[ParWSCarAdHost], TM1.[ParWSCarAdBaseUrl], TM1.[ParWSCarAdSecure], TM1.[ParWSCarAdPort], TM1.[ParWSCarAdVia], TM1.[ParWSCarExecute], TM1.[ParWSCarAdToken], TM1.[ParWSCarAdUser], TM1.[ParWSCarAdPassword], TM1.[ParCorreoVendedor], TM1.[ParCorreoCCS], TM1.[ParWSCarAdTime], TM1.[ParWSCarCantidad], TM1.[tbCountry], TM1.[ParCodigo] FROM [erpparametros] TM1 WITH (NOLOCK) WHERE TM1.[tbCountry] = @tbCountry and TM1.[ParCodigo] = @ParCodigo ORDER BY TM1.[tbCountry], TM1.[ParCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00155,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T00156", "SELECT [tbCountry], [ParCodigo], [ParWSCarID] FROM [erpparametros] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo ",true, GxErrorMask.GX_NOMASK, false, this,prmT00156,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T00157", "SELECT [tbCountry], [ParCodigo], [ParWSCarID] FROM [erpparametros] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo  ORDER BY [tbCountry], [ParCodigo]",true, GxErrorMask.GX_NOMASK, false, this,prmT00157,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T00158", "SELECT [tbCountry], [ParCodigo], [ParWSCarID] FROM [erpparametros] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo  ORDER BY [tbCountry], [ParCodigo]",true, GxErrorMask.GX_NOMASK, false, this,prmT00158,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T00159", "INSERT INTO [erpparametros]([ParWSCarID], [ParWSCarAdRuta], [ParWSCarAdDias], [ParWSCarAdArchivo], [ParWSCarAdHost], [ParWSCarAdBaseUrl], [ParWSCarAdSecure], [ParWSCarAdPort], [ParWSCarAdVia], [ParWSCarExecute], [ParWSCarAdToken], [ParWSCarAdUser], [ParWSCarAdPassword], [ParCorreoVendedor], [ParCorreoCCS], [ParWSCarAdTime], [ParWSCarCantidad], [tbCountry], [ParCodigo]) VALUES(@ParWSCarID, @ParWSCarAdRuta, @ParWSCarAdDias, @ParWSCarAdArchivo, @ParWSCarAdHost, @ParWSCarAdBaseUrl, @ParWSCarAdSecure, @ParWSCarAdPort, @ParWSCarAdVia, @ParWSCarExecute, @ParWSCarAdToken, @ParWSCarAdUser, @ParWSCarAdPassword, @ParCorreoVendedor, @ParCorreoCCS, @ParWSCarAdTime, @ParWSCarCantidad, @tbCountry, @ParCodigo)", GxErrorMask.GX_NOMASK,prmT00159)
-             ,new CursorDef("T001510", "UPDATE [erpparametros] SET [ParWSCarID]=@ParWSCarID, [ParWSCarAdRuta]=@ParWSCarAdRuta, [ParWSCarAdDias]=@ParWSCarAdDias, [ParWSCarAdArchivo]=@ParWSCarAdArchivo, [ParWSCarAdHost]=@ParWSCarAdHost, [ParWSCarAdBaseUrl]=@ParWSCarAdBaseUrl, [ParWSCarAdSecure]=@ParWSCarAdSecure, [ParWSCarAdPort]=@ParWSCarAdPort, [ParWSCarAdVia]=@ParWSCarAdVia, [ParWSCarExecute]=@ParWSCarExecute, [ParWSCarAdToken]=@ParWSCarAdToken, [ParWSCarAdUser]=@ParWSCarAdUser, [ParWSCarAdPassword]=@ParWSCarAdPassword, [ParCorreoVendedor]=@ParCorreoVendedor, [ParCorreoCCS]=@ParCorreoCCS, [ParWSCarAdTime]=@ParWSCarAdTime, [ParWSCarCantidad]=@ParWSCarCantidad  WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo", GxErrorMask.GX_NOMASK,prmT001510)
-             ,new CursorDef("T001511", "DELETE FROM [erpparametros]  WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo", GxErrorMask.GX_NOMASK,prmT001511)
-             ,new CursorDef("T001512", "SELECT TM1.[tbCountry], TM1.[ParCodigo], TM1.[ParWSCarID] FROM [erpparametros] TM1 WITH (NOLOCK) WHERE TM1.[tbCountry] = @tbCountry and TM1.[ParCodigo] = @ParCodigo ORDER BY TM1.[tbCountry], TM1.[ParCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001512,100, GxCacheFrequency.OFF ,true,false )
+              new CursorDef("T00152", "SELECT [ParWSCarID], [ParWSCarAdRuta], [ParWSCarAdDias], [ParWSCarAdArchivo], [ParWSCarAdHost], [ParWSCarAdBaseUrl], [ParWSCarAdSecure], [ParWSCarAdPort], [ParWSCarAdVia], [ParWSCarExecute], [ParWSCarAdToken], [ParWSCarAdUser], [ParWSCarAdPassword], [ParCorreoVendedor], [ParCorreoCCS], [ParWSCarAdTime], [ParWSCarCantidad], [tbCountry], [ParCodigo] FROM [ERPParametrosCAR] WITH (UPDLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo AND [ParWSCarID] = @ParWSCarID",true, GxErrorMask.GX_NOMASK, false, this,prmT00152,1, GxCacheFrequency.OFF ,false,true )
+             ,new CursorDef("T00153", "SELECT [ParWSCarID], [ParWSCarAdRuta], [ParWSCarAdDias], [ParWSCarAdArchivo], [ParWSCarAdHost], [ParWSCarAdBaseUrl], [ParWSCarAdSecure], [ParWSCarAdPort], [ParWSCarAdVia], [ParWSCarExecute], [ParWSCarAdToken], [ParWSCarAdUser], [ParWSCarAdPassword], [ParCorreoVendedor], [ParCorreoCCS], [ParWSCarAdTime], [ParWSCarCantidad], [tbCountry], [ParCodigo] FROM [ERPParametrosCAR] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo AND [ParWSCarID] = @ParWSCarID ",true, GxErrorMask.GX_NOMASK, false, this,prmT00153,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T00154", "SELECT [tbCountry] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo ",true, GxErrorMask.GX_NOMASK, false, this,prmT00154,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T00155", "SELECT TM1.[ParWSCarID], TM1.[ParWSCarAdRuta], TM1.[ParWSCarAdDias], TM1.[ParWSCarAdArchivo], TM1.[ParWSCarAdHost], TM1.[ParWSCarAdBaseUrl], TM1.[ParWSCarAdSecure], TM1.[ParWSCarAdPort], TM1.[ParWSCarAdVia], TM1.[ParWSCarExecute], TM1.[ParWSCarAdToken], TM1.[ParWSCarAdUser], TM1.[ParWSCarAdPassword], TM1.[ParCorreoVendedor], TM1.[ParCorreoCCS], TM1.[ParWSCarAdTime], TM1.[ParWSCarCantidad], TM1.[tbCountry], TM1.[ParCodigo] FROM [ERPParametrosCAR] TM1 WITH (NOLOCK) WHERE TM1.[tbCountry] = @tbCountry and TM1.[ParCodigo] = @ParCodigo and TM1.[ParWSCarID] = @ParWSCarID ORDER BY TM1.[tbCountry], TM1.[ParCodigo], TM1.[ParWSCarID] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00155,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T00156", "SELECT [tbCountry], [ParCodigo], [ParWSCarID] FROM [ERPParametrosCAR] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo AND [ParWSCarID] = @ParWSCarID ",true, GxErrorMask.GX_NOMASK, false, this,prmT00156,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T00157", "SELECT [tbCountry], [ParCodigo], [ParWSCarID] FROM [ERPParametrosCAR] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo AND [ParWSCarID] > @ParWSCarID ORDER BY [tbCountry], [ParCodigo], [ParWSCarID]",true, GxErrorMask.GX_NOMASK, false, this,prmT00157,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T00158", "SELECT [tbCountry], [ParCodigo], [ParWSCarID] FROM [ERPParametrosCAR] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo AND [ParWSCarID] < @ParWSCarID ORDER BY [tbCountry] DESC, [ParCodigo] DESC, [ParWSCarID] DESC",true, GxErrorMask.GX_NOMASK, false, this,prmT00158,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T00159", "INSERT INTO [ERPParametrosCAR]([ParWSCarID], [ParWSCarAdRuta], [ParWSCarAdDias], [ParWSCarAdArchivo], [ParWSCarAdHost], [ParWSCarAdBaseUrl], [ParWSCarAdSecure], [ParWSCarAdPort], [ParWSCarAdVia], [ParWSCarExecute], [ParWSCarAdToken], [ParWSCarAdUser], [ParWSCarAdPassword], [ParCorreoVendedor], [ParCorreoCCS], [ParWSCarAdTime], [ParWSCarCantidad], [tbCountry], [ParCodigo]) VALUES(@ParWSCarID, @ParWSCarAdRuta, @ParWSCarAdDias, @ParWSCarAdArchivo, @ParWSCarAdHost, @ParWSCarAdBaseUrl, @ParWSCarAdSecure, @ParWSCarAdPort, @ParWSCarAdVia, @ParWSCarExecute, @ParWSCarAdToken, @ParWSCarAdUser, @ParWSCarAdPassword, @ParCorreoVendedor, @ParCorreoCCS, @ParWSCarAdTime, @ParWSCarCantidad, @tbCountry, @ParCodigo)", GxErrorMask.GX_NOMASK,prmT00159)
+             ,new CursorDef("T001510", "UPDATE [ERPParametrosCAR] SET [ParWSCarAdRuta]=@ParWSCarAdRuta, [ParWSCarAdDias]=@ParWSCarAdDias, [ParWSCarAdArchivo]=@ParWSCarAdArchivo, [ParWSCarAdHost]=@ParWSCarAdHost, [ParWSCarAdBaseUrl]=@ParWSCarAdBaseUrl, [ParWSCarAdSecure]=@ParWSCarAdSecure, [ParWSCarAdPort]=@ParWSCarAdPort, [ParWSCarAdVia]=@ParWSCarAdVia, [ParWSCarExecute]=@ParWSCarExecute, [ParWSCarAdToken]=@ParWSCarAdToken, [ParWSCarAdUser]=@ParWSCarAdUser, [ParWSCarAdPassword]=@ParWSCarAdPassword, [ParCorreoVendedor]=@ParCorreoVendedor, [ParCorreoCCS]=@ParCorreoCCS, [ParWSCarAdTime]=@ParWSCarAdTime, [ParWSCarCantidad]=@ParWSCarCantidad  WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo AND [ParWSCarID] = @ParWSCarID", GxErrorMask.GX_NOMASK,prmT001510)
+             ,new CursorDef("T001511", "DELETE FROM [ERPParametrosCAR]  WHERE [tbCountry] = @tbCountry AND [ParCodigo] = @ParCodigo AND [ParWSCarID] = @ParWSCarID", GxErrorMask.GX_NOMASK,prmT001511)
+             ,new CursorDef("T001512", "SELECT TM1.[tbCountry], TM1.[ParCodigo], TM1.[ParWSCarID] FROM [ERPParametrosCAR] TM1 WITH (NOLOCK) WHERE TM1.[tbCountry] = @tbCountry and TM1.[ParCodigo] = @ParCodigo ORDER BY TM1.[tbCountry], TM1.[ParCodigo], TM1.[ParWSCarID] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001512,100, GxCacheFrequency.OFF ,true,false )
           };
+       }
+    }
+
+
+    /// <summary>
+    /// Fills the page's buffers from a row, in the order its initialize lists them: the full
+    /// reads give ParWSCarID, each data column with its null flag, then tbCountry and ParCodigo.
+    /// </summary>
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+             case 1 :
+             case 3 :
+                ((short[]) buf[0])[0] = rslt.getShort(1);
+                ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                ((short[]) buf[3])[0] = rslt.getShort(3);
+                ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                ((string[]) buf[5])[0] = rslt.getVarchar(4);
+                ((bool[]) buf[6])[0] = rslt.wasNull(4);
+                ((string[]) buf[7])[0] = rslt.getVarchar(5);
+                ((bool[]) buf[8])[0] = rslt.wasNull(5);
+                ((string[]) buf[9])[0] = rslt.getVarchar(6);
+                ((bool[]) buf[10])[0] = rslt.wasNull(6);
+                ((short[]) buf[11])[0] = rslt.getShort(7);
+                ((bool[]) buf[12])[0] = rslt.wasNull(7);
+                ((int[]) buf[13])[0] = rslt.getInt(8);
+                ((bool[]) buf[14])[0] = rslt.wasNull(8);
+                ((string[]) buf[15])[0] = rslt.getVarchar(9);
+                ((bool[]) buf[16])[0] = rslt.wasNull(9);
+                ((string[]) buf[17])[0] = rslt.getVarchar(10);
+                ((bool[]) buf[18])[0] = rslt.wasNull(10);
+                ((string[]) buf[19])[0] = rslt.getVarchar(11);
+                ((bool[]) buf[20])[0] = rslt.wasNull(11);
+                ((string[]) buf[21])[0] = rslt.getVarchar(12);
+                ((bool[]) buf[22])[0] = rslt.wasNull(12);
+                ((string[]) buf[23])[0] = rslt.getVarchar(13);
+                ((bool[]) buf[24])[0] = rslt.wasNull(13);
+                ((string[]) buf[25])[0] = rslt.getVarchar(14);
+                ((bool[]) buf[26])[0] = rslt.wasNull(14);
+                ((string[]) buf[27])[0] = rslt.getVarchar(15);
+                ((bool[]) buf[28])[0] = rslt.wasNull(15);
+                ((short[]) buf[29])[0] = rslt.getShort(16);
+                ((bool[]) buf[30])[0] = rslt.wasNull(16);
+                ((short[]) buf[31])[0] = rslt.getShort(17);
+                ((bool[]) buf[32])[0] = rslt.wasNull(17);
+                ((string[]) buf[33])[0] = rslt.getString(18, 3);
+                ((short[]) buf[34])[0] = rslt.getShort(19);
+                return;
+             case 2 :
+                ((string[]) buf[0])[0] = rslt.getString(1, 3);
+                return;
+             case 4 :
+             case 5 :
+             case 6 :
+             case 10 :
+                ((string[]) buf[0])[0] = rslt.getString(1, 3);
+                ((short[]) buf[1])[0] = rslt.getShort(2);
+                ((short[]) buf[2])[0] = rslt.getShort(3);
+                return;
        }
     }
 

@@ -276,8 +276,8 @@ namespace GeneXus.Programs {
          chkParWSCarAdSecure.WebTags = "";
          chkParWSCarAdSecure.Caption = "";
          AssignProp("", false, chkParWSCarAdSecure_Internalname, "TitleCaption", chkParWSCarAdSecure.Caption, true);
-         chkParWSCarAdSecure.CheckedValue = "0";
-         // The checkbox reports "0" as its checked value, and this line normalises the stored flag
+         chkParWSCarAdSecure.CheckedValue = "1";
+         // A ticked box posts "1", which the post reads as secure; this line normalises the stored flag
          // to exactly 1 or 0: any value whose one-digit text is not "1" becomes 0, so a value
          // outside 0–1 is silently reset rather than kept.
          A751ParWSCarAdSecure = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A751ParWSCarAdSecure), 1, 0, ".", "")), "1")==0 ? 1 : 0);

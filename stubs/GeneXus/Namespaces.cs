@@ -37,3 +37,7 @@ namespace GeneXus.Data.Encryption { static class Namespace { } }
 namespace GeneXus.WebServices { static class Namespace { } }
 namespace GeneXus.Skins { static class Namespace { } }
 namespace GeneXus.Themes { static class Namespace { } }
+namespace GeneXus.Report { static class Namespace { } }
+namespace GeneXus.Images { static class Namespace { } }
+namespace GeneXus.Cryptography { static class Namespace { } }
+namespace GeneXus.Core.genexus.common { static class Namespace { } }
