@@ -37,7 +37,15 @@ namespace GeneXus.Data.Encryption { static class Namespace { } }
 namespace GeneXus.WebServices { static class Namespace { } }
 namespace GeneXus.Skins { static class Namespace { } }
 namespace GeneXus.Themes { static class Namespace { } }
-namespace GeneXus.Report { static class Namespace { } }
-namespace GeneXus.Images { static class Namespace { } }
+namespace GeneXus.XMLSerialize { static class Namespace { } }
+namespace GeneXus.WebComponents { static class Namespace { } }
+namespace GeneXus.Service { static class Namespace { } }
+namespace GeneXus.Reorganization { static class Namespace { } }
+namespace GeneXus.Http.Client.OAuth1 { static class Namespace { } }
+namespace GeneXus.HttpHandlerFactory { static class Namespace { } }
+namespace GeneXus.Graphics { static class Namespace { } }
 namespace GeneXus.Cryptography { static class Namespace { } }
+namespace GeneXus.Images { static class Namespace { } }
+namespace GeneXus.Controls { static class Namespace { } }
+namespace GeneXus.Report { static class Namespace { } }
 namespace GeneXus.Core.genexus.common { static class Namespace { } }
