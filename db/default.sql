@@ -575,5 +575,6 @@ CREATE TABLE [VendedoresVendedor] (
 CREATE TABLE [MarcasPais] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
+   [CorreosCodigo] INTEGER,
    PRIMARY KEY ([tbCountry], [MarcaCodigo])
 );

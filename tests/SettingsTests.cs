@@ -21,6 +21,39 @@ namespace Tests
       string Db(string sql) => System.Convert.ToString(site.Data.Scalar(sql));
 
       [Fact]
+      public void MailTemplateSavedWithItsRecipientsAuditedAndKeptWhileABrandNamesIt()
+      {
+         site.Data.Exec("delete from ERPCorreosPara; delete from ERPCorreos; delete from MarcasPais");
+         const string ins = "erpcorreos.aspx?CL,0,CHILE,INS", key = "erpcorreos.aspx?CL,1,CHILE,";
+         string[] header = { "CORREOSCODIGO=1", "CORREOSDESCRIPCION=Actas", "CORREOSSERVIDOR=smtp.example.cl", "CORREOSPORT=25", "CORREOSDENAME=Dealer", "CORREOSDEMAIL=no-reply@example.cl", "CORREOSPASSWORD=uno", "CORREOSBODY=Hola" };
+         // A blank server is refused on its field; nothing is written.
+         b.Get(ins);
+         Assert.Contains("Debe Ingresar Servidor", b.Post(ins, "EENTER.", header.Concat(new[] { "CORREOSSERVIDOR=" }).ToArray()));
+         Assert.Equal("0", Db("select count(*) from ERPCorreos"));
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", header.Concat(new[] { "CORREOSLINEAUSER_0001=ana@example.cl", "CORREOSLINEAPARA_0001=TO", "CORREOSLINEAUSER_0002=jefe@example.cl", "CORREOSLINEAPARA_0002=CC" }).ToArray()));
+         Assert.Equal("Actas|smtp.example.cl|25|Hola|1", Db("select CorreosDescripcion||'|'||CorreosServidor||'|'||CorreosPort||'|'||CorreosBody||'|'||CorreosEstado from ERPCorreos where tbCountry = 'CL' and CorreosCodigo = 1"));
+         Assert.Equal("ana@example.cl:TO,jefe@example.cl:CC", Db("select group_concat(CorreosLineaUser||':'||CorreosLineaPara) from (select * from ERPCorreosPara order by CorreosLineaUser)"));
+         // A changed password is audited without its values; a malformed sender is refused.
+         b.Get(key + "UPD");
+         b.Post(key + "UPD", "EENTER.", "CORREOSPASSWORD=dos", "CORREOSBODY=Hola");
+         Assert.Equal("dos", Db("select CorreosPassword from ERPCorreos"));
+         Assert.Equal("********|********", Db("select AudVal_ant||'|'||AudVal_nvo from Auditoria where AudTabla = 'ERPCorreos' and AudReg = 'CorreosPassword' and AudTipoAud = 'UPD'"));
+         b.Get(key + "UPD");
+         Assert.Contains("Error : Ingreso Correo De quien Envia", b.Post(key + "UPD", "EENTER.", "CORREOSDEMAIL=no reply", "CORREOSBODY=Hola"));
+         Assert.Equal("no-reply@example.cl", Db("select CorreosDeMail from ERPCorreos"));
+         // A brand that sends with the template keeps it; once free, it goes with its lines.
+         site.Data.Exec("insert into MarcasPais (tbCountry, MarcaCodigo, CorreosCodigo) values ('CL', 'V', 1)");
+         Assert.Contains("No se puede eliminar: hay Marcas Pais que lo usan", b.Get(key + "DLT"));
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("1", Db("select count(*) from ERPCorreos"));
+         site.Data.Exec("delete from MarcasPais");
+         b.Get(key + "DLT");
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("0|0", Db("select (select count(*) from ERPCorreos)||'|'||(select count(*) from ERPCorreosPara)"));
+      }
+
+      [Fact]
       public void ParametrosSavedWhereTheR14ImportReadsThemAndKeptWhileServiceRowsUseThem()
       {
          string dir = Path.Combine(site.Data.Dir, "r14");
@@ -76,7 +109,9 @@ namespace Tests
       {
          {
             TempData t = site.Data;
-            t.Exec("delete from ERPParametrosCAR; delete from Auditoria where AudTabla = 'ERPParametrosCAR'");
+            // pauditoria numbers its rows per process from the clock; the host's run ahead of it,
+            // so the rows the pages wrote are cleared first.
+            t.Exec("delete from ERPParametrosCAR; delete from Auditoria");
             string country = "CL", modo = "CCS";
             short par = 1, car = 2;
             // No row yet: one is made with the chosen flag on, and nothing audited.

@@ -8,12 +8,12 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using Artech.Security;
 using GeneXus.Services;
 namespace GeneXus.Programs {
    public partial class erpcorreos : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
          chkCorreosAutentificacion.WebTags = "";
          chkCorreosAutentificacion.Caption = "";
          AssignProp("", false, chkCorreosAutentificacion_Internalname, "TitleCaption", chkCorreosAutentificacion.Caption, true);
-         chkCorreosAutentificacion.CheckedValue = "0";
+         chkCorreosAutentificacion.CheckedValue = "1";
          // Anything other than 1 is normalized to 0, so the checkbox value stays a strict 0/1 flag
          // and is never treated as null.
          A74CorreosAutentificacion = ((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A74CorreosAutentificacion), 1, 0, ".", "")), "1")==0) ? (short)(1) : (short)(0));
@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
          chkCorreosSecurity.WebTags = "";
          chkCorreosSecurity.Caption = "";
          AssignProp("", false, chkCorreosSecurity_Internalname, "TitleCaption", chkCorreosSecurity.Caption, true);
-         chkCorreosSecurity.CheckedValue = "0";
+         chkCorreosSecurity.CheckedValue = "1";
          // Same 0/1 normalization as the authentication flag.
          A79CorreosSecurity = ((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A79CorreosSecurity), 1, 0, ".", "")), "1")==0) ? (short)(1) : (short)(0));
          n79CorreosSecurity = false;

@@ -49,3 +49,4 @@ namespace GeneXus.Images { static class Namespace { } }
 namespace GeneXus.Controls { static class Namespace { } }
 namespace GeneXus.Report { static class Namespace { } }
 namespace GeneXus.Core.genexus.common { static class Namespace { } }
+namespace GeneXus.Data.Types { static class Namespace { } }
