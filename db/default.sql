@@ -674,3 +674,123 @@ CREATE TABLE [ActaEntregaAccesorios] (
    [AccTicket] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );
+-- issue 9: the rows that name a country, which 005 checks before a country is deleted (AppVersion,
+-- Region and Empresa are named by no SQL of the parts: plain names for the columns they check).
+CREATE TABLE [CorreoValreRo] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CorreoVIN] TEXT COLLATE NOCASE NOT NULL,
+   [CorreoDe] TEXT COLLATE NOCASE,
+   [CorreoEnvio] DATETIME,
+   [CorreoRecibido] DATETIME,
+   [CorreoAsunto] TEXT COLLATE NOCASE,
+   [CorreoCuerpo] TEXT COLLATE NOCASE,
+   [CorreoAdjuntos] INTEGER,
+   [CorreoArchivo] TEXT COLLATE NOCASE,
+   [CorreoArchivo64] TEXT COLLATE NOCASE,
+   [CorreoCargaFecha] DATETIME,
+   [CorreoCargaHora] TEXT COLLATE NOCASE,
+   [CorreoFolioActa] INTEGER,
+   [CorreoEstado] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CorreoVIN])
+);
+CREATE VIEW [CorreosValrero] AS SELECT * FROM [CorreoValreRo];
+CREATE TABLE [ValreRo] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ValreRo_VIN] TEXT COLLATE NOCASE NOT NULL,
+   [ValreRo_Document] TEXT COLLATE NOCASE,
+   [ValreRo_Estado] TEXT COLLATE NOCASE,
+   [ValreRo_Fecha] DATE,
+   [ValreRo_FolioActa] INTEGER,
+   [ValreRo_Hora] TEXT COLLATE NOCASE,
+   [ValreRo_Protect] TEXT COLLATE NOCASE,
+   [ValreRo_Tipo] TEXT COLLATE NOCASE,
+   [ValreRo_dealer_code] TEXT COLLATE NOCASE,
+   [ValreRo_user_First_Name] TEXT COLLATE NOCASE,
+   [ValreRo_user_Last_Name] TEXT COLLATE NOCASE,
+   [ValreRo_user_email] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_card] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_comuna] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_validity_date] DATE,
+   [ValreRo_user_phone] TEXT COLLATE NOCASE,
+   [ValreRo_warranty_start_date] DATE,
+   PRIMARY KEY ([tbCountry], [ValreRo_VIN])
+);
+CREATE TABLE [Stats] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCode] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCount] INTEGER,
+   PRIMARY KEY ([tbCountry], [StatsCode])
+);
+CREATE TABLE [CargaCarAdvisorDetalle] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CarFolio] INTEGER NOT NULL,
+   [CarDet_vin] TEXT COLLATE NOCASE NOT NULL,
+   [CarDet_Estado] INTEGER,
+   [CarDet_annualService] INTEGER,
+   [CarDet_cupraspecialist] INTEGER,
+   [CarDet_eMobility] INTEGER,
+   [CarDet_iacs] INTEGER,
+   [CarDet_AGENT] TEXT COLLATE NOCASE,
+   [CarDet_Connected] TEXT COLLATE NOCASE,
+   [CarDet_Envio] TEXT COLLATE NOCASE,
+   [CarDet_Respuesta] TEXT COLLATE NOCASE,
+   [CarDet_academicTitle] TEXT COLLATE NOCASE,
+   [CarDet_brand] TEXT COLLATE NOCASE,
+   [CarDet_city] TEXT COLLATE NOCASE,
+   [CarDet_countryC] TEXT COLLATE NOCASE,
+   [CarDet_countryD] TEXT COLLATE NOCASE,
+   [CarDet_crossOrderType] TEXT COLLATE NOCASE,
+   [CarDet_customerEventId] TEXT COLLATE NOCASE,
+   [CarDet_customerId] TEXT COLLATE NOCASE,
+   [CarDet_dealerNr] TEXT COLLATE NOCASE,
+   [CarDet_dealerReportNr] TEXT COLLATE NOCASE,
+   [CarDet_deliveryDate] TEXT COLLATE NOCASE,
+   [CarDet_email] TEXT COLLATE NOCASE,
+   [CarDet_employeeFirstName] TEXT COLLATE NOCASE,
+   [CarDet_employeeLastName] TEXT COLLATE NOCASE,
+   [CarDet_firstName] TEXT COLLATE NOCASE,
+   [CarDet_gaId] TEXT COLLATE NOCASE,
+   [CarDet_invoiceDate] TEXT COLLATE NOCASE,
+   [CarDet_kdbId] TEXT COLLATE NOCASE,
+   [CarDet_lastName] TEXT COLLATE NOCASE,
+   [CarDet_modelcode] TEXT COLLATE NOCASE,
+   [CarDet_modelvariant] TEXT COLLATE NOCASE,
+   [CarDet_nameAffix] TEXT COLLATE NOCASE,
+   [CarDet_phone] TEXT COLLATE NOCASE,
+   [CarDet_phoneCompany] TEXT COLLATE NOCASE,
+   [CarDet_phoneMobile] TEXT COLLATE NOCASE,
+   [CarDet_registrationDate] TEXT COLLATE NOCASE,
+   [CarDet_salutation] TEXT COLLATE NOCASE,
+   [CarDet_street] TEXT COLLATE NOCASE,
+   [CarDet_type] TEXT COLLATE NOCASE,
+   [CarDet_vkId] TEXT COLLATE NOCASE,
+   [CarDet_zip] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CarFolio], [CarDet_vin])
+);
+CREATE TABLE [MarcasCarAdvisor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcasCarAdvisor_id] TEXT COLLATE NOCASE NOT NULL,
+   [MarcasCarAdvisor_reporte] TEXT COLLATE NOCASE,
+   [MarcasCarAdvisor_Dias] INTEGER,
+   [MarcasCarAdvisor_DiasAviso] INTEGER,
+   [MarcasCarAdvisor_Homologa] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcasCarAdvisor_id])
+);
+CREATE TABLE [AppVersion] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [AppVerCodigo] INTEGER NOT NULL,
+   [AppVerSO] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [AppVerCodigo], [AppVerSO])
+);
+CREATE TABLE [Region] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [RegionId] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [RegionId])
+);
+CREATE TABLE [Empresa] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [EmpCod] INTEGER NOT NULL,
+   [EmpURLMantencion] TEXT COLLATE NOCASE,
+   [EmpNameMantencion] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [EmpCod])
+);

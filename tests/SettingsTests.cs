@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using GeneXus.Programs;
+using Mono.Data.Sqlite;
 using Xunit;
 // Issue 9, the settings other jobs read: the parameter row (006 erpparametros) over HTTP through the
 // host, and pparcorreo's switch of a service row's mail flags.
@@ -19,6 +20,29 @@ namespace Tests
       }
 
       string Db(string sql) => System.Convert.ToString(site.Data.Scalar(sql));
+
+      [Fact]
+      public void CountryMadeAndDeletedWhileOneInUseStays()
+      {
+         site.Data.Exec("delete from ERPCountry where tbCountry = 'PE'");
+         b.Get("erpcountry.aspx?PE,INS");
+         Assert.Contains("Los datos han sido agregados", b.Post("erpcountry.aspx?PE,INS", "EENTER.", "TBCOUNTRYNAME=Peru", "TBCOUNTRYIDIOMA=es"));
+         Assert.Equal("Peru|es|0", Db("select tbCountryName||'|'||tbCountryIdioma||'|'||tbCountryEstado from ERPCountry where tbCountry = 'PE'"));
+         // CL has users: its delete is refused. Asking made the Finanzas store from its file; a DTE
+         // of CL there is a second refusal.
+         Assert.Contains("No se puede eliminar: hay Usuarios que lo usan", b.Get("erpcountry.aspx?CL,DLT"));
+         using (SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(site.Data.Dir, "data", "finanzas.db")))
+         {
+            c.Open();
+            new SqliteCommand("insert or ignore into DTE (tbCountry, TipoDTE, Folio) values ('CL', 33, 1)", c).ExecuteNonQuery();
+         }
+         Assert.Contains("No se puede eliminar: hay DTE que lo usan", b.Get("erpcountry.aspx?CL,DLT"));
+         b.Post("erpcountry.aspx?CL,DLT", "EENTER.");
+         Assert.Equal("1", Db("select count(*) from ERPCountry where tbCountry = 'CL'"));
+         Assert.Contains("Confirme la eliminaci&#243;n de los datos", b.Get("erpcountry.aspx?PE,DLT"));
+         b.Post("erpcountry.aspx?PE,DLT", "EENTER.");
+         Assert.Equal("0", Db("select count(*) from ERPCountry where tbCountry = 'PE'"));
+      }
 
       [Fact]
       public void MailTemplateSavedWithItsRecipientsAuditedAndKeptWhileABrandNamesIt()
