@@ -63,6 +63,12 @@ namespace Tests
          b.Post(key + "UPD", "EENTER.", "CORREOSPASSWORD=dos", "CORREOSBODY=Hola");
          Assert.Equal("dos", Db("select CorreosPassword from ERPCorreos"));
          Assert.Equal("********|********", Db("select AudVal_ant||'|'||AudVal_nvo from Auditoria where AudTabla = 'ERPCorreos' and AudReg = 'CorreosPassword' and AudTipoAud = 'UPD'"));
+         // A malformed recipient is refused on its line: nothing is saved and the line is shown as typed.
+         b.Get(key + "UPD");
+         string page = b.Post(key + "UPD", "EENTER.", "CORREOSLINEAUSER_0003=sin arroba", "CORREOSLINEAPARA_0003=BCC", "CORREOSBODY=Hola");
+         Assert.Contains("Error : Ingreso Correo Destinatarios", page);
+         Assert.Contains("value=\"sin arroba\"", page);
+         Assert.Equal("2", Db("select count(*) from ERPCorreosPara"));
          b.Get(key + "UPD");
          Assert.Contains("Error : Ingreso Correo De quien Envia", b.Post(key + "UPD", "EENTER.", "CORREOSDEMAIL=no reply", "CORREOSBODY=Hola"));
          Assert.Equal("no-reply@example.cl", Db("select CorreosDeMail from ERPCorreos"));
