@@ -272,10 +272,15 @@ namespace GeneXus.Programs {
          GxWebStd.gx_table_start( context, tblTablemain_Internalname, tblTablemain_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
          context.WriteHtmlText( "<tr><td>") ;
          context.WriteHtmlText( "<fieldset id=\""+grpGroupdata_Internalname+"\" class=\"Group\"><legend class=\"GroupTitle\">"+GXUtil.ValueEncode( grpGroupdata_Caption)+"</legend>") ;
-         GxWebStd.gx_button_ctrl( context, edtavTitletab1_Internalname, "", AV16TitleTab1, "", 5, edtavTitletab1_Tooltiptext, "", StyleString, "Tab", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ETBLBASICO\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_ERPCorreos.htm");
-         GxWebStd.gx_button_ctrl( context, edtavTitletab2_Internalname, "", AV17TitleTab2, "", 5, edtavTitletab2_Tooltiptext, "", StyleString, "Tab", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ETBLCUERPO\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_ERPCorreos.htm");
-         GxWebStd.gx_button_ctrl( context, edtavTitletab3_Internalname, "", AV18TitleTab3, "", 5, edtavTitletab3_Tooltiptext, "", StyleString, "Tab", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ETBLPIE\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_ERPCorreos.htm");
-         GxWebStd.gx_button_ctrl( context, edtavTitletab4_Internalname, "", AV19TitleTab4, "", 5, edtavTitletab4_Tooltiptext, "", StyleString, "Tab", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ETBLDESTINATARIOS\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_ERPCorreos.htm");
+         GxWebStd.gx_button_ctrl( context, "TAB1", "", AV16TitleTab1, "", 5, edtavTitletab1_Tooltiptext, "", StyleString, "Tab", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ETBLBASICO\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_ERPCorreos.htm");
+         GxWebStd.gx_button_ctrl( context, "TAB2", "", AV17TitleTab2, "", 5, edtavTitletab2_Tooltiptext, "", StyleString, "Tab", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ETBLCUERPO\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_ERPCorreos.htm");
+         GxWebStd.gx_button_ctrl( context, "TAB3", "", AV18TitleTab3, "", 5, edtavTitletab3_Tooltiptext, "", StyleString, "Tab", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ETBLPIE\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_ERPCorreos.htm");
+         GxWebStd.gx_button_ctrl( context, "TAB4", "", AV19TitleTab4, "", 5, edtavTitletab4_Tooltiptext, "", StyleString, "Tab", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ETBLDESTINATARIOS\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_ERPCorreos.htm");
+         /* The tab titles are fields the post reads back. */
+         GxWebStd.gx_hidden_field( context, edtavTitletab1_Internalname, AV16TitleTab1);
+         GxWebStd.gx_hidden_field( context, edtavTitletab2_Internalname, AV17TitleTab2);
+         GxWebStd.gx_hidden_field( context, edtavTitletab3_Internalname, AV18TitleTab3);
+         GxWebStd.gx_hidden_field( context, edtavTitletab4_Internalname, AV19TitleTab4);
          DrawTab( tblTblbasico_Internalname, tblTblbasico_Visible) ;
          DrawEdit( "País", edttbCountry_Internalname, StringUtil.RTrim( A5tbCountry), 3, edttbCountry_Enabled) ;
          DrawEdit( "Código", edtCorreosCodigo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A28CorreosCodigo), 4, 0, ",", "")), 4, edtCorreosCodigo_Enabled) ;
