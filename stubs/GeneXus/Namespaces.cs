@@ -97,3 +97,6 @@ namespace Microsoft.Drawing { static class Namespace { } }
 namespace System.Web.HtmlControls { static class Namespace { } }
 namespace GeneXus.Deploy { static class Namespace { } }
 namespace GeneXus.Orm { static class Namespace { } }
+namespace GeneXus.Report { static class Namespace { } }
+namespace GeneXus.Core.genexus.common { static class Namespace { } }
+namespace GeneXus.Data.Types { static class Namespace { } }
