@@ -1,10 +1,13 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data provider of a country's parameters (tbCountry, parameter code). It gives the members its
-   /// callers read; the compiled callers read none yet, so it gives an empty SDTParametros.
+   /// callers read (017 reads Parstat) from the country's ERPParametros row of that code.
    /// </summary>
    public class dpparametros : GXProcedure
    {
@@ -25,14 +28,64 @@ namespace GeneXus.Programs {
          aP2_Gxm2rootcol=this.Gxm2rootcol;
       }
 
+      protected override void ExecutePrivate( )
+      {
+         /* Using cursor P00DP2 */
+         pr_default.execute(0, new Object[] {AV5tbCountry, AV6ParCodigo});
+         if ( pr_default.getStatus(0) != 101 )
+         {
+            Gxm2rootcol.gxTpr_Parstat = P00DP2_A1ParSTAT[0];
+         }
+         pr_default.close(0);
+         CloseCursors();
+      }
+
       public override void initialize( )
       {
          Gxm2rootcol = new SdtSDTParametros(context);
+         P00DP2_A1ParSTAT = new string[] {""} ;
+         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT } });
       }
 
       private string AV5tbCountry ;
       private short AV6ParCodigo ;
       private SdtSDTParametros Gxm2rootcol ;
+      private IDataStoreProvider pr_default ;
+      private string[] P00DP2_A1ParSTAT ;
+   }
+
+   public class dpparametros__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+            new ForEachCursor(def[0])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP00DP2;
+            prmP00DP2 = new Object[] {
+            new ParDef("@AV5tbCountry",GXType.NChar,3,0) ,
+            new ParDef("@AV6ParCodigo",GXType.Int16,4,0)
+            } ;
+            def= new CursorDef[] {
+               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
+            };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         ((string[]) buf[0])[0] = rslt.getVarchar(1);
+      }
    }
 
 }
