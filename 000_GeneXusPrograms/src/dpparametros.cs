@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data provider of a country's parameters (tbCountry, parameter code). It gives the members its
-   /// callers read (017 reads Parstat) from the country's ERPParametros row of that code.
+   /// callers read (017 reads Parstat; 019 and 021 the folders of PDFs and images) from the country's ERPParametros row of that code.
    /// </summary>
    public class dpparametros : GXProcedure
    {
@@ -35,6 +35,8 @@ namespace GeneXus.Programs {
          if ( pr_default.getStatus(0) != 101 )
          {
             Gxm2rootcol.gxTpr_Parstat = P00DP2_A1ParSTAT[0];
+            Gxm2rootcol.gxTpr_Parrutapdfgraba = P00DP2_A2ParRutaPDFGraba[0];
+            Gxm2rootcol.gxTpr_Parrutaimagenes = P00DP2_A3ParRutaImagenes[0];
          }
          pr_default.close(0);
          CloseCursors();
@@ -44,7 +46,9 @@ namespace GeneXus.Programs {
       {
          Gxm2rootcol = new SdtSDTParametros(context);
          P00DP2_A1ParSTAT = new string[] {""} ;
-         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT } });
+         P00DP2_A2ParRutaPDFGraba = new string[] {""} ;
+         P00DP2_A3ParRutaImagenes = new string[] {""} ;
+         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT, P00DP2_A2ParRutaPDFGraba, P00DP2_A3ParRutaImagenes } });
       }
 
       private string AV5tbCountry ;
@@ -52,6 +56,8 @@ namespace GeneXus.Programs {
       private SdtSDTParametros Gxm2rootcol ;
       private IDataStoreProvider pr_default ;
       private string[] P00DP2_A1ParSTAT ;
+      private string[] P00DP2_A2ParRutaPDFGraba ;
+      private string[] P00DP2_A3ParRutaImagenes ;
    }
 
    public class dpparametros__default : DataStoreHelperBase, IDataStoreHelper
@@ -75,7 +81,7 @@ namespace GeneXus.Programs {
             new ParDef("@AV6ParCodigo",GXType.Int16,4,0)
             } ;
             def= new CursorDef[] {
-               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
+               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT], [ParRutaPDFGraba], [ParRutaImagenes] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -85,6 +91,8 @@ namespace GeneXus.Programs {
                               Object[] buf )
       {
          ((string[]) buf[0])[0] = rslt.getVarchar(1);
+         ((string[]) buf[1])[0] = rslt.getVarchar(2);
+         ((string[]) buf[2])[0] = rslt.getVarchar(3);
       }
    }
 

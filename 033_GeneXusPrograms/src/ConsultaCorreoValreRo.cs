@@ -474,7 +474,7 @@ namespace GeneXus.Programs {
          {
             if ( StringUtil.StrCmp(A979CorreoEstado, "AC") == 0 )
             {
-               new penviaactavalrero(context ).execute(  A978CorreoFolioActa,  A967CorreoVIN,  A968CorreoDe,  AV25UsrCod,  "C", out  Gx_msg) ;
+               new apenviaactavalrero(context ).execute(  A978CorreoFolioActa,  A967CorreoVIN,  A968CorreoDe,  AV25UsrCod,  "C", out  Gx_msg) ;
                context.DoAjaxRefresh();
             }
             else

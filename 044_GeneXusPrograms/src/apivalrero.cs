@@ -438,7 +438,7 @@ namespace GeneXus.Programs
 						pr_default.close(7);
 						if ( 0 != AV24ValreRo_FolioActa )
 						{
-							new penviaactavalrero(context ).execute(  AV24ValreRo_FolioActa,  AV15ValreRo_VIN,  AV22ValreRo_user_email,  AV23UsrCod,  "A", out  Gx_msg) ;
+							new apenviaactavalrero(context ).execute(  AV24ValreRo_FolioActa,  AV15ValreRo_VIN,  AV22ValreRo_user_email,  AV23UsrCod,  "A", out  Gx_msg) ;
 						}
 					}
 					AV31GXV3 = (int)(AV31GXV3+1);

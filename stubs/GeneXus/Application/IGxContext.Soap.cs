@@ -28,6 +28,24 @@ namespace GeneXus.Application
          return soapErrMsg;
       }
 
+      // The error text a SOAP web procedure gathers while it reads a request.
+      public string sSOAPErrMsg { get; set; } = "";
+
+      // Where the request came in: host, port and the application's path (ending in "/").
+      public string GetServerName()
+      {
+         return HttpContext?.Request.Url.Host ?? "localhost";
+      }
+      public int GetServerPort()
+      {
+         return HttpContext?.Request.Url.Port ?? 0;
+      }
+      public string GetScriptPath()
+      {
+         string p = HttpContext?.Request.ApplicationPath ?? "/";
+         return p.EndsWith("/") ? p : p + "/";
+      }
+
       public void SetSoapErr(int code, string message)
       {
          soapErr = code;

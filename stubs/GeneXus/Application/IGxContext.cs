@@ -162,6 +162,9 @@ namespace GeneXus.Application
             response.RedirectLocation = wjLoc;
             return;
          }
+         // A SOAP web procedure has written its XML to the response itself.
+         if (webOutput.Length == 0 && response.ContentType.StartsWith("text/xml"))
+            return;
          response.ContentType = "text/html; charset=utf-8";
          response.Write(webOutput.ToString());
       }

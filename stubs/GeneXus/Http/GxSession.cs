@@ -14,6 +14,10 @@ namespace GeneXus.Http
       {
          values[key] = value;
       }
+      public void Remove(string key)
+      {
+         values.Remove(key);
+      }
       public void Destroy()
       {
          values.Clear();

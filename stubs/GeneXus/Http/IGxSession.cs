@@ -5,6 +5,7 @@ namespace GeneXus.Http
    {
       string Get(string key);
       void Set(string key, string value);
+      void Remove(string key);
       void Destroy();
    }
 }

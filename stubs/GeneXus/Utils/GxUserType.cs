@@ -51,6 +51,11 @@ namespace GeneXus.Utils
          return true;
       }
 
+      public bool FromJSonString(string json, object messages)
+      {
+         return FromJSonString(json);
+      }
+
       public string ToXml(bool includeHeader, bool includeState, string name, string nameSpace)
       {
          StringBuilder sb = new StringBuilder();

@@ -19,6 +19,24 @@ namespace GeneXus.Utils
       {
          return (s ?? "").Trim(' ');
       }
+      // Element names and the like: equal when the texts are.
+      public static bool StrCmp2(string a, string b)
+      {
+         return string.Equals(a ?? "", b ?? "", StringComparison.Ordinal);
+      }
+      public static string Lower(string s)
+      {
+         return (s ?? "").ToLowerInvariant();
+      }
+      // The format with %1 ... %9 replaced by the values given.
+      public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
+      {
+         string[] v = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };
+         string s = format ?? "";
+         for (int i = 9; i >= 1; i--)
+            s = s.Replace("%" + i, v[i - 1] ?? "");
+         return s;
+      }
       public static string Upper(string s)
       {
          return (s ?? "").ToUpperInvariant();

@@ -17,6 +17,10 @@ namespace GeneXus.Http
       {
          session[key] = value;
       }
+      public void Remove(string key)
+      {
+         session.Remove(key);
+      }
       public void Destroy()
       {
          session.Clear();
