@@ -4,9 +4,10 @@ using System.IO;
 using System.Net;
 using System.Text;
 // Stand-in for the runtime library: an HTTP client. A request gathers headers, text and files, then
-// Execute sends it (the text as the body; with files, a multipart form of the files); the answer's
-// body is ToString(). ErrCode is 0 when an answer came back, whatever its status, and otherwise
-// holds 1 with the failure in ErrDescription.
+// Execute sends it (the text as the body; with files, a multipart form of the files) to an absolute
+// URL, or to http(s)://Host[:Port]/BaseURL/url built from the client's properties (Host may carry its
+// port); the answer's body is ToString() or ToFile(). ErrCode is 0 when an answer came back, whatever
+// its status, and otherwise holds 1 with the failure in ErrDescription.
 namespace GeneXus.Http.Client
 {
    public class GxHttpClient
@@ -14,12 +15,16 @@ namespace GeneXus.Http.Client
       readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();
       readonly List<KeyValuePair<string, string>> files = new List<KeyValuePair<string, string>>();
       readonly StringBuilder body = new StringBuilder();
-      string answer = "";
+      byte[] answer = new byte[0];
 
       public GxHttpClient(GeneXus.Application.IGxContext context)
       {
       }
 
+      public string Host { get; set; } = "";
+      public string BaseURL { get; set; } = "";
+      public int Port { get; set; }
+      public int Secure { get; set; }
       public int Timeout { get; set; } = 30;
       public short ErrCode { get; private set; }
       public string ErrDescription { get; private set; } = "";
@@ -48,14 +53,30 @@ namespace GeneXus.Http.Client
             AddHeader("Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)));
       }
 
+      string Address(string url)
+      {
+         if (Uri.TryCreate(url, UriKind.Absolute, out Uri abs) && (abs.Scheme == "http" || abs.Scheme == "https"))
+            return abs.AbsoluteUri;
+         string host = Host.Trim();
+         int i = host.IndexOf("://", StringComparison.Ordinal);
+         if (i >= 0)
+            host = host.Substring(i + 3);
+         UriBuilder b = new UriBuilder((Secure == 1 ? "https" : "http") + "://" + host.TrimEnd('/'));
+         if (Port > 0)
+            b.Port = Port;
+         string path = (BaseURL ?? "").Trim('/');
+         b.Path = (path.Length > 0 ? "/" + path : "") + "/" + (url ?? "").TrimStart('/');
+         return b.Uri.AbsoluteUri;
+      }
+
       public void Execute(string method, string url)
       {
          ErrCode = 0;
          ErrDescription = "";
-         answer = "";
+         answer = new byte[0];
          try
          {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Address(url));
             request.Method = method;
             request.Timeout = Timeout * 1000;
             byte[] data = Encoding.UTF8.GetBytes(body.ToString());
@@ -87,10 +108,11 @@ namespace GeneXus.Http.Client
                response = (HttpWebResponse)e.Response;
             }
             using (response)
-            using (StreamReader r = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+            using (MemoryStream m = new MemoryStream())
             {
                StatusCode = (short)response.StatusCode;
-               answer = r.ReadToEnd();
+               response.GetResponseStream().CopyTo(m);
+               answer = m.ToArray();
             }
          }
          catch (Exception e) when (e is WebException || e is UriFormatException || e is IOException || e is NotSupportedException)
@@ -120,7 +142,11 @@ namespace GeneXus.Http.Client
 
       public override string ToString()
       {
-         return answer;
+         return Encoding.UTF8.GetString(answer);
+      }
+      public void ToFile(string path)
+      {
+         File.WriteAllBytes(GeneXus.Utils.GxFile.Resolve(path.Replace('\\', '/')), answer);
       }
    }
 }
