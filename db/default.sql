@@ -335,6 +335,7 @@ CREATE TABLE [AGENTE] (
    [AgenteCorreo] TEXT COLLATE NOCASE,
    [AgenteEstado] INTEGER,
    [AgenteVentaAcc] TEXT COLLATE NOCASE,
+   [AgenteIDNombre] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (

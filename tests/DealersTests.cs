@@ -54,7 +54,7 @@ namespace Tests
       {
          site.Data.Exec("insert or replace into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE) values ('CL', 102, 'Dealer K');"
             + "insert or replace into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest, AgenteLocalEstado) values ('CL', 102, 'L01', 'Calle 1', 0);"
-            + "insert or replace into Marcas values ('V', 'Volkswagen', 0); insert or replace into Marcas values ('A', 'Audi', 0); insert or replace into MarcasPais (tbCountry, MarcaCodigo) values ('CL', 'V')");
+            + "insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('V', 'Volkswagen', 0); insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('A', 'Audi', 0); insert or replace into MarcasPais (tbCountry, MarcaCodigo) values ('CL', 'V')");
          const string upd = "agentekvps.aspx?CL,102,L01,CHILE,UPD";
          b.Get(upd);
          b.Post(upd, "EENTER.", "MARCACODIGO_0001=V", "KVPSSALES_0001=S123", "KVPSSERVICE_0001=SV9", "MARCACARADVISOR_0001=1");
@@ -105,7 +105,7 @@ namespace Tests
          Ctx();
          t.Exec("insert into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE, RUTAGENTE, AgenteNombreCorto, AgenteEstado, AgenteVentaAcc) values ('CL', 101, 'Autos Norte', 761, 'NORTE', 0, 'N'), ('CL', 102, 'Motores Sur', 762, 'SUR', 1, 'N'), ('CO', 101, 'Autos Bogota', 900, 'BOG', 0, 'N');"
             + "insert into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest, AgenteLocalEstado) values ('CL', 101, 'L01', 'Calle 1', 0), ('CL', 101, 'L02', 'Calle 2', 0), ('CL', 102, 'L01', 'Sur 1', 0);"
-            + "insert into Marcas values ('V', 'Volkswagen', 0), ('X', 'Vieja', 1); insert into KVPS values ('CL', 101, 'L02', 'V', 0, 'S77', 'SV77');"
+            + "insert into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('V', 'Volkswagen', 0), ('X', 'Vieja', 1); insert into KVPS values ('CL', 101, 'L02', 'V', 0, 'S77', 'SV77');"
             + "insert into VendedoresVendedor values ('CL', 101, 'L01', 1, 'ANA PEREZ', 0), ('CL', 101, 'L02', 2, 'LUIS ANAYA', 1), ('CL', 102, 'L01', 3, 'PEDRO', 0)");
       }
 

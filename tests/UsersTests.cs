@@ -23,7 +23,7 @@ namespace Tests
       [Fact]
       public void ErpUsuarioWithItsBrandsSavedRenamedAuditedAndDeleted()
       {
-         site.Data.Exec("insert or replace into Marcas values ('V', 'Volkswagen', 0); insert or replace into Marcas values ('A', 'Audi', 0); insert or replace into Marcas values ('X', 'Vieja', 1)");
+         site.Data.Exec("insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('V', 'Volkswagen', 0); insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('A', 'Audi', 0); insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('X', 'Vieja', 1)");
          const string ins = "erpusuario.aspx?CL,,CHILE,INS", key = "erpusuario.aspx?CL,JUAN,CHILE,";
          // The brand combo offers the brands in use only.
          Assert.DoesNotContain("Vieja", b.Get(ins));
