@@ -1,4 +1,5 @@
 using System.IO;
+using System.Net;
 using System.Linq;
 using GeneXus.Programs;
 using Xunit;
@@ -61,6 +62,20 @@ namespace Tests
          Assert.Contains("Archivo cargado, folio " + folio, page);
          Assert.Equal(1L, site.Data.Scalar($"select count(*) from CargaCarAdvisorDetalle where CarFolio = {folio}"));
          Assert.Matches(">" + folio + "<.*>CHILE<.*>carga<.*>1<.*>1<.*>0<.*>0<", page.Replace("\n", ""));
+      }
+
+      [Fact]
+      public void TheRowPageSavesAChangedDealerAndAuditsItAndRefusesAnUnknownBatch()
+      {
+         site.Data.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, CarEstado) values ('CL', 501, 1)");
+         site.Data.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_dealerNr, CarDet_AGENT, CarDet_brand, CarDet_Estado, CarDet_annualService) values ('CL', 501, 'VIN501', '1001', '1001', 'CUPRA', 1, 1)");
+         string page = "viewcaradvisor.aspx?CL,501,VIN501,CHILE,UPD";
+         Assert.Contains("value=\"CUPRA\"", b.Get(page));
+         b.Post(page, "EENTER.", "CARDET_DEALERNR=2002");
+         Assert.Equal(HttpStatusCode.OK, b.Status);
+         Assert.Equal("2002|1001|1|1", site.Data.Scalar("select CarDet_dealerNr || '|' || CarDet_AGENT || '|' || CarDet_Estado || '|' || CarDet_annualService from CargaCarAdvisorDetalle where CarDet_vin = 'VIN501'"));
+         Assert.Equal("CarDet_dealerNr|1001|2002|CHILE|501-VIN501", site.Data.Scalar("select AudReg || '|' || AudVal_ant || '|' || AudVal_nvo || '|' || AudUsrCod || '|' || AudClave from Auditoria where AudTabla = 'CargaCarAdvisorDetalle'"));
+         Assert.Contains("No existe &#39;Carga Car Advisor&#39;.", b.Get("viewcaradvisor.aspx?CL,999,VIN501,CHILE,UPD"));
       }
    }
 }

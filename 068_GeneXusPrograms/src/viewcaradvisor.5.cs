@@ -1,6 +1,7 @@
 using GeneXus;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 namespace GeneXus.Programs {
    public partial class viewcaradvisor : GXDataArea, System.Web.SessionState.IRequiresSessionState

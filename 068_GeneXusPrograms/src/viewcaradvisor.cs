@@ -16,7 +16,7 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
-   public class viewcaradvisor : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class viewcaradvisor : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void standaloneStartupServer( )
       {

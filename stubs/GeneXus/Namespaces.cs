@@ -100,3 +100,4 @@ namespace GeneXus.Orm { static class Namespace { } }
 namespace GeneXus.Report { static class Namespace { } }
 namespace GeneXus.Core.genexus.common { static class Namespace { } }
 namespace GeneXus.Data.Types { static class Namespace { } }
+namespace GeneXus.SD { static class Namespace { } }

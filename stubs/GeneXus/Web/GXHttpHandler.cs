@@ -221,6 +221,9 @@ namespace GeneXus.Http
       protected void AssignAttri(string cmpContext, bool isMasterPage, string name, string value)
       {
       }
+      protected void AssignAttri(string cmpContext, bool isMasterPage, string name, bool value)
+      {
+      }
       protected void AssignProp(string cmpContext, bool isMasterPage, string control, string property, string value, bool sendAjax)
       {
       }
