@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Linq;
+using OfficeOpenXml;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
@@ -55,6 +58,72 @@ namespace Tests
             op = "E";
             new pcuponflag(ctx).execute("CL", "C1", "ALF", "V", 0, ref op);
             Assert.Equal(0L, t.Scalar("select count(*) from CuponesAccesorios"));
+         }
+      }
+
+      // The coupon deliveries of CL from 2026-03-01 into Cupon_<date>_<time>.xlsx of the folder the
+      // parameters name; the workbook's sheets as text, one line a row.
+      static string[] Excel(TempData t, string user, string perfil, out string url, string fgnr = "", int hdl = 0, DateTime hasta = default(DateTime))
+      {
+         string dir = Path.Combine(t.Dir, "xlsx") + "/";
+         Directory.CreateDirectory(dir);
+         foreach (string old in Directory.GetFiles(dir))
+            File.Delete(old);
+         t.Exec("insert or replace into ERPParametros (tbCountry, ParCodigo, ParRutaPDFGraba, ParRutaPDFURL) values ('CL', 1, '" + dir + "', 'http://files.test/xlsx/')");
+         GxContext ctx = new GxContext();
+         string country = "CL", cupon = "";
+         DateTime desde = new DateTime(2026, 3, 1);
+         new pcuponexcel(ctx).execute(ref country, ref fgnr, ref cupon, ref desde, ref hasta, ref hdl, ref user, ref perfil);
+         url = ctx.GetSession().Get("URLXLSX");
+         string file = Directory.GetFiles(dir, "Cupon_*.xlsx").Single();
+         Assert.Equal(url, "http://files.test/xlsx/" + Path.GetFileName(file));
+         using (ExcelPackage p = new ExcelPackage(new FileInfo(file)))
+            return p.Workbook.Worksheets.Select(s => s.Name + ":" + string.Join("\n", Enumerable.Range(1, s.Dimension.End.Row).Select(r => string.Join("|", Enumerable.Range(1, s.Dimension.End.Column).Select(c => s.Cells[r, c].Text.Trim()))))).ToArray();
+      }
+
+      static void Actas(TempData t)
+      {
+         ((GeneXus.Data.GxDataStore)new GxContext().GetDataStore("Default")).Connection.Close();
+         t.Exec("insert into Cupones (tbCountry, Cupones_ID, Cupones_Descripcion, Cupones_Estado) values ('CL', 'C1', 'Cupon uno', 'IN');"
+            + "insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_RC13_IdCliente, Acta_RC13_Nombres, Acta_RC13_Apellidos, Acta_TGT_FABFAB, Acta_TGT_MODELL, Acta_Cupones_ID, Acta_Fecha, Acta_ServerFecha, Acta_Folio) values "
+            + "('VIN1', 'CL', '11.111.111-1', 'ANA', 'PEREZ', 'V', 'GOLF', 'C1', '2026-03-02', '2026-03-03', 77), ('VIN2', 'CL', '2-2', 'LUIS', 'SOTO', 'A', 'A3', 'C1', '2026-03-05', '2026-03-05', 78), "
+            + "('VIN3', 'CL', '3-3', 'EVA', 'DIAZ', 'V', 'POLO', 'C1', '2026-02-01', '2026-02-01', 79), ('VIN4', 'CO', '4-4', 'JOSE', 'RUIZ', 'V', 'POLO', 'C1', '2026-03-05', '2026-03-05', 80)");
+      }
+
+      [Fact]
+      public void PcuponexcelWritesTheDeliveriesAndTheFiltersOfTheCountry()
+      {
+         using (TempData t = new TempData())
+         {
+            Actas(t);
+            string[] sheets = Excel(t, "ANA", "ADM", out string url);
+            Assert.Equal("Cupon:RUT|NOMBRE|VIN|MARCA|MODELO|CUPON|DESCRIPCION|FECHA ACTA|FOLIO ACTA\n11.111.111-1|ANA PEREZ|VIN1|V|GOLF|C1|Cupon uno|03/03/2026|77\n2-2|LUIS SOTO|VIN2|A|A3|C1|Cupon uno|05/03/2026|78", sheets[0]);
+            Assert.Equal("Datos Filtros:Pais|CL\nHDL|0\nUsuario|ANA\nDesde|01/03/2026\nHasta|/  /\nVIN|\nCupón|C1\nFecha|" + DateTime.Today.ToString("dd/MM/yyyy"), sheets[1]);
+         }
+      }
+
+      [Fact]
+      public void PcuponexcelGivesAProfileOtherThanADMOnlyItsBrands()
+      {
+         using (TempData t = new TempData())
+         {
+            Actas(t);
+            t.Exec("insert into ERPUsuarioMarcas (tbCountry, UsrCod, UsrFabFab) values ('CL', 'LUIS', 'A'), ('CL', 'LUIS', 'X'), ('CO', 'LUIS', 'V')");
+            string[] sheets = Excel(t, "LUIS", "USR", out string url);
+            Assert.Equal("Cupon:RUT|NOMBRE|VIN|MARCA|MODELO|CUPON|DESCRIPCION|FECHA ACTA|FOLIO ACTA\n2-2|LUIS SOTO|VIN2|A|A3|C1|Cupon uno|05/03/2026|78", sheets[0]);
+         }
+      }
+
+      [Fact]
+      public void PcuponexcelAppliesTheVinHdlAndEndDateFiltersGiven()
+      {
+         using (TempData t = new TempData())
+         {
+            Actas(t);
+            t.Exec("update ActaEntrega set Acta_TGT_HDL = 500 where Acta_TGT_FGNR = 'VIN1'; update ActaEntrega set Acta_CEDT_HDL = 500 where Acta_TGT_FGNR = 'VIN2';"
+               + "insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_TGT_HDL, Acta_Fecha) values ('VIN5', 'CL', 700, '2026-03-03'), ('ZZZ6', 'CL', 500, '2026-03-03')");
+            Assert.Equal(new[] { "VIN1", "VIN2" }, Excel(t, "ANA", "ADM", out string url, "VIN", 500)[0].Split('\n').Skip(1).Select(r => r.Split('|')[2]));
+            Assert.Equal(new[] { "VIN1" }, Excel(t, "ANA", "ADM", out url, "VIN", 500, new DateTime(2026, 3, 4))[0].Split('\n').Skip(1).Select(r => r.Split('|')[2]));
          }
       }
    }
