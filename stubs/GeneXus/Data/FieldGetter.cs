@@ -69,6 +69,22 @@ namespace GeneXus.Data.NTier
             return DateTime.MinValue;
          return t.Year == 1753 && t.DayOfYear == 1 ? DateTime.MinValue : t;
       }
+      // A blob reaches the code as a file: its bytes are written to the blob folder under the name
+      // and extension stored beside it, in a folder of its own (a blank name gets a unique one); an
+      // empty blob is "".
+      public string getBLOBFile(int id, string extension, string name)
+      {
+         byte[] bytes = Value(id) as byte[];
+         if (bytes == null || bytes.Length == 0)
+            return "";
+         string dir = GeneXus.Utils.FileUtil.NewBlobFolder();
+         string file = string.IsNullOrWhiteSpace(name) ? Guid.NewGuid().ToString("N") : name.Trim();
+         if (!string.IsNullOrWhiteSpace(extension))
+            file += "." + extension.Trim();
+         string path = System.IO.Path.Combine(dir, file);
+         System.IO.File.WriteAllBytes(path, bytes);
+         return path;
+      }
       decimal Number(int id)
       {
          object v = Value(id);

@@ -10,6 +10,9 @@ namespace GeneXus.Utils
    {
       readonly List<T> items = new List<T>();
       readonly IGxContext context;
+      public GXBaseCollection()
+      {
+      }
       public GXBaseCollection(IGxContext context, string itemName, string nameSpace)
       {
          this.context = context;

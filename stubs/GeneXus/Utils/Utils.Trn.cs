@@ -89,11 +89,16 @@ namespace GeneXus.Utils
       }
    }
 
+}
+
+namespace GeneXus.Application
+{
    // Messages a page gives with an id, a type (1 error, 0 information) and the control they are
    // about; the page shows them all, and each beside its control.
    public partial class msglist
    {
       readonly List<KeyValuePair<string, string>> bound = new List<KeyValuePair<string, string>>();
+      readonly List<string> ids = new List<string>();
 
       public void addItem(string text, int type, string control)
       {
@@ -110,8 +115,14 @@ namespace GeneXus.Utils
       public void addItem(string text, string id, int type, string control)
       {
          addItem(text);
+         ids.Add(id);
          if (!string.IsNullOrEmpty(control))
             bound.Add(new KeyValuePair<string, string>(control, text ?? ""));
+      }
+      // True when a message was given with this id (a business component's failure, GxRestService).
+      internal bool HasId(string id)
+      {
+         return ids.Contains(id);
       }
       internal IEnumerable<string> For(string control)
       {
@@ -121,6 +132,10 @@ namespace GeneXus.Utils
       }
    }
 
+}
+
+namespace GeneXus.Utils
+{
    // Matches a value against a pattern, as the pages check typed e-mail addresses.
    public static class GxRegex
    {
