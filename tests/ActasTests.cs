@@ -241,6 +241,38 @@ namespace Tests
          }
       }
 
+      [Fact]
+      public void PcaradvisorinfoAu1FilesEachBrandsNewDeliveriesUnderAFolioAndSendsThem()
+      {
+         using (TempData t = new TempData())
+         {
+            string log = Path.Combine(t.Dir, "car.jsonl");
+            using (StubServer car = new StubServer("caradvisor/caradvisor.py", log))
+            {
+               GxContext ctx = Ctx();
+               t.Exec($"insert into ERPParametrosCAR (tbCountry, ParCodigo, ParWSCarID, ParWSCarAdHost, ParWSCarAdBaseUrl, ParWSCarExecute, ParWSCarAdSecure, ParWSCarAdUser, ParWSCarAdPassword, ParWSCarAdDias) values ('CL', 1, 1, '127.0.0.1:{car.Port}', '/car/', 'deliveries', 0, 'dealer', 'secret', 10)");
+               t.Exec("insert into MarcasCarAdvisor (tbCountry, MarcasCarAdvisor_id, MarcasCarAdvisor_reporte, MarcasCarAdvisor_Dias, MarcasCarAdvisor_Homologa) values ('CL', 'VW', 'VW', 10, 'V')");
+               t.Exec("insert into TipoVenta (tbCountry, TVCodigo, TVDescripcion) values ('CL', 'PKW', 'Pasajeros')");
+               t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_TGT_FABFAB, Acta_ServerFecha, Acta_Fecha, Acta_Cupones_Reclamado, Acta_AceptaNotificaciones, Acta_TGT_FZGART, Acta_RC13_Nombres, Acta_RC13_Apellidos, Acta_RC13_IdCliente, Acta_TGT_HDL, Acta_TGT_AGENT) values "
+                  + "('VIN01', 'CL', 11, 'VW', date('now','localtime'), date('now','localtime'), 0, 1, 'PKW', 'José', 'Pérez', '1-9', 100, '12'), ('VIN02', 'CL', 12, 'VW', date('now','localtime'), date('now','localtime'), 0, 0, 'PKW', 'Sin', 'Permiso', '2-7', 100, '12')");
+               string usr = "ADM"; long folio = 0;
+               new pcaradvisorinfo(ctx).execute("CL", ref usr, ref folio, 0, "AU1", "", out string msg);
+               Assert.Equal(1L, folio);
+               Assert.Equal("CL|1|ADM", t.Scalar("select tbCountry||'|'||CarFolio||'|'||UsrCod from CargaCarAdvisor"));
+               Assert.Equal("VIN01 0", t.Scalar("select group_concat(CarDet_vin||' '||CarDet_Estado) from CargaCarAdvisorDetalle"));
+               Assert.Contains("\"status\":\"OK\"", (string)t.Scalar("select CarDet_Respuesta from CargaCarAdvisorDetalle"));
+               Assert.Contains("Jose", File.ReadAllText(log));
+               Assert.Equal("1 0", t.Scalar("select group_concat(Acta_Cupones_Reclamado, ' ') from (select * from ActaEntrega order by 1)"));
+               // MA1 sends the folio's lines not sent well again.
+               t.Exec("update CargaCarAdvisorDetalle set CarDet_Estado = 2, CarDet_Respuesta = ''");
+               new pcaradvisorinfo(ctx).execute("CL", ref usr, ref folio, 0, "MA1", "", out msg);
+               Assert.Equal("0", t.Scalar("select CarDet_Estado from CargaCarAdvisorDetalle").ToString());
+               Assert.Equal("2|" + DateTime.Today.ToString("yyyy-MM-dd"), t.Scalar("select CarEstado||'|'||CarFechaSend from CargaCarAdvisor"));
+               Assert.Equal(2, File.ReadAllLines(log).Length);
+            }
+         }
+      }
+
       static object Scalar(TempData t, string store, string sql)
       {
          using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(t.Dir, "data", store + ".db")))

@@ -13,7 +13,7 @@ using GeneXus.Resources;
 using GeneXus.Mail;
 using System.Web.Security;
 using System.Xml.Serialization;
-using JsonSdtTypes;
+
 using GeneXus.Data;
 namespace GeneXus.Programs {
    public partial class pcaradvisorinfo : GXProcedure {

@@ -26,7 +26,7 @@ namespace GeneXus.Application
       public IGxDataStore GetDataStore(string name)
       {
          if (!dataStores.TryGetValue(name, out GxDataStore ds))
-            dataStores[name] = ds = new GxDataStore(name);
+            dataStores[name] = ds = new GeneXus.GxDataStore(name);
          return ds;
       }
 

@@ -56,7 +56,7 @@ namespace GeneXus.Data.NTier
             if (stmt.Length > 2)
                listed = (object[])stmt[2];
          }
-         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Db);
+         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Sqlite);
          Bind(cmd, c.Def, parms, skip);
          // Parameters the dynamic SQL names itself (the items of a list), as name, value pairs.
          for (int i = 0; listed != null && i < listed.Length; i += 2)

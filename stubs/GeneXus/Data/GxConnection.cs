@@ -12,7 +12,7 @@ namespace GeneXus.Data
       public string DataSourceName => store.FileName;
       public void Close()
       {
-         store.Db.Close();
+         store.Sqlite.Close();
       }
    }
 }

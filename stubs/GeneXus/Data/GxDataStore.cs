@@ -22,9 +22,10 @@ namespace GeneXus.Data
 
       // The store's connection as programs see it (its data source, closing it).
       public GxConnection Connection => new GxConnection(this);
+      public GxConnection Db => Connection;
 
       static readonly object createLock = new object();
-      public SqliteConnection Db
+      public SqliteConnection Sqlite
       {
          get
          {

@@ -4,5 +4,6 @@ namespace GeneXus.Data
    public interface IGxDataStore
    {
       string Name { get; }
+      GxConnection Db { get; }
    }
 }
