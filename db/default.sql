@@ -159,6 +159,7 @@ CREATE TABLE [Comuna] (
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
    [RegionId] TEXT COLLATE NOCASE,
+   [ComunaCarlos] INTEGER,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
 CREATE TABLE [ActaEntrega] (
@@ -729,3 +730,47 @@ CREATE TABLE [ActaEntregaAccesorios] (
    [AccTicket] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );
+-- issue 19
+CREATE TABLE [CorreoValreRo] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CorreoVIN] TEXT COLLATE NOCASE NOT NULL,
+   [CorreoDe] TEXT COLLATE NOCASE,
+   [CorreoEnvio] DATETIME,
+   [CorreoRecibido] DATETIME,
+   [CorreoAsunto] TEXT COLLATE NOCASE,
+   [CorreoCuerpo] TEXT COLLATE NOCASE,
+   [CorreoAdjuntos] INTEGER,
+   [CorreoArchivo] TEXT COLLATE NOCASE,
+   [CorreoArchivo64] TEXT,
+   [CorreoCargaFecha] DATE,
+   [CorreoCargaHora] TEXT COLLATE NOCASE,
+   [CorreoFolioActa] INTEGER,
+   [CorreoEstado] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CorreoVIN])
+);
+CREATE TABLE [trnValreRo] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ValreRo_VIN] TEXT COLLATE NOCASE NOT NULL,
+   [ValreRo_user_First_Name] TEXT COLLATE NOCASE,
+   [ValreRo_user_Last_Name] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_card] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_validity_date] DATE,
+   [ValreRo_user_email] TEXT COLLATE NOCASE,
+   [ValreRo_user_phone] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_comuna] TEXT COLLATE NOCASE,
+   [ValreRo_dealer_code] INTEGER,
+   [ValreRo_Protect] INTEGER,
+   [ValreRo_warranty_start_date] DATE,
+   [ValreRo_Document] TEXT,
+   [ValreRo_Fecha] DATE,
+   [ValreRo_Hora] TEXT COLLATE NOCASE,
+   [ValreRo_Tipo] TEXT COLLATE NOCASE,
+   [ValreRo_Estado] TEXT COLLATE NOCASE,
+   [ValreRo_FolioActa] INTEGER,
+   PRIMARY KEY ([tbCountry], [ValreRo_VIN])
+);
+CREATE VIEW [ValreRo] AS SELECT * FROM [trnValreRo];
+-- a model's warranty texts (026, 033) are the brand models' own.
+CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
+-- the sale types under the names 026 and 033 read.
+CREATE VIEW [TIPOVENTAOT] AS SELECT [tbCountry], [TVCodigo] AS [TIPOVENTAOT_Codigo], [TVDescripcion] AS [TIPOVENTAOT_Descripcion] FROM [TipoVenta];

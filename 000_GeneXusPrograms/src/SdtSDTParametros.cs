@@ -4,7 +4,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// A country's parameters, as dpparametros returns them. Members come with the callers that read
-   /// them: the master page reads none, 017 the STAT filter of its source rows.
+   /// them: the master page reads none, 017 the STAT filter of its source rows,
+   /// 033's pcreaactalogicpic the folder of the PDFs.
    /// </summary>
    public class SdtSDTParametros : GxUserType
    {
@@ -13,6 +14,7 @@ namespace GeneXus.Programs {
       }
 
       public string gxTpr_Parstat { get; set; } = "";
+      public string gxTpr_Parrutapdfgraba { get; set; } = "";
    }
 
 }

@@ -35,6 +35,7 @@ namespace GeneXus.Programs {
          if ( pr_default.getStatus(0) != 101 )
          {
             Gxm2rootcol.gxTpr_Parstat = P00DP2_A1ParSTAT[0];
+            Gxm2rootcol.gxTpr_Parrutapdfgraba = P00DP2_A1ParRutaPDFGraba[0];
          }
          pr_default.close(0);
          CloseCursors();
@@ -44,7 +45,8 @@ namespace GeneXus.Programs {
       {
          Gxm2rootcol = new SdtSDTParametros(context);
          P00DP2_A1ParSTAT = new string[] {""} ;
-         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT } });
+         P00DP2_A1ParRutaPDFGraba = new string[] {""} ;
+         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT, P00DP2_A1ParRutaPDFGraba } });
       }
 
       private string AV5tbCountry ;
@@ -52,6 +54,7 @@ namespace GeneXus.Programs {
       private SdtSDTParametros Gxm2rootcol ;
       private IDataStoreProvider pr_default ;
       private string[] P00DP2_A1ParSTAT ;
+      private string[] P00DP2_A1ParRutaPDFGraba ;
    }
 
    public class dpparametros__default : DataStoreHelperBase, IDataStoreHelper
@@ -75,7 +78,7 @@ namespace GeneXus.Programs {
             new ParDef("@AV6ParCodigo",GXType.Int16,4,0)
             } ;
             def= new CursorDef[] {
-               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
+               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT], [ParRutaPDFGraba] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -85,6 +88,7 @@ namespace GeneXus.Programs {
                               Object[] buf )
       {
          ((string[]) buf[0])[0] = rslt.getVarchar(1);
+         ((string[]) buf[1])[0] = rslt.getVarchar(2);
       }
    }
 

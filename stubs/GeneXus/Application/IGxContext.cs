@@ -69,6 +69,14 @@ namespace GeneXus.Application
          return File.Exists(GxFile.Resolve(Path.IsPathRooted(path) ? path : Path.Combine(GetPhysicalPath(), path))) ? 1 : 0;
       }
 
+      // A Base64 text decoded into a new temporary file; its path is the blob's value.
+      public string FileFromBase64(string base64)
+      {
+         string path = Path.Combine(Path.GetTempPath(), "gxblob" + Guid.NewGuid().ToString("N") + ".tmp");
+         File.WriteAllBytes(path, Convert.FromBase64String((base64 ?? "").Trim()));
+         return path;
+      }
+
       // A batch program's progress line, on standard output.
       public void StatusMessage(string message)
       {

@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+// Issue 19: the ValreRo pages (033 consultacorreovalrero, 034 correovalrero, 047 mantenedorvalrero,
+// 066 trnvalrero) and 033's pcreaactalogicpic, as the pages call it.
+namespace Tests
+{
+   public class ValreRoTests
+   {
+      static GxContext Ctx()
+      {
+         ((GeneXus.Data.GxDataStore)new GxContext().GetDataStore("Default")).Connection.Close();
+         return new GxContext();
+      }
+
+      static void Sytavia(TempData t, string sql)
+      {
+         string db = Path.Combine(t.Dir, "data", "sytavia.db");
+         bool create = !File.Exists(db);
+         using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
+         {
+            c.Open();
+            using (Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand((create ? File.ReadAllText(Path.Combine(Repo.Root, "db", "sytavia.sql")) : "") + sql, c))
+               cmd.ExecuteNonQuery();
+         }
+      }
+
+      internal static readonly string Pdf = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 acta"));
+
+      // A mail row and a vehicle for VIN01, the PDF folder as ERPParametros code 3.
+      internal static string Seed(TempData t)
+      {
+         string folder = Path.Combine(t.Dir, "pdf") + Path.DirectorySeparatorChar;
+         Directory.CreateDirectory(folder);
+         t.Exec($"insert into ERPParametros (tbCountry, ParCodigo, ParRutaPDFGraba) values ('CL', 3, '{folder}')");
+         t.Exec($"insert into CorreoValreRo (tbCountry, CorreoVIN, CorreoDe, CorreoAsunto, CorreoArchivo64, CorreoFolioActa, CorreoEstado, CorreoCargaFecha) values ('CL', 'VIN01', 'ana@x.test', 'Acta VIN01', '{Pdf}', 0, 'IN', '2026-12-01')");
+         t.Exec("insert into TipoVenta (tbCountry, TVCodigo, TVDescripcion) values ('CL', 'PKW', 'Pasajeros')");
+         Sytavia(t, "insert into TAGESTAB (FZGKOMM, FGNR, tbCountry, GARDAT, FABFAB, VFABFAB, MODELL, FAKNR, FAKTKZ, FZGART, HDL) values ('K1', 'VIN01', 'CL', '2026-11-30', 'AU', '', 'A3', '', 'N', 'PKW', '12')");
+         return folder;
+      }
+
+      [Fact]
+      public void PcreaactalogicpicCreatesTheActaWithANewFolioAndMarksTheMail()
+      {
+         using (TempData t = new TempData())
+         {
+            GxContext ctx = Ctx();
+            string folder = Seed(t);
+            int folio = 0; string usr = "CHILE", op = "C";
+            new pcreaactalogicpic(ctx).execute("VIN01", "ana@x.test", ref folio, ref usr, ref op);
+            Assert.Equal("CL|L|1|AU|A3|Pasajeros|ana@x.test|VALRERO", t.Scalar("select tbCountry||'|'||Acta_Estado||'|'||Acta_Folio||'|'||Acta_TGT_FABFAB||'|'||Acta_TGT_MODELL||'|'||Acta_TVDescripcion||'|'||Acta_ContactoCorreo||'|'||Acta_ErrorRobot from ActaEntrega"));
+            Assert.Equal("1", t.Scalar("select FolioUsado from FoliosDocumentos where tbCountry = 'CL' and FolioTipo = 'ACT'").ToString());
+            Assert.Equal("Crea Folio Acta [ValreRo]-I", t.Scalar("select group_concat(Acta_EventoMotivo) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN01'"));
+            Assert.Equal("1|AC", t.Scalar("select CorreoFolioActa||'|'||CorreoEstado from CorreoValreRo"));
+            Assert.Equal("%PDF-1.4 acta", File.ReadAllText(folder + "Acta_VIN01.pdf"));
+         }
+      }
+
+      [Fact]
+      public void PcreaactalogicpicKeepsAnActaInStateAAndMakesNoneForAnUnknownVin()
+      {
+         using (TempData t = new TempData())
+         {
+            GxContext ctx = Ctx();
+            string folder = Seed(t);
+            t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_Estado, Acta_R13_Nombres) values ('VIN01', 'CL', 42, 'A', 'Ana')");
+            int folio = 0; string usr = "CHILE", op = "C";
+            new pcreaactalogicpic(ctx).execute("VIN01", "ana@x.test", ref folio, ref usr, ref op);
+            Assert.Equal(42, folio);
+            Assert.Equal("A|42|Ana", t.Scalar("select Acta_Estado||'|'||Acta_Folio||'|'||Acta_R13_Nombres from ActaEntrega"));
+            Assert.Equal("Guia Existe Folio:42", t.Scalar("select group_concat(Acta_EventoMotivo) from ActaEntregaEvento"));
+            Assert.Equal("0|IN", t.Scalar("select CorreoFolioActa||'|'||CorreoEstado from CorreoValreRo"));
+            folio = 0;
+            new pcreaactalogicpic(ctx).execute("VIN99", "", ref folio, ref usr, ref op);
+            Assert.Equal(1L, t.Scalar("select count(*) from ActaEntrega"));
+            Assert.False(File.Exists(folder + "Acta_VIN01.pdf"));
+         }
+      }
+
+      [Fact]
+      public void PcreaactalogicpicRefreshesAnOtherActaToLKeepingItsFolio()
+      {
+         using (TempData t = new TempData())
+         {
+            GxContext ctx = Ctx();
+            string folder = Seed(t);
+            t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_Estado, Acta_Combustible) values ('VIN01', 'CL', 42, 'P', 8)");
+            t.Exec($"insert into trnValreRo (tbCountry, ValreRo_VIN, ValreRo_user_First_Name, ValreRo_user_id_card, ValreRo_dealer_code, ValreRo_Protect, ValreRo_Document, ValreRo_Estado) values ('CL', 'VIN01', 'Luis', '12.345.678-9', 77, 1, '{Pdf}', 'DC')");
+            int folio = 0; string usr = "CHILE", op = "A";
+            new pcreaactalogicpic(ctx).execute("VIN01", "luis@x.test", ref folio, ref usr, ref op);
+            // Op "A": the partner's owner record fills the customer; the fuel 8 stays; the feed row turns AC.
+            Assert.Equal("L|42|Luis|12345678-9|77|1|8", t.Scalar("select Acta_Estado||'|'||Acta_Folio||'|'||Acta_R13_Nombres||'|'||Acta_R13_IdCliente||'|'||Acta_TGT_HDL||'|'||Acta_AceptaNotificaciones||'|'||Acta_Combustible from ActaEntrega"));
+            Assert.Equal("Actualiza Folio Acta [ValreRo]|Actualiza Guia F:42 Estado:P", t.Scalar("select group_concat(Acta_EventoMotivo, '|') from (select * from ActaEntregaEvento order by Acta_EventoHora, Acta_EventoLinea)"));
+            Assert.Equal("42|AC", t.Scalar("select ValreRo_FolioActa||'|'||ValreRo_Estado from trnValreRo"));
+            Assert.Equal("0|IN", t.Scalar("select CorreoFolioActa||'|'||CorreoEstado from CorreoValreRo"));
+            Assert.True(File.Exists(folder + "Acta_VIN01.pdf"));
+         }
+      }
+   }
+}
