@@ -336,6 +336,7 @@ CREATE TABLE [AGENTE] (
    [AgenteCorreo] TEXT COLLATE NOCASE,
    [AgenteEstado] INTEGER,
    [AgenteVentaAcc] TEXT COLLATE NOCASE,
+   [AgenteIDNombre] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -617,7 +618,6 @@ CREATE TABLE [AGENTELocales] (
    [AgenteKvpsSales] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
 );
--- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
 -- issue 12
 CREATE TABLE [MarcasPais] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
@@ -679,7 +679,7 @@ CREATE TABLE [MarcasCorreos] (
 CREATE VIEW [figMarcaEmailGenera] AS SELECT * FROM [MarcasCorreos];
 CREATE VIEW [CorreoWsIxvalio] AS SELECT * FROM [MarcasCorreos];
 -- A branch's dealer codes per brand: issue 8's table (as its branch writes it), needed here by the
--- brand delete's reference check; the integrator keeps one copy.
+-- brand delete's reference check; the integrator keeps one copy. 021 reads it as KvPs (the same name to SQLite).
 CREATE TABLE [KVPS] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
@@ -730,7 +730,8 @@ CREATE TABLE [ActaEntregaAccesorios] (
    [AccTicket] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );
--- issue 19
+-- issue 9: the rows that name a country, which 005 checks before a country is deleted (AppVersion,
+-- Region and Empresa are named by no SQL of the parts: plain names for the columns they check).
 CREATE TABLE [CorreoValreRo] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CorreoVIN] TEXT COLLATE NOCASE NOT NULL,
@@ -741,36 +742,60 @@ CREATE TABLE [CorreoValreRo] (
    [CorreoCuerpo] TEXT COLLATE NOCASE,
    [CorreoAdjuntos] INTEGER,
    [CorreoArchivo] TEXT COLLATE NOCASE,
-   [CorreoArchivo64] TEXT,
-   [CorreoCargaFecha] DATE,
+   [CorreoArchivo64] TEXT COLLATE NOCASE,
+   [CorreoCargaFecha] DATETIME,
    [CorreoCargaHora] TEXT COLLATE NOCASE,
    [CorreoFolioActa] INTEGER,
    [CorreoEstado] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CorreoVIN])
 );
-CREATE TABLE [trnValreRo] (
+CREATE VIEW [CorreosValrero] AS SELECT * FROM [CorreoValreRo];
+CREATE TABLE [ValreRo] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [ValreRo_VIN] TEXT COLLATE NOCASE NOT NULL,
+   [ValreRo_Document] TEXT COLLATE NOCASE,
+   [ValreRo_Estado] TEXT COLLATE NOCASE,
+   [ValreRo_Fecha] DATE,
+   [ValreRo_FolioActa] INTEGER,
+   [ValreRo_Hora] TEXT COLLATE NOCASE,
+   [ValreRo_Protect] INTEGER,
+   [ValreRo_Tipo] TEXT COLLATE NOCASE,
+   [ValreRo_dealer_code] INTEGER,
    [ValreRo_user_First_Name] TEXT COLLATE NOCASE,
    [ValreRo_user_Last_Name] TEXT COLLATE NOCASE,
-   [ValreRo_user_id_card] TEXT COLLATE NOCASE,
-   [ValreRo_user_id_validity_date] DATE,
    [ValreRo_user_email] TEXT COLLATE NOCASE,
-   [ValreRo_user_phone] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_card] TEXT COLLATE NOCASE,
    [ValreRo_user_id_comuna] TEXT COLLATE NOCASE,
-   [ValreRo_dealer_code] INTEGER,
-   [ValreRo_Protect] INTEGER,
+   [ValreRo_user_id_validity_date] DATE,
+   [ValreRo_user_phone] TEXT COLLATE NOCASE,
    [ValreRo_warranty_start_date] DATE,
-   [ValreRo_Document] TEXT,
-   [ValreRo_Fecha] DATE,
-   [ValreRo_Hora] TEXT COLLATE NOCASE,
-   [ValreRo_Tipo] TEXT COLLATE NOCASE,
-   [ValreRo_Estado] TEXT COLLATE NOCASE,
-   [ValreRo_FolioActa] INTEGER,
    PRIMARY KEY ([tbCountry], [ValreRo_VIN])
 );
-CREATE VIEW [ValreRo] AS SELECT * FROM [trnValreRo];
--- a model's warranty texts (026, 033) are the brand models' own.
+CREATE TABLE [Stats] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCode] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCount] INTEGER,
+   PRIMARY KEY ([tbCountry], [StatsCode])
+);
+CREATE TABLE [AppVersion] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [AppVerCodigo] INTEGER NOT NULL,
+   [AppVerSO] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [AppVerCodigo], [AppVerSO])
+);
+CREATE TABLE [Region] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [RegionId] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [RegionId])
+);
+CREATE TABLE [Empresa] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [EmpCod] INTEGER NOT NULL,
+   [EmpURLMantencion] TEXT COLLATE NOCASE,
+   [EmpNameMantencion] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [EmpCod])
+);
+-- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
+-- names 026 and 033 read.
 CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
--- the sale types under the names 026 and 033 read.
 CREATE VIEW [TIPOVENTAOT] AS SELECT [tbCountry], [TVCodigo] AS [TIPOVENTAOT_Codigo], [TVDescripcion] AS [TIPOVENTAOT_Descripcion] FROM [TipoVenta];

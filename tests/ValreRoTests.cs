@@ -87,13 +87,13 @@ namespace Tests
             GxContext ctx = Ctx();
             string folder = Seed(t);
             t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_Estado, Acta_Combustible) values ('VIN01', 'CL', 42, 'P', 8)");
-            t.Exec($"insert into trnValreRo (tbCountry, ValreRo_VIN, ValreRo_user_First_Name, ValreRo_user_id_card, ValreRo_dealer_code, ValreRo_Protect, ValreRo_Document, ValreRo_Estado) values ('CL', 'VIN01', 'Luis', '12.345.678-9', 77, 1, '{Pdf}', 'DC')");
+            t.Exec($"insert into ValreRo (tbCountry, ValreRo_VIN, ValreRo_user_First_Name, ValreRo_user_id_card, ValreRo_dealer_code, ValreRo_Protect, ValreRo_Document, ValreRo_Estado) values ('CL', 'VIN01', 'Luis', '12.345.678-9', 77, 1, '{Pdf}', 'DC')");
             int folio = 0; string usr = "CHILE", op = "A";
             new pcreaactalogicpic(ctx).execute("VIN01", "luis@x.test", ref folio, ref usr, ref op);
             // Op "A": the partner's owner record fills the customer; the fuel 8 stays; the feed row turns AC.
             Assert.Equal("L|42|Luis|12345678-9|77|1|8", t.Scalar("select Acta_Estado||'|'||Acta_Folio||'|'||Acta_R13_Nombres||'|'||Acta_R13_IdCliente||'|'||Acta_TGT_HDL||'|'||Acta_AceptaNotificaciones||'|'||Acta_Combustible from ActaEntrega"));
             Assert.Equal("Actualiza Folio Acta [ValreRo]|Actualiza Guia F:42 Estado:P", t.Scalar("select group_concat(Acta_EventoMotivo, '|') from (select * from ActaEntregaEvento order by Acta_EventoHora, Acta_EventoLinea)"));
-            Assert.Equal("42|AC", t.Scalar("select ValreRo_FolioActa||'|'||ValreRo_Estado from trnValreRo"));
+            Assert.Equal("42|AC", t.Scalar("select ValreRo_FolioActa||'|'||ValreRo_Estado from ValreRo"));
             Assert.Equal("0|IN", t.Scalar("select CorreoFolioActa||'|'||CorreoEstado from CorreoValreRo"));
             Assert.True(File.Exists(folder + "Acta_VIN01.pdf"));
          }

@@ -4,8 +4,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// A country's parameters, as dpparametros returns them. Members come with the callers that read
-   /// them: the master page reads none, 017 the STAT filter of its source rows,
-   /// 033's pcreaactalogicpic the folder of the PDFs.
+   /// them: the master page reads none, 017 the STAT filter of its source rows, 019 and 021 the folders of the PDFs and images.
    /// </summary>
    public class SdtSDTParametros : GxUserType
    {
@@ -14,7 +13,10 @@ namespace GeneXus.Programs {
       }
 
       public string gxTpr_Parstat { get; set; } = "";
+
       public string gxTpr_Parrutapdfgraba { get; set; } = "";
+
+      public string gxTpr_Parrutaimagenes { get; set; } = "";
    }
 
 }
