@@ -159,6 +159,7 @@ CREATE TABLE [Comuna] (
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
    [RegionId] TEXT COLLATE NOCASE,
+   [ComunaCarlos] INTEGER,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
 CREATE TABLE [ActaEntrega] (
@@ -756,9 +757,9 @@ CREATE TABLE [ValreRo] (
    [ValreRo_Fecha] DATE,
    [ValreRo_FolioActa] INTEGER,
    [ValreRo_Hora] TEXT COLLATE NOCASE,
-   [ValreRo_Protect] TEXT COLLATE NOCASE,
+   [ValreRo_Protect] INTEGER,
    [ValreRo_Tipo] TEXT COLLATE NOCASE,
-   [ValreRo_dealer_code] TEXT COLLATE NOCASE,
+   [ValreRo_dealer_code] INTEGER,
    [ValreRo_user_First_Name] TEXT COLLATE NOCASE,
    [ValreRo_user_Last_Name] TEXT COLLATE NOCASE,
    [ValreRo_user_email] TEXT COLLATE NOCASE,
@@ -793,3 +794,7 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
+-- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
+-- names 026 and 033 read.
+CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
+CREATE VIEW [TIPOVENTAOT] AS SELECT [tbCountry], [TVCodigo] AS [TIPOVENTAOT_Codigo], [TVDescripcion] AS [TIPOVENTAOT_Descripcion] FROM [TipoVenta];
