@@ -158,6 +158,7 @@ CREATE TABLE [Comuna] (
    [CiudadId] TEXT COLLATE NOCASE,
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
+   [ComunaCarlos] INTEGER,
    [RegionId] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
@@ -730,3 +731,17 @@ CREATE TABLE [ActaEntregaAccesorios] (
    [AccTicket] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );
+-- issue 15
+-- A country's company: the maintenance-PDF service it asks (019, 021, 030).
+CREATE TABLE [Empresa] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [EmpCod] INTEGER NOT NULL,
+   [EmpURLMantencion] TEXT COLLATE NOCASE,
+   [EmpNameMantencion] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [EmpCod])
+);
+-- Other names the helpers of 021 give these tables.
+CREATE VIEW [Marca] AS SELECT * FROM [MarcasPais];
+CREATE VIEW [APActa] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [CA_AGENTE] AS SELECT * FROM [AGENTELocales];
+CREATE VIEW [APVendedor] AS SELECT * FROM [VendedoresVendedor];

@@ -315,7 +315,7 @@ namespace GeneXus.Programs
             AV40codigoCorreo = 10;
             AV41mailmsg.HTMLText = "<br>Faltan parametros WS IxvaLio";
             AV41mailmsg.HTMLText += "<br>";
-            new GeneXus.Programs.penviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
+            new GeneXus.Programs.apenviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
             new GeneXus.Programs.pcreaevento(context ).execute(  AV49acta_tgt_fgnr,  AV50usrCod,  "Sin Parametros") ;
             // cleanup ends in ExitApp. It is called on both branches, so nothing after the if/else
             // should be expected to run.
@@ -355,7 +355,7 @@ namespace GeneXus.Programs
                new GeneXus.Programs.pcreaevento(context ).execute(  AV49acta_tgt_fgnr,  AV50usrCod,  "Error WS IxvaLio "+AV33response) ;
                AV51mensaje = AV51mensaje + "Error al consumir Web Service Austria " + AV33response;
                AV40codigoCorreo = 10;
-               new GeneXus.Programs.penviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
+               new GeneXus.Programs.apenviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
                // An empty AV43error is taken as a successful mail send.
                if ( String.IsNullOrEmpty(StringUtil.RTrim( AV43error)) )
                {
@@ -406,7 +406,7 @@ namespace GeneXus.Programs
                else
                {
                   AV40codigoCorreo = 10;
-                  new GeneXus.Programs.penviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
+                  new GeneXus.Programs.apenviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
                   if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV42cError)) || ! String.IsNullOrEmpty(StringUtil.RTrim( AV43error)) )
                   {
                      // Any mail errors come before the web service error text in the message
@@ -778,7 +778,7 @@ namespace GeneXus.Programs
        }
     }
 
-    public override void getResults( int cursor ,
+    public void getResults( int cursor ,
                                      IFieldGetter rslt ,
                                      Object[] buf )
     {

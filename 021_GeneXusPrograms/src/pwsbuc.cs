@@ -919,13 +919,38 @@ namespace GeneXus.Programs
 				 // All reads use WITH (NOLOCK), so they can see rows that are not yet committed
 				 // and do not wait on writers. Parameter order in each execute call must follow
 				 // the placeholders in the SQL.
+				 Object[] prmP001Y2 = new Object[] {
+				 new ParDef("@AV16tbcountry",GXType.NChar,3,0)
+				 } ;
+				 Object[] prmP001Y3 = new Object[] {
+				 new ParDef("@AV8acta_Tgt_fgnr",GXType.NVarChar,17,0) ,
+				 new ParDef("@AV16tbcountry",GXType.NChar,3,0)
+				 } ;
+				 Object[] prmP001Y4 = new Object[] {
+				 new ParDef("@tbCountry",GXType.NChar,3,0){Nullable=true} ,
+				 new ParDef("@Acta_TGT_HDL",GXType.Int32,6,0){Nullable=true} ,
+				 new ParDef("@AV30AgenteLocalId",GXType.NVarChar,20,0)
+				 } ;
+				 Object[] prmP001Y5 = new Object[] {
+				 new ParDef("@tbCountry",GXType.NChar,3,0){Nullable=true} ,
+				 new ParDef("@Acta_TGT_HDL",GXType.Int32,6,0){Nullable=true} ,
+				 new ParDef("@Acta_TGT_AGENT",GXType.NVarChar,20,0){Nullable=true}
+				 } ;
+				 Object[] prmP001Y6 = new Object[] {
+				 new ParDef("@tbCountry",GXType.NChar,3,0){Nullable=true} ,
+				 new ParDef("@Acta_RC13_Vendedor",GXType.Int32,6,0){Nullable=true}
+				 } ;
+				 Object[] prmP001Y7 = new Object[] {
+				 new ParDef("@AV16tbcountry",GXType.NChar,3,0) ,
+				 new ParDef("@AV29TVCodigo",GXType.NVarChar,20,0)
+				 } ;
 				 def = new CursorDef[] {
-					 new CursorDef("P001Y2", "SELECT [ParCodigo], [tbCountry], [ParWSBUCHost], [ParWSBUCBaseUrl], [ParWSBUCSecure], [ParWSBUCPort], [ParWSBUCExecute] FROM [Parametros] WITH (NOLOCK) WHERE [tbCountry] = @AV16tbcountry ORDER BY [ParCodigo], [tbCountry] ",true, GxErrorMask.GX_NOMASK, false, this,1,0,false )
-					,new CursorDef("P001Y3", "SELECT T1.[Acta_RC13_Vendedor] AS Acta_RC13_Vendedor, T1.[Acta_TGT_AGENT], T1.[tbCountry], T1.[Acta_TGT_HDL], T1.[Acta_TGT_FGNR], T1.[Acta_Folio], T1.[Acta_Fecha], T1.[Acta_TGT_FZGKOMM], T1.[Acta_PlacaPatente], T1.[Acta_TGT_FABFAB], T1.[Acta_TGT_MODBEZ], T1.[Acta_TGT_MODELL], T1.[Acta_TGT_MGTMG], T1.[Acta_TGT_Color], T1.[Acta_TGT_MJGI], T1.[Acta_KM], T1.[Acta_FechaReg], T1.[Acta_NroFactura], T1.[Acta_RC13_IdCliente], T1.[Acta_RC13_Nombres], T1.[Acta_RC13_Apellidos], T1.[Acta_RC13_Tratamiento], T1.[Acta_RC13_Celular], T1.[Acta_RC13_Telefono], T1.[Acta_RC13_Correo], T1.[Acta_RC13_Direccion], T1.[Acta_RC13_ComunaNombre], T1.[Acta_RC13_Ciudad], T1.[Acta_Observacion], T1.[Acta_AceptaLegal], T1.[Acta_AceptaNotificaciones], T1.[Acta_Cupones_Reclamado] AS Acta_Cupones_Reclamado, T1.[Acta_TGT_FZGART], T1.[Acta_RetiraCliente], T1.[Acta_RetiraNombre], T1.[Acta_RetiraCedula] FROM [APActa] T1 WITH (NOLOCK) WHERE T1.[Acta_TGT_FGNR] = @AV8acta_Tgt_fgnr and T1.[tbCountry] = @AV16tbcountry ORDER BY T1.[Acta_TGT_FGNR] ",true, GxErrorMask.GX_NOMASK, false, this,1,0,true )
-					,new CursorDef("P001Y4", "SELECT TOP 1 [tbCountry], [CODIGOAGENTE], [AgenteLocalId], [AgenteDirDest] FROM [CA_AGENTE] WITH (NOLOCK) WHERE tbCountry = @tbCountry AND [CODIGOAGENTE] = @Acta_TGT_HDL AND [AgenteLocalId] = @AV30AgenteLocalId ORDER BY [tbCountry], [CODIGOAGENTE]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,1,0,false )
-					,new CursorDef("P001Y5", "SELECT TOP 1 [tbCountry], [CODIGOAGENTE], [AgenteLocalId], [AgenteDirDest] FROM [CA_AGENTE] WITH (NOLOCK) WHERE tbCountry = @tbCountry AND [CODIGOAGENTE] = @Acta_TGT_HDL AND [AgenteLocalId] = @Acta_TGT_AGENT ORDER BY [tbCountry], [CODIGOAGENTE]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,1,0,false )
-					,new CursorDef("P001Y6", "SELECT T1.[tbCountry], T1.[VendedorCodigo], T1.[VendedorNombre], T2.[CODIGOAGENTE], T2.[AgenteLocalId] FROM ([APVendedor] T1 WITH (NOLOCK) INNER JOIN [CA_AGENTE] T2 WITH (NOLOCK) ON T2.[tbCountry] = T1.[tbCountry] AND T2.[CODIGOAGENTE] = T1.[CODIGOAGENTE]) WHERE T1.[tbCountry] = @tbCountry and T1.[VendedorCodigo] = @Acta_RC13_Vendedor ORDER BY T1.[tbCountry], T1.[VendedorCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P001Y7", "SELECT TOP 1 [TVCodigo], [tbCountry], [TVDescripcion] FROM [APTipoVenta] WITH (NOLOCK) WHERE [tbCountry] = @AV16tbcountry and [TVCodigo] = @AV29TVCodigo ORDER BY [tbCountry], [TVCodigo]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,1,0,false )
+					 new CursorDef("P001Y2", "SELECT [ParCodigo], [tbCountry], [ParWSBUCHost], [ParWSBUCBaseUrl], [ParWSBUCSecure], [ParWSBUCPort], [ParWSBUCExecute] FROM [Parametros] WITH (NOLOCK) WHERE [tbCountry] = @AV16tbcountry ORDER BY [ParCodigo], [tbCountry] ",true, GxErrorMask.GX_NOMASK, false, this,prmP001Y2,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P001Y3", "SELECT T1.[Acta_RC13_Vendedor] AS Acta_RC13_Vendedor, T1.[Acta_TGT_AGENT], T1.[tbCountry], T1.[Acta_TGT_HDL], T1.[Acta_TGT_FGNR], T1.[Acta_Folio], T1.[Acta_Fecha], T1.[Acta_TGT_FZGKOMM], T1.[Acta_PlacaPatente], T1.[Acta_TGT_FABFAB], T1.[Acta_TGT_MODBEZ], T1.[Acta_TGT_MODELL], T1.[Acta_TGT_MGTMG], T1.[Acta_TGT_Color], T1.[Acta_TGT_MJGI], T1.[Acta_KM], T1.[Acta_FechaReg], T1.[Acta_NroFactura], T1.[Acta_RC13_IdCliente], T1.[Acta_RC13_Nombres], T1.[Acta_RC13_Apellidos], T1.[Acta_RC13_Tratamiento], T1.[Acta_RC13_Celular], T1.[Acta_RC13_Telefono], T1.[Acta_RC13_Correo], T1.[Acta_RC13_Direccion], T1.[Acta_RC13_ComunaNombre], T1.[Acta_RC13_Ciudad], T1.[Acta_Observacion], T1.[Acta_AceptaLegal], T1.[Acta_AceptaNotificaciones], T1.[Acta_Cupones_Reclamado] AS Acta_Cupones_Reclamado, T1.[Acta_TGT_FZGART], T1.[Acta_RetiraCliente], T1.[Acta_RetiraNombre], T1.[Acta_RetiraCedula] FROM [APActa] T1 WITH (NOLOCK) WHERE T1.[Acta_TGT_FGNR] = @AV8acta_Tgt_fgnr and T1.[tbCountry] = @AV16tbcountry ORDER BY T1.[Acta_TGT_FGNR] ",true, GxErrorMask.GX_NOMASK, false, this,prmP001Y3,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P001Y4", "SELECT TOP 1 [tbCountry], [CODIGOAGENTE], [AgenteLocalId], [AgenteDirDest] FROM [CA_AGENTE] WITH (NOLOCK) WHERE tbCountry = @tbCountry AND [CODIGOAGENTE] = @Acta_TGT_HDL AND [AgenteLocalId] = @AV30AgenteLocalId ORDER BY [tbCountry], [CODIGOAGENTE]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP001Y4,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P001Y5", "SELECT TOP 1 [tbCountry], [CODIGOAGENTE], [AgenteLocalId], [AgenteDirDest] FROM [CA_AGENTE] WITH (NOLOCK) WHERE tbCountry = @tbCountry AND [CODIGOAGENTE] = @Acta_TGT_HDL AND [AgenteLocalId] = @Acta_TGT_AGENT ORDER BY [tbCountry], [CODIGOAGENTE]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP001Y5,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P001Y6", "SELECT T1.[tbCountry], T1.[VendedorCodigo], T1.[VendedorNombre], T2.[CODIGOAGENTE], T2.[AgenteLocalId] FROM ([APVendedor] T1 WITH (NOLOCK) INNER JOIN [CA_AGENTE] T2 WITH (NOLOCK) ON T2.[tbCountry] = T1.[tbCountry] AND T2.[CODIGOAGENTE] = T1.[CODIGOAGENTE]) WHERE T1.[tbCountry] = @tbCountry and T1.[VendedorCodigo] = @Acta_RC13_Vendedor ORDER BY T1.[tbCountry], T1.[VendedorCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP001Y6,100, GxCacheFrequency.OFF ,false,false )
+					,new CursorDef("P001Y7", "SELECT TOP 1 [TVCodigo], [tbCountry], [TVDescripcion] FROM [APTipoVenta] WITH (NOLOCK) WHERE [tbCountry] = @AV16tbcountry and [TVCodigo] = @AV29TVCodigo ORDER BY [tbCountry], [TVCodigo]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP001Y7,1, GxCacheFrequency.OFF ,false,true )
 				 };
 			 }
 		}

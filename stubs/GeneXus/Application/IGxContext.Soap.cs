@@ -11,10 +11,21 @@ namespace GeneXus.Application
       int soapErr;
       string soapErrMsg = "";
 
+      // A location starts from the setting "<name>Location" (a URL: scheme, host, port, base path)
+      // when there is one; the program may change it before its client calls.
       public GxLocation GetLocation(string name)
       {
          if (!locations.TryGetValue(name, out GxLocation l))
+         {
             locations[name] = l = new GxLocation();
+            if (Uri.TryCreate(GeneXus.Configuration.Settings.Get(name + "Location"), UriKind.Absolute, out Uri url))
+            {
+               l.Host = url.Host;
+               l.Port = url.Port;
+               l.Secure = (short)(url.Scheme == "https" ? 1 : 0);
+               l.BaseUrl = url.AbsolutePath;
+            }
+         }
          return l;
       }
 

@@ -34,6 +34,11 @@ namespace GeneXus.Data.NTier
       {
          return getVarchar(id).PadRight(size);
       }
+      // A bit column: true when not 0.
+      public bool getBool(int id)
+      {
+         return Number(id) != 0;
+      }
       public short getShort(int id)
       {
          return (short)Number(id);

@@ -7,6 +7,7 @@ namespace GeneXus.Data.NTier
       string getVarchar(int id);
       string getLongVarchar(int id);
       short getShort(int id);
+      bool getBool(int id);
       int getInt(int id);
       bool wasNull(int id);
       long getLong(int id);

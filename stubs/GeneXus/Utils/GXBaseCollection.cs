@@ -9,11 +9,13 @@ namespace GeneXus.Utils
    public class GXBaseCollection<T> : IGxCollection, IEnumerable<T> where T : GxUserType
    {
       readonly List<T> items = new List<T>();
+      readonly IGxContext context;
       public GXBaseCollection()
       {
       }
       public GXBaseCollection(IGxContext context, string itemName, string nameSpace)
       {
+         this.context = context;
       }
       public void Add(T item, int index)
       {
@@ -38,6 +40,30 @@ namespace GeneXus.Utils
       IEnumerator IEnumerable.GetEnumerator()
       {
          return items.GetEnumerator();
+      }
+      // The items of a JSON array, each read as the item type reads an object; another text leaves
+      // the collection empty.
+      public bool FromJSonString(string json, object messages)
+      {
+         items.Clear();
+         object[] list;
+         try
+         {
+            list = new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(json ?? "") as object[];
+         }
+         catch (System.ArgumentException)
+         {
+            return false;
+         }
+         if (list == null)
+            return false;
+         foreach (object o in list)
+         {
+            T item = (T)System.Activator.CreateInstance(typeof(T), context);
+            item.FromJSonString(new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(o));
+            items.Add(item);
+         }
+         return true;
       }
       public string ToJSonString(bool includeState)
       {

@@ -28,9 +28,20 @@ namespace GeneXus.Utils
                continue;
             if (sb.Length > 1)
                sb.Append(',');
-            sb.Append(Json.Quote(p.Name.Substring(6))).Append(':').Append(Json.Value(p.GetValue(this)));
+            sb.Append(Json.Quote(JsonName(p))).Append(':').Append(Json.Value(p.GetValue(this)));
          }
          return sb.Append('}').ToString();
+      }
+      public string ToJSonString(bool includeState, bool includeNonInitialized)
+      {
+         return ToJSonString(includeState);
+      }
+      // A member's JSON name: the name its DataMember gives (an outside service's own), else the
+      // property's without gxTpr_.
+      static string JsonName(PropertyInfo p)
+      {
+         System.Runtime.Serialization.DataMemberAttribute dm = p.GetCustomAttribute<System.Runtime.Serialization.DataMemberAttribute>();
+         return dm?.Name ?? p.Name.Substring(6);
       }
 
       public bool FromJSonString(string json)
