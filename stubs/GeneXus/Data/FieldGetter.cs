@@ -12,14 +12,25 @@ namespace GeneXus.Data.NTier
       {
          this.row = row;
       }
+      int last;
       object Value(int id)
       {
+         last = id;
          object v = row.GetValue(id - 1);
          return v is DBNull ? null : v;
       }
       public bool wasNull(int id)
       {
          return Value(id) == null;
+      }
+      // Whether the column read last was NULL.
+      public bool wasNull()
+      {
+         return wasNull(last);
+      }
+      public bool getBool(int id)
+      {
+         return Number(id) != 0;
       }
       public string getVarchar(int id)
       {
@@ -33,11 +44,6 @@ namespace GeneXus.Data.NTier
       public string getString(int id, int size)
       {
          return getVarchar(id).PadRight(size);
-      }
-      // A bit column: true when not 0.
-      public bool getBool(int id)
-      {
-         return Number(id) != 0;
       }
       public short getShort(int id)
       {
@@ -64,13 +70,14 @@ namespace GeneXus.Data.NTier
          return t.Year == 1753 && t.DayOfYear == 1 ? DateTime.MinValue : t;
       }
       // A blob reaches the code as a file: its bytes are written to the blob folder under the name
-      // and extension stored beside it (a blank name gets a unique one); an empty blob is "".
+      // and extension stored beside it, in a folder of its own (a blank name gets a unique one); an
+      // empty blob is "".
       public string getBLOBFile(int id, string extension, string name)
       {
          byte[] bytes = Value(id) as byte[];
          if (bytes == null || bytes.Length == 0)
             return "";
-         string dir = GeneXus.Utils.FileUtil.BlobFolder();
+         string dir = GeneXus.Utils.FileUtil.NewBlobFolder();
          string file = string.IsNullOrWhiteSpace(name) ? Guid.NewGuid().ToString("N") : name.Trim();
          if (!string.IsNullOrWhiteSpace(extension))
             file += "." + extension.Trim();

@@ -10,6 +10,7 @@ namespace GeneXus.Data.NTier
       bool getBool(int id);
       int getInt(int id);
       bool wasNull(int id);
+      bool wasNull();
       long getLong(int id);
       System.DateTime getGXDate(int id);
       System.DateTime getGXDateTime(int id);

@@ -9,13 +9,35 @@ namespace GeneXus.Utils
    public class GXBaseCollection<T> : IGxCollection, IEnumerable<T> where T : GxUserType
    {
       readonly List<T> items = new List<T>();
-      readonly IGxContext context;
       public GXBaseCollection()
       {
       }
+      readonly IGxContext context;
       public GXBaseCollection(IGxContext context, string itemName, string nameSpace)
       {
          this.context = context;
+      }
+      // The items of a JSON array, each made from its object; text that is no array reads as none.
+      public bool FromJSonString(string json, object messages)
+      {
+         object[] values;
+         try
+         {
+            values = new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(json) as object[];
+         }
+         catch (System.ArgumentException)
+         {
+            return false;
+         }
+         if (values == null)
+            return false;
+         foreach (object v in values)
+         {
+            T item = (T)System.Activator.CreateInstance(typeof(T), context);
+            item.FromJSonString(new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(v));
+            items.Add(item);
+         }
+         return true;
       }
       public void Add(T item, int index)
       {
@@ -40,30 +62,6 @@ namespace GeneXus.Utils
       IEnumerator IEnumerable.GetEnumerator()
       {
          return items.GetEnumerator();
-      }
-      // The items of a JSON array, each read as the item type reads an object; another text leaves
-      // the collection empty.
-      public bool FromJSonString(string json, object messages)
-      {
-         items.Clear();
-         object[] list;
-         try
-         {
-            list = new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(json ?? "") as object[];
-         }
-         catch (System.ArgumentException)
-         {
-            return false;
-         }
-         if (list == null)
-            return false;
-         foreach (object o in list)
-         {
-            T item = (T)System.Activator.CreateInstance(typeof(T), context);
-            item.FromJSonString(new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(o));
-            items.Add(item);
-         }
-         return true;
       }
       public string ToJSonString(bool includeState)
       {

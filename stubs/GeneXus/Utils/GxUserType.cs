@@ -32,16 +32,22 @@ namespace GeneXus.Utils
          }
          return sb.Append('}').ToString();
       }
-      public string ToJSonString(bool includeState, bool includeNonInitialized)
-      {
-         return ToJSonString(includeState);
-      }
       // A member's JSON name: the name its DataMember gives (an outside service's own), else the
       // property's without gxTpr_.
       static string JsonName(PropertyInfo p)
       {
          System.Runtime.Serialization.DataMemberAttribute dm = p.GetCustomAttribute<System.Runtime.Serialization.DataMemberAttribute>();
          return dm?.Name ?? p.Name.Substring(6);
+      }
+
+      public string ToJSonString(bool includeState, bool includeNonInitialized)
+      {
+         return ToJSonString(includeState);
+      }
+
+      public bool FromJSonString(string json, object messages)
+      {
+         return FromJSonString(json);
       }
 
       public bool FromJSonString(string json)
@@ -60,11 +66,6 @@ namespace GeneXus.Utils
          foreach (KeyValuePair<string, object> v in values)
             SetMember(v.Key, v.Value);
          return true;
-      }
-
-      public bool FromJSonString(string json, object messages)
-      {
-         return FromJSonString(json);
       }
 
       public string ToXml(bool includeHeader, bool includeState, string name, string nameSpace)
@@ -104,7 +105,8 @@ namespace GeneXus.Utils
       void SetMember(string name, object value)
       {
          PropertyInfo p = GetType().GetProperty("gxTpr_" + name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-         if (p == null || !p.CanWrite || value == null)
+         // Members of nested structures or lists in the text are left as they are.
+         if (p == null || !p.CanWrite || value == null || value is Dictionary<string, object> || value is object[])
             return;
          p.SetValue(this, p.PropertyType == typeof(DateTime)
             ? DateTime.Parse(value.ToString(), CultureInfo.InvariantCulture)
