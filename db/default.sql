@@ -255,6 +255,7 @@ CREATE TABLE [ActaEntrega] (
    [Acta_TGT_VFABFAB] TEXT COLLATE NOCASE,
    [Acta_TVDescripcion] TEXT COLLATE NOCASE,
    [Acta_Usuario] TEXT COLLATE NOCASE,
+   [Acta_RemitoS_Realizado] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (

@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          PdfDocumentBuilder.AddedFont font = builder.AddStandard14Font(Standard14Font.Helvetica);
          PdfDocumentBuilder.AddedFont bold = builder.AddStandard14Font(Standard14Font.HelveticaBold);
          PdfPageBuilder page = builder.AddPage(PageSize.A4);
-         page.AddText(title, 16, new PdfPoint(50, 790), bold);
+         page.AddText(Plain(title), 16, new PdfPoint(50, 790), bold);
          double y = 760;
          foreach ( string line in lines )
          {
@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
                   page = builder.AddPage(PageSize.A4);
                   y = 790;
                }
-               page.AddText(part, 10, new PdfPoint(50, y), font);
+               page.AddText(Plain(part), 10, new PdfPoint(50, y), font);
                y -= 14;
             }
          }
@@ -115,6 +115,21 @@ namespace GeneXus.Programs {
          string dir = Path.GetDirectoryName(Path.GetFullPath(file));
          Directory.CreateDirectory(dir);
          File.WriteAllBytes(file, builder.Build());
+      }
+
+      // The standard font's encoding holds no accented letters: they are written without their
+      // accents, and any other letter outside it as "?".
+      static string Plain( string text )
+      {
+         System.Text.StringBuilder sb = new System.Text.StringBuilder();
+         foreach ( char c in text.Normalize(System.Text.NormalizationForm.FormD) )
+         {
+            if ( System.Globalization.CharUnicodeInfo.GetUnicodeCategory(c) != System.Globalization.UnicodeCategory.NonSpacingMark )
+            {
+               sb.Append(c >= ' ' && c < 127 ? c : '?');
+            }
+         }
+         return sb.ToString();
       }
 
       static IEnumerable<string> Wrap( string line ,

@@ -737,9 +737,8 @@ namespace GeneXus.Programs
           };
           Object[] prmP001T3;
           prmP001T3 = new Object[] {
-          new ParDef("n717Acta_ServerFecha",GXType.Byte,1,0) ,
-          new ParDef("A717Acta_ServerFecha",GXType.Date,8,0) ,
-          new ParDef("A18Acta_TGT_FGNR",GXType.NChar,9,0)
+          new ParDef("Acta_ServerFecha",GXType.Date,8,0){Nullable=true} ,
+          new ParDef("Acta_TGT_FGNR",GXType.NChar,9,0)
           };
           Object[] prmP001T4;
           prmP001T4 = new Object[] {
@@ -762,9 +761,8 @@ namespace GeneXus.Programs
           };
           Object[] prmP001T8;
           prmP001T8 = new Object[] {
-          new ParDef("n378Acta_Estado",GXType.Byte,1,0) ,
-          new ParDef("A378Acta_Estado",GXType.NChar,1,0) ,
-          new ParDef("A18Acta_TGT_FGNR",GXType.NChar,9,0)
+          new ParDef("Acta_Estado",GXType.NChar,1,0){Nullable=true} ,
+          new ParDef("Acta_TGT_FGNR",GXType.NChar,9,0)
           };
           def= new CursorDef[] {
               new CursorDef("P001T2", "SELECT [tbCountry], [Acta_TGT_FZGKOMM], [Acta_TGT_FGNR], [Acta_TGT_FZGJAHR], [Acta_Fecha], [Acta_ServerFecha] FROM [ActaEntrega] WITH (UPDLOCK) WHERE tbCountry = @AV35TbCountry and [Acta_TGT_FZGKOMM] = @AV13Acta_TGT_FZGKOMM ORDER BY [tbCountry], [Acta_TGT_FZGKOMM] ",true, GxErrorMask.GX_NOMASK, false, this,prmP001T2,1, GxCacheFrequency.OFF ,false,false )

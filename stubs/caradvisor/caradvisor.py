@@ -6,7 +6,9 @@
 # - with ?token= (the CO form): {"exit": true, ...} for a JSON body whose Data records all have a Vin,
 #   or an uploaded file that is not empty; {"exit": false, "message": ...} otherwise;
 # - else (a JSON body of Items, with basic credentials): a list of one {"customerEventId", "status"}
-#   per item, or {"error": ..., "errorid": ...} for an item without VIN, or without credentials.
+#   per item, or {"error": ..., "errorid": ...} for an item without VIN, or without credentials;
+# - a JSON array of a {"token"} object and the vehicles (021 pcaradvisorco): {"Exit": true, ...}
+#   with a token and a vin in every vehicle, else a list of {"Mensaje"}.
 # Usage: python3 stubs/caradvisor/caradvisor.py PORT LOG
 import json, sys
 from email.parser import BytesParser
@@ -41,7 +43,12 @@ class Handler(BaseHTTPRequestHandler):
             except ValueError:
                 body = None
             entry['json'] = body
-            if token:
+            if isinstance(body, list) and body and isinstance(body[0], dict) and member(body[0], 'token') is not None:
+                cars = body[1:]
+                errors = ([] if str(member(body[0], 'token')).strip() else [{'Mensaje': 'Token requerido'}]) + \
+                         [{'Mensaje': 'Vehiculo %d sin vin' % n} for n, c in enumerate(cars, 1) if not str(member(c, 'vin') or '').strip()]
+                answer = errors or ({'Exit': True, 'Mensaje': 'Recibidos %d' % len(cars)} if cars else [{'Mensaje': 'Sin vehiculos'}])
+            elif token:
                 data = member(body, 'Data') if isinstance(body, dict) else None
                 if not data:
                     answer = {'exit': False, 'message': 'Sin datos'}

@@ -12,6 +12,9 @@ namespace GeneXus.Data
       static readonly Regex ConvertType = new Regex(@"convert\(\s*(int|bit|varbinary\(\d+\)|n?char\(\d+\)|n?varchar\(\d+\))\s*,\s*([^()]+?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex OffsetFetch = new Regex(@"\s+OFFSET\s+(@\w+)\s+ROWS\s+FETCH\s+NEXT\s+CAST\(\(SELECT\s+CASE\s+WHEN\s+(@\w+)\s*>\s*0\s+THEN\s+(@\w+)\s+ELSE\s+1e9\s+END\)\s+AS\s+INTEGER\)\s+ROWS\s+ONLY", RegexOptions.IgnoreCase);
       static readonly Regex Concat = new Regex(@"('%')\s*\+\s*|\s*\+\s*('%')");
+      // A helper written for another database names its markers :name and locks with FOR UPDATE OF.
+      static readonly Regex ColonMarker = new Regex(@"(?<=[\s(=,]):([A-Za-z_]\w*)");
+      static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE\s+OF\s+\w+", RegexOptions.IgnoreCase);
       static readonly Regex MaxSize = new Regex(@"\(\s*MAX\s*\)", RegexOptions.IgnoreCase);
 
       public static string Rewrite(string sql)
@@ -24,6 +27,8 @@ namespace GeneXus.Data
          sql = ConvertEmptyDate.Replace(sql, "'1753-01-01'");
          sql = ConvertType.Replace(sql, m => "CAST(" + m.Groups[2].Value + " AS " + Affinity(m.Groups[1].Value) + ")");
          sql = MaxSize.Replace(sql, "");
+         sql = ForUpdate.Replace(sql, "");
+         sql = ColonMarker.Replace(sql, "@$1");
          // Text joined with '%' for LIKE: SQL Server's + is SQLite's ||.
          sql = Concat.Replace(sql, m => m.Groups[1].Success ? "'%' || " : " || '%'");
          // Paging: OFFSET n ROWS FETCH NEXT m ROWS ONLY (m <= 0: all) is LIMIT/OFFSET.

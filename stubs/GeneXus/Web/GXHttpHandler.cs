@@ -30,11 +30,20 @@ namespace GeneXus.Http
       public bool IsMain { get; set; }
       public bool IsReusable => false;
 
+      // The request's connections close with it, also when the program failed (an open cursor would
+      // keep the database locked for the next request).
       public void ProcessRequest(HttpContext httpContext)
       {
          context.HttpContext = httpContext;
-         webExecute();
-         context.SendResponse();
+         try
+         {
+            webExecute();
+            context.SendResponse();
+         }
+         finally
+         {
+            context.CloseConnections();
+         }
       }
 
       public virtual void webExecute()
