@@ -24,6 +24,7 @@ using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Services;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class datos_r14 : GXDataArea, IRequiresSessionState

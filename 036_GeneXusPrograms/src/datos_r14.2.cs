@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;

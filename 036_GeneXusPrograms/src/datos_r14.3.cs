@@ -1,6 +1,7 @@
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 namespace GeneXus.Programs {
    public partial class datos_r14 : GXDataArea, System.Web.SessionState.IRequiresSessionState {

@@ -7,6 +7,7 @@ using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class datos_r14 : GXDataArea , System.Web.SessionState.IRequiresSessionState

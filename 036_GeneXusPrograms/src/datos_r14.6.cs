@@ -1,6 +1,7 @@
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 using System.Web.SessionState;
 using System.Xml.Serialization;

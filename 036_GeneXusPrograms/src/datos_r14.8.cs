@@ -2,6 +2,7 @@ using System;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.SOAP;
 using GeneXus.SOAP.Messages;

@@ -2,6 +2,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Webservice;
 using System;
 using System.Web.UI;

@@ -3,39 +3,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class datos_r14 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      /// <summary>
-      /// This constructor leaves the inherited context unassigned. Every field keeps its C# default
-      /// (0, false, null or DateTime.MinValue) until initialize runs.
-      /// </summary>
-      public datos_r14( )
-      {
-      }
-
-      /// <summary>
-      /// This constructor adopts the caller's context by reference instead of building one.
-      /// Anything the caller has already placed in that context is shared with this screen.
-      /// </summary>
-      public datos_r14( IGxContext context )
-      {
-         this.context = context;
-      }
-
-      /// <summary>
-      /// Entry point for serving the page. Setup runs first, then the request work.
-      /// </summary>
-      public void webExecute( )
-      {
-         // initialize must run before executePrivate. If they are swapped, every reference field
-         // here is still null when the request is processed, including the T001N* arrays, the data
-         // stores and pr_default.
-         initialize( ) ;
-         executePrivate();
-      }
-
       /// <summary>
       /// Checks the environment for the request. When GxWebError already holds a nonzero code it
       /// returns at once, so nothing placed after the check can rely on running in that case.
@@ -49,29 +21,6 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Per-transaction setup; it only forwards to initialize_properties.
-      /// </summary>
-      protected void INITTRN( )
-      {
-         initialize_properties( ) ;
-      }
-
-      /// <summary>
-      /// Static with an empty body, so it reads and writes no instance state. The call from INITTRN
-      /// leaves the screen as it was.
-      /// </summary>
-      public static void initialize_properties( )
-      {
-      }
-
-      /// <summary>
-      /// Z939R14_Grupo and Z950R14_Vendedor share the short type with A939/A950 and with the
-      /// same-numbered arrays in T001N2, T001N3 and T001N5. If one of them is widened, widen all of
-      /// them, or a value that fits one copy will not fit another.
-      /// </summary>
-      private short Z939R14_Grupo ;
-      private short Z950R14_Vendedor ;
-      /// <summary>
       /// A nonzero value stops INITENV early; zero lets it continue.
       /// </summary>
       private short GxWebError ;
@@ -80,22 +29,9 @@ namespace GeneXus.Programs {
       private short IsModified ;
       private short IsConfirmed ;
       private short nKeyPressed ;
-      /// <summary>
-      /// As short, these two hold only -32768 to 32767. A Grupo or Vendedor of 40000, for example,
-      /// cannot be stored in them or in their Z* and T001N* copies.
-      /// </summary>
-      private short A939R14_Grupo ;
-      private short A950R14_Vendedor ;
       private short Gx_BScreen ;
-      private short RcdFound96 ;
       private short gxajaxcallmode ;
       private short edtavTitulo_Backstyle ;
-      /// <summary>
-      /// Dealer and Agente are int in every copy (Z*, A* and the T001N2/3/5 arrays), so they hold
-      /// at most 2,147,483,647. Keep their types matching across all those copies.
-      /// </summary>
-      private int Z940R14_Dealer ;
-      private int Z942R14_Agente ;
       private int trnEnded ;
       private int edtavTitulo_Enabled ;
       private int imgBtn_first_Visible ;
@@ -124,10 +60,8 @@ namespace GeneXus.Programs {
       private int edtR14_Grupo_Enabled ;
       private int edtR14_CodModelo_Enabled ;
       private int edtR14_DescModelo_Enabled ;
-      private int A940R14_Dealer ;
       private int edtR14_Dealer_Enabled ;
       private int edtR14_DealerName_Enabled ;
-      private int A942R14_Agente ;
       private int edtR14_Agente_Enabled ;
       private int edtR14_Titulo_Enabled ;
       private int edtR14_NNam_Enabled ;
@@ -167,45 +101,8 @@ namespace GeneXus.Programs {
       private string wcpOAV8R14_NroCom ;
       private string wcpOAV9R14_Chassis ;
       private string wcpOGx_mode ;
-      /// <summary>
-      /// Each Z* field has an A* counterpart with the same number and type. A column added to one
-      /// group needs its partner in the other.
-      /// </summary>
-      private string Z5tbCountry ;
-      private string Z933R14_Fab ;
-      private string Z934R14_NroCom ;
-      private string Z935R14_Chassis ;
-      private string Z936R14_Tipo ;
-      private string Z937R14_CodModelo ;
-      private string Z938R14_DescModelo ;
-      private string Z941R14_DealerName ;
-      private string Z943R14_Titulo ;
-      private string Z944R14_NNam ;
-      private string Z945R14_VNam ;
-      private string Z946R14_Ort ;
-      private string Z947R14_Srt ;
-      private string Z948R14_DuId ;
-      private string Z949R14_NroIco ;
-      private string Z951R14_Usuario ;
-      private string Z953R14_UsuarioHoraIngreso ;
-      private string Z954R14_Fir ;
-      private string Z955R14_Fax ;
-      private string Z956R14_Han ;
-      private string Z957R14_Pri ;
-      private string Z958R14_Email ;
-      private string Z959R14_Fir2 ;
-      private string Z960R14_Fax2 ;
-      private string Z961R14_Han2 ;
-      private string Z962R14_Pri2 ;
-      private string Z963R14_Email2 ;
-      private string Z965R14_CargaHora ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      /// <summary>
-      /// A5tbCountry, A933R14_Fab, A934R14_NroCom and A935R14_Chassis are the columns every
-      /// key-only set carries. None of the four has an n* null flag.
-      /// </summary>
-      private string A5tbCountry ;
       /// <summary>
       /// AV10tbcountry, AV7R14_Fab, AV8R14_NroCom and AV9R14_Chassis carry the four key values.
       /// Their numbers do not follow key order, so pair them with parameters and columns by name,
@@ -274,22 +171,18 @@ namespace GeneXus.Programs {
       private string lblTextblockr14_fab_Internalname ;
       private string lblTextblockr14_fab_Jsonclick ;
       private string edtR14_Fab_Internalname ;
-      private string A933R14_Fab ;
       private string edtR14_Fab_Jsonclick ;
       private string lblTextblockr14_nrocom_Internalname ;
       private string lblTextblockr14_nrocom_Jsonclick ;
       private string edtR14_NroCom_Internalname ;
-      private string A934R14_NroCom ;
       private string edtR14_NroCom_Jsonclick ;
       private string lblTextblockr14_chassis_Internalname ;
       private string lblTextblockr14_chassis_Jsonclick ;
       private string edtR14_Chassis_Internalname ;
-      private string A935R14_Chassis ;
       private string edtR14_Chassis_Jsonclick ;
       private string lblTextblockr14_tipo_Internalname ;
       private string lblTextblockr14_tipo_Jsonclick ;
       private string edtR14_Tipo_Internalname ;
-      private string A936R14_Tipo ;
       private string edtR14_Tipo_Jsonclick ;
       private string lblTextblockr14_grupo_Internalname ;
       private string lblTextblockr14_grupo_Jsonclick ;
@@ -298,12 +191,10 @@ namespace GeneXus.Programs {
       private string lblTextblockr14_codmodelo_Internalname ;
       private string lblTextblockr14_codmodelo_Jsonclick ;
       private string edtR14_CodModelo_Internalname ;
-      private string A937R14_CodModelo ;
       private string edtR14_CodModelo_Jsonclick ;
       private string lblTextblockr14_descmodelo_Internalname ;
       private string lblTextblockr14_descmodelo_Jsonclick ;
       private string edtR14_DescModelo_Internalname ;
-      private string A938R14_DescModelo ;
       private string edtR14_DescModelo_Jsonclick ;
       private string lblTextblockr14_dealer_Internalname ;
       private string lblTextblockr14_dealer_Jsonclick ;
@@ -312,7 +203,6 @@ namespace GeneXus.Programs {
       private string lblTextblockr14_dealername_Internalname ;
       private string lblTextblockr14_dealername_Jsonclick ;
       private string edtR14_DealerName_Internalname ;
-      private string A941R14_DealerName ;
       private string edtR14_DealerName_Jsonclick ;
       private string lblTextblockr14_agente_Internalname ;
       private string lblTextblockr14_agente_Jsonclick ;
@@ -321,37 +211,30 @@ namespace GeneXus.Programs {
       private string lblTextblockr14_titulo_Internalname ;
       private string lblTextblockr14_titulo_Jsonclick ;
       private string edtR14_Titulo_Internalname ;
-      private string A943R14_Titulo ;
       private string edtR14_Titulo_Jsonclick ;
       private string lblTextblockr14_nnam_Internalname ;
       private string lblTextblockr14_nnam_Jsonclick ;
       private string edtR14_NNam_Internalname ;
-      private string A944R14_NNam ;
       private string edtR14_NNam_Jsonclick ;
       private string lblTextblockr14_vnam_Internalname ;
       private string lblTextblockr14_vnam_Jsonclick ;
       private string edtR14_VNam_Internalname ;
-      private string A945R14_VNam ;
       private string edtR14_VNam_Jsonclick ;
       private string lblTextblockr14_ort_Internalname ;
       private string lblTextblockr14_ort_Jsonclick ;
       private string edtR14_Ort_Internalname ;
-      private string A946R14_Ort ;
       private string edtR14_Ort_Jsonclick ;
       private string lblTextblockr14_srt_Internalname ;
       private string lblTextblockr14_srt_Jsonclick ;
       private string edtR14_Srt_Internalname ;
-      private string A947R14_Srt ;
       private string edtR14_Srt_Jsonclick ;
       private string lblTextblockr14_duid_Internalname ;
       private string lblTextblockr14_duid_Jsonclick ;
       private string edtR14_DuId_Internalname ;
-      private string A948R14_DuId ;
       private string edtR14_DuId_Jsonclick ;
       private string lblTextblockr14_nroico_Internalname ;
       private string lblTextblockr14_nroico_Jsonclick ;
       private string edtR14_NroIco_Internalname ;
-      private string A949R14_NroIco ;
       private string edtR14_NroIco_Jsonclick ;
       private string lblTextblockr14_vendedor_Internalname ;
       private string lblTextblockr14_vendedor_Jsonclick ;
@@ -360,7 +243,6 @@ namespace GeneXus.Programs {
       private string lblTextblockr14_usuario_Internalname ;
       private string lblTextblockr14_usuario_Jsonclick ;
       private string edtR14_Usuario_Internalname ;
-      private string A951R14_Usuario ;
       private string edtR14_Usuario_Jsonclick ;
       private string lblTextblockr14_usuariofechaingreso_Internalname ;
       private string lblTextblockr14_usuariofechaingreso_Jsonclick ;
@@ -369,57 +251,46 @@ namespace GeneXus.Programs {
       private string lblTextblockr14_usuariohoraingreso_Internalname ;
       private string lblTextblockr14_usuariohoraingreso_Jsonclick ;
       private string edtR14_UsuarioHoraIngreso_Internalname ;
-      private string A953R14_UsuarioHoraIngreso ;
       private string edtR14_UsuarioHoraIngreso_Jsonclick ;
       private string lblTextblockr14_fir_Internalname ;
       private string lblTextblockr14_fir_Jsonclick ;
       private string edtR14_Fir_Internalname ;
-      private string A954R14_Fir ;
       private string edtR14_Fir_Jsonclick ;
       private string lblTextblockr14_fax_Internalname ;
       private string lblTextblockr14_fax_Jsonclick ;
       private string edtR14_Fax_Internalname ;
-      private string A955R14_Fax ;
       private string edtR14_Fax_Jsonclick ;
       private string lblTextblockr14_han_Internalname ;
       private string lblTextblockr14_han_Jsonclick ;
       private string edtR14_Han_Internalname ;
-      private string A956R14_Han ;
       private string edtR14_Han_Jsonclick ;
       private string lblTextblockr14_pri_Internalname ;
       private string lblTextblockr14_pri_Jsonclick ;
       private string edtR14_Pri_Internalname ;
-      private string A957R14_Pri ;
       private string edtR14_Pri_Jsonclick ;
       private string lblTextblockr14_email_Internalname ;
       private string lblTextblockr14_email_Jsonclick ;
       private string edtR14_Email_Internalname ;
-      private string A958R14_Email ;
       private string edtR14_Email_Jsonclick ;
       private string lblTextblockr14_fir2_Internalname ;
       private string lblTextblockr14_fir2_Jsonclick ;
       private string edtR14_Fir2_Internalname ;
-      private string A959R14_Fir2 ;
       private string edtR14_Fir2_Jsonclick ;
       private string lblTextblockr14_fax2_Internalname ;
       private string lblTextblockr14_fax2_Jsonclick ;
       private string edtR14_Fax2_Internalname ;
-      private string A960R14_Fax2 ;
       private string edtR14_Fax2_Jsonclick ;
       private string lblTextblockr14_han2_Internalname ;
       private string lblTextblockr14_han2_Jsonclick ;
       private string edtR14_Han2_Internalname ;
-      private string A961R14_Han2 ;
       private string edtR14_Han2_Jsonclick ;
       private string lblTextblockr14_pri2_Internalname ;
       private string lblTextblockr14_pri2_Jsonclick ;
       private string edtR14_Pri2_Internalname ;
-      private string A962R14_Pri2 ;
       private string edtR14_Pri2_Jsonclick ;
       private string lblTextblockr14_email2_Internalname ;
       private string lblTextblockr14_email2_Jsonclick ;
       private string edtR14_Email2_Internalname ;
-      private string A963R14_Email2 ;
       private string edtR14_Email2_Jsonclick ;
       private string lblTextblockr14_cargafecha_Internalname ;
       private string lblTextblockr14_cargafecha_Jsonclick ;
@@ -428,7 +299,6 @@ namespace GeneXus.Programs {
       private string lblTextblockr14_cargahora_Internalname ;
       private string lblTextblockr14_cargahora_Jsonclick ;
       private string edtR14_CargaHora_Internalname ;
-      private string A965R14_CargaHora ;
       private string edtR14_CargaHora_Jsonclick ;
       private string bttBtn_enter_Internalname ;
       private string bttBtn_enter_Jsonclick ;
@@ -443,7 +313,6 @@ namespace GeneXus.Programs {
       private string Gx_time ;
       private string AV14usrCod ;
       private string hsh ;
-      private string sMode96 ;
       private string sEvt ;
       private string EvtGridId ;
       private string EvtRowId ;
@@ -466,55 +335,11 @@ namespace GeneXus.Programs {
       private string GXt_char3 ;
       private string GXt_char2 ;
       private string GXt_char1 ;
-      /// <summary>
-      /// DateTime is a value type and cannot hold null; an unset one holds DateTime.MinValue. The
-      /// matching n952 or n964 flag is therefore the only place here that can mark a date as null.
-      /// </summary>
-      private DateTime Z952R14_UsuarioFechaIngreso ;
-      private DateTime Z964R14_CargaFecha ;
-      private DateTime A952R14_UsuarioFechaIngreso ;
-      private DateTime A964R14_CargaFecha ;
       private DateTime Gx_date ;
       private DateTime i964R14_CargaFecha ;
       private bool entryPointCalled ;
       private bool toggleJsOutput ;
       private bool wbErr ;
-      /// <summary>
-      /// There is one n* flag for each non-key column from 936 to 965 and none for tbCountry,
-      /// R14_Fab, R14_NroCom or R14_Chassis. A column that is added or made nullable needs its own
-      /// flag here and a flag array in each of the T001N2, T001N3 and T001N5 sets.
-      /// </summary>
-      private bool n936R14_Tipo ;
-      private bool n937R14_CodModelo ;
-      private bool n938R14_DescModelo ;
-      private bool n939R14_Grupo ;
-      private bool n940R14_Dealer ;
-      private bool n941R14_DealerName ;
-      private bool n942R14_Agente ;
-      private bool n943R14_Titulo ;
-      private bool n944R14_NNam ;
-      private bool n945R14_VNam ;
-      private bool n946R14_Ort ;
-      private bool n947R14_Srt ;
-      private bool n948R14_DuId ;
-      private bool n949R14_NroIco ;
-      private bool n950R14_Vendedor ;
-      private bool n951R14_Usuario ;
-      private bool n952R14_UsuarioFechaIngreso ;
-      private bool n953R14_UsuarioHoraIngreso ;
-      private bool n954R14_Fir ;
-      private bool n955R14_Fax ;
-      private bool n956R14_Han ;
-      private bool n957R14_Pri ;
-      private bool n958R14_Email ;
-      private bool n959R14_Fir2 ;
-      private bool n960R14_Fax2 ;
-      private bool n961R14_Han2 ;
-      private bool n962R14_Pri2 ;
-      private bool n963R14_Email2 ;
-      private bool n964R14_CargaFecha ;
-      private bool n965R14_CargaHora ;
-      private bool returnInSub ;
       private bool Gx_longc ;
       /// <summary>
       /// The class implements IRequiresSessionState because ASP.NET gives a handler no session
@@ -782,6 +607,184 @@ namespace GeneXus.Programs {
       /// This set carries tbCountry only, like T001N4 and T001N6.
       /// </summary>
       private string[] T001N14_A5tbCountry ;
+#if DATOS_R14_FIRST_PIECE // constructors, entry and members that datos_r14.3.cs, Datos_r14.7.cs and datos_r14.9.cs hold
+      /// <summary>
+      /// This constructor leaves the inherited context unassigned. Every field keeps its C# default
+      /// (0, false, null or DateTime.MinValue) until initialize runs.
+      /// </summary>
+      public datos_r14( )
+      {
+      }
+
+      /// <summary>
+      /// This constructor adopts the caller's context by reference instead of building one.
+      /// Anything the caller has already placed in that context is shared with this screen.
+      /// </summary>
+      public datos_r14( IGxContext context )
+      {
+         this.context = context;
+      }
+
+      /// <summary>
+      /// Entry point for serving the page. Setup runs first, then the request work.
+      /// </summary>
+      public void webExecute( )
+      {
+         // initialize must run before executePrivate. If they are swapped, every reference field
+         // here is still null when the request is processed, including the T001N* arrays, the data
+         // stores and pr_default.
+         initialize( ) ;
+         executePrivate();
+      }
+
+
+      /// <summary>
+      /// Per-transaction setup; it only forwards to initialize_properties.
+      /// </summary>
+      protected void INITTRN( )
+      {
+         initialize_properties( ) ;
+      }
+
+      /// <summary>
+      /// Static with an empty body, so it reads and writes no instance state. The call from INITTRN
+      /// leaves the screen as it was.
+      /// </summary>
+      public static void initialize_properties( )
+      {
+      }
+      /// <summary>
+      /// Z939R14_Grupo and Z950R14_Vendedor share the short type with A939/A950 and with the
+      /// same-numbered arrays in T001N2, T001N3 and T001N5. If one of them is widened, widen all of
+      /// them, or a value that fits one copy will not fit another.
+      /// </summary>
+      private short Z939R14_Grupo ;
+      private short Z950R14_Vendedor ;
+      /// <summary>
+      /// As short, these two hold only -32768 to 32767. A Grupo or Vendedor of 40000, for example,
+      /// cannot be stored in them or in their Z* and T001N* copies.
+      /// </summary>
+      private short A939R14_Grupo ;
+      private short A950R14_Vendedor ;
+      private short RcdFound96 ;
+      /// <summary>
+      /// Dealer and Agente are int in every copy (Z*, A* and the T001N2/3/5 arrays), so they hold
+      /// at most 2,147,483,647. Keep their types matching across all those copies.
+      /// </summary>
+      private int Z940R14_Dealer ;
+      private int Z942R14_Agente ;
+      private int A940R14_Dealer ;
+      private int A942R14_Agente ;
+      /// <summary>
+      /// Each Z* field has an A* counterpart with the same number and type. A column added to one
+      /// group needs its partner in the other.
+      /// </summary>
+      private string Z5tbCountry ;
+      private string Z933R14_Fab ;
+      private string Z934R14_NroCom ;
+      private string Z935R14_Chassis ;
+      private string Z936R14_Tipo ;
+      private string Z937R14_CodModelo ;
+      private string Z938R14_DescModelo ;
+      private string Z941R14_DealerName ;
+      private string Z943R14_Titulo ;
+      private string Z944R14_NNam ;
+      private string Z945R14_VNam ;
+      private string Z946R14_Ort ;
+      private string Z947R14_Srt ;
+      private string Z948R14_DuId ;
+      private string Z949R14_NroIco ;
+      private string Z951R14_Usuario ;
+      private string Z953R14_UsuarioHoraIngreso ;
+      private string Z954R14_Fir ;
+      private string Z955R14_Fax ;
+      private string Z956R14_Han ;
+      private string Z957R14_Pri ;
+      private string Z958R14_Email ;
+      private string Z959R14_Fir2 ;
+      private string Z960R14_Fax2 ;
+      private string Z961R14_Han2 ;
+      private string Z962R14_Pri2 ;
+      private string Z963R14_Email2 ;
+      private string Z965R14_CargaHora ;
+      /// <summary>
+      /// A5tbCountry, A933R14_Fab, A934R14_NroCom and A935R14_Chassis are the columns every
+      /// key-only set carries. None of the four has an n* null flag.
+      /// </summary>
+      private string A5tbCountry ;
+      private string A933R14_Fab ;
+      private string A934R14_NroCom ;
+      private string A935R14_Chassis ;
+      private string A936R14_Tipo ;
+      private string A937R14_CodModelo ;
+      private string A938R14_DescModelo ;
+      private string A941R14_DealerName ;
+      private string A943R14_Titulo ;
+      private string A944R14_NNam ;
+      private string A945R14_VNam ;
+      private string A946R14_Ort ;
+      private string A947R14_Srt ;
+      private string A948R14_DuId ;
+      private string A949R14_NroIco ;
+      private string A951R14_Usuario ;
+      private string A953R14_UsuarioHoraIngreso ;
+      private string A954R14_Fir ;
+      private string A955R14_Fax ;
+      private string A956R14_Han ;
+      private string A957R14_Pri ;
+      private string A958R14_Email ;
+      private string A959R14_Fir2 ;
+      private string A960R14_Fax2 ;
+      private string A961R14_Han2 ;
+      private string A962R14_Pri2 ;
+      private string A963R14_Email2 ;
+      private string A965R14_CargaHora ;
+      private string sMode96 ;
+      /// <summary>
+      /// DateTime is a value type and cannot hold null; an unset one holds DateTime.MinValue. The
+      /// matching n952 or n964 flag is therefore the only place here that can mark a date as null.
+      /// </summary>
+      private DateTime Z952R14_UsuarioFechaIngreso ;
+      private DateTime Z964R14_CargaFecha ;
+      private DateTime A952R14_UsuarioFechaIngreso ;
+      private DateTime A964R14_CargaFecha ;
+      /// <summary>
+      /// There is one n* flag for each non-key column from 936 to 965 and none for tbCountry,
+      /// R14_Fab, R14_NroCom or R14_Chassis. A column that is added or made nullable needs its own
+      /// flag here and a flag array in each of the T001N2, T001N3 and T001N5 sets.
+      /// </summary>
+      private bool n936R14_Tipo ;
+      private bool n937R14_CodModelo ;
+      private bool n938R14_DescModelo ;
+      private bool n939R14_Grupo ;
+      private bool n940R14_Dealer ;
+      private bool n941R14_DealerName ;
+      private bool n942R14_Agente ;
+      private bool n943R14_Titulo ;
+      private bool n944R14_NNam ;
+      private bool n945R14_VNam ;
+      private bool n946R14_Ort ;
+      private bool n947R14_Srt ;
+      private bool n948R14_DuId ;
+      private bool n949R14_NroIco ;
+      private bool n950R14_Vendedor ;
+      private bool n951R14_Usuario ;
+      private bool n952R14_UsuarioFechaIngreso ;
+      private bool n953R14_UsuarioHoraIngreso ;
+      private bool n954R14_Fir ;
+      private bool n955R14_Fax ;
+      private bool n956R14_Han ;
+      private bool n957R14_Pri ;
+      private bool n958R14_Email ;
+      private bool n959R14_Fir2 ;
+      private bool n960R14_Fax2 ;
+      private bool n961R14_Han2 ;
+      private bool n962R14_Pri2 ;
+      private bool n963R14_Email2 ;
+      private bool n964R14_CargaFecha ;
+      private bool n965R14_CargaHora ;
+      private bool returnInSub ;
+#endif
    }
 
 }

@@ -109,6 +109,11 @@ namespace GeneXus.Application
          if (OutputEnabled)
             webOutput.Append(text);
       }
+      // A dynamic-load answer written as is (the text of an ajax reply).
+      public void AddString(string text)
+      {
+         WriteHtmlText(text);
+      }
       public void WriteHtmlTextNl(string text)
       {
          WriteHtmlText(text + "\n");
