@@ -48,8 +48,6 @@ namespace GeneXus.Procedure
       protected void CloseCursors()
       {
       }
-      // The messages a procedure adds (its caller, a page, shows them): the context's.
-      protected GeneXus.Application.msglist GX_msglist => context.GX_msglist;
       protected void ExitApp()
       {
       }
