@@ -158,6 +158,7 @@ CREATE TABLE [Comuna] (
    [CiudadId] TEXT COLLATE NOCASE,
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
+   [ComunaCarlos] INTEGER,
    [RegionId] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
@@ -254,6 +255,7 @@ CREATE TABLE [ActaEntrega] (
    [Acta_TGT_VFABFAB] TEXT COLLATE NOCASE,
    [Acta_TVDescripcion] TEXT COLLATE NOCASE,
    [Acta_Usuario] TEXT COLLATE NOCASE,
+   [Acta_RemitoS_Realizado] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -335,7 +337,6 @@ CREATE TABLE [AGENTE] (
    [AgenteCorreo] TEXT COLLATE NOCASE,
    [AgenteEstado] INTEGER,
    [AgenteVentaAcc] TEXT COLLATE NOCASE,
-   [AgenteIDNombre] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -757,9 +758,9 @@ CREATE TABLE [ValreRo] (
    [ValreRo_Fecha] DATE,
    [ValreRo_FolioActa] INTEGER,
    [ValreRo_Hora] TEXT COLLATE NOCASE,
-   [ValreRo_Protect] TEXT COLLATE NOCASE,
+   [ValreRo_Protect] INTEGER,
    [ValreRo_Tipo] TEXT COLLATE NOCASE,
-   [ValreRo_dealer_code] TEXT COLLATE NOCASE,
+   [ValreRo_dealer_code] INTEGER,
    [ValreRo_user_First_Name] TEXT COLLATE NOCASE,
    [ValreRo_user_Last_Name] TEXT COLLATE NOCASE,
    [ValreRo_user_email] TEXT COLLATE NOCASE,
@@ -794,3 +795,13 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
+-- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
+-- names 026 and 033 read.
+CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
+CREATE VIEW [TIPOVENTAOT] AS SELECT [tbCountry], [TVCodigo] AS [TIPOVENTAOT_Codigo], [TVDescripcion] AS [TIPOVENTAOT_Descripcion] FROM [TipoVenta];
+-- issue 15
+-- Other names the helpers of 021 give these tables.
+CREATE VIEW [Marca] AS SELECT * FROM [MarcasPais];
+CREATE VIEW [APActa] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [CA_AGENTE] AS SELECT * FROM [AGENTELocales];
+CREATE VIEW [APVendedor] AS SELECT * FROM [VendedoresVendedor];

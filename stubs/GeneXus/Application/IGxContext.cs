@@ -26,7 +26,7 @@ namespace GeneXus.Application
       public IGxDataStore GetDataStore(string name)
       {
          if (!dataStores.TryGetValue(name, out GxDataStore ds))
-            dataStores[name] = ds = new GxDataStore(name);
+            dataStores[name] = ds = new GeneXus.GxDataStore(name);
          return ds;
       }
 
@@ -69,6 +69,14 @@ namespace GeneXus.Application
          return File.Exists(GxFile.Resolve(Path.IsPathRooted(path) ? path : Path.Combine(GetPhysicalPath(), path))) ? 1 : 0;
       }
 
+      // A Base64 text decoded into a new temporary file; its path is the blob's value.
+      public string FileFromBase64(string base64)
+      {
+         string path = Path.Combine(Path.GetTempPath(), "gxblob" + Guid.NewGuid().ToString("N") + ".tmp");
+         File.WriteAllBytes(path, Convert.FromBase64String((base64 ?? "").Trim()));
+         return path;
+      }
+
       // A batch program's progress line, on standard output.
       public void StatusMessage(string message)
       {
@@ -108,6 +116,11 @@ namespace GeneXus.Application
       {
          if (OutputEnabled)
             webOutput.Append(text);
+      }
+      // A dynamic-load answer written as is (the text of an ajax reply).
+      public void AddString(string text)
+      {
+         WriteHtmlText(text);
       }
       public void WriteHtmlTextNl(string text)
       {
