@@ -10,6 +10,7 @@ namespace GeneXus.Programs {
    using GeneXus.Http;
    using GeneXus.Http.Client;
    using GeneXus.Data.NTier;
+   using GeneXus.WebControls;
    public partial class consultacaradvisorenviado : GXDataArea, IRequiresSessionState
    {
       protected void E132N2( )

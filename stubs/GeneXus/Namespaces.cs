@@ -101,3 +101,11 @@ namespace GeneXus.Report { static class Namespace { } }
 namespace GeneXus.Core.genexus.common { static class Namespace { } }
 namespace GeneXus.Data.Types { static class Namespace { } }
 namespace GeneXus.SD { static class Namespace { } }
+namespace GeneXus.Webservices { static class Namespace { } }
+namespace GeneXus.WebPanels { static class Namespace { } }
+namespace GeneXus.Services.OAuth { static class Namespace { } }
+namespace GeneXus.Mail.Model { static class Namespace { } }
+namespace GeneXus.Data.GXNTier { static class Namespace { } }
+namespace GeneXus.Mail.Exchange { static class Namespace { } }
+namespace GeneXus.Config { static class Namespace { } }
+namespace GeneXus.Services.OAuth.Model { static class Namespace { } }

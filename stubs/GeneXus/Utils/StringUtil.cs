@@ -11,6 +11,11 @@ namespace GeneXus.Utils
       {
          return string.CompareOrdinal(RTrim(a), RTrim(b));
       }
+      // The two texts joined by the separator.
+      public static string Concat(string a, string b, string separator)
+      {
+         return (a ?? "") + (separator ?? "") + (b ?? "");
+      }
       public static string RTrim(string s)
       {
          return (s ?? "").TrimEnd(' ');

@@ -39,6 +39,12 @@ namespace GeneXus.Utils
             return DateTime.MinValue;
          return DateTime.TryParseExact(t, DateForms, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
       }
+      // A date passed as a page parameter: yyyyMMdd or as typed; blank or unreadable is the empty date.
+      public DateTime ParseDateParm(string text)
+      {
+         string t = (text ?? "").Trim();
+         return DateTime.TryParseExact(t, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : CToD(t, 2);
+      }
       // 1 when the text is a date (or blank), 0 when it is not.
       public short VCDate(string text, int format)
       {

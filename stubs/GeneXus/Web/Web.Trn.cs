@@ -90,6 +90,16 @@ namespace GeneXus.WebControls
             context.WriteHtmlText("<input type=\"hidden\" name=\"" + a + "\" value=\"" + v + "\" />");
          FieldMessages(context, name);
       }
+      // A text area; read only when not enabled (it still posts its value).
+      public static void gx_html_textarea(IGxContext context, string name, string value, string s1, string tags, int n, int visible, int enabled,
+         params object[] rest)
+      {
+         if (visible == 0)
+            return;
+         string a = HttpUtility.HtmlAttributeEncode(name ?? "");
+         context.WriteHtmlText("<textarea id=\"" + a + "\" name=\"" + a + "\" rows=\"10\" cols=\"80\"" + (enabled == 0 ? " readonly" : "") + ">"
+            + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
+      }
       // A combo's list asked for on its own: nothing to open, the list is the whole answer.
       public static void gx_opencontrol_header(GxWebResponse response)
       {
