@@ -168,7 +168,7 @@ namespace Tests
       }
 
       // A stand-in server of stubs/ (python3 script PORT FILE) on a free loopback port.
-      sealed class StubServer : IDisposable
+      internal sealed class StubServer : IDisposable
       {
          readonly System.Diagnostics.Process process;
          public int Port { get; }

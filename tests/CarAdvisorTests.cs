@@ -1,4 +1,6 @@
 using System.IO;
+using System.Text.RegularExpressions;
+using GeneXus.Encryption;
 using System.Net;
 using System.Linq;
 using GeneXus.Programs;
@@ -76,6 +78,71 @@ namespace Tests
          Assert.Equal("2002|1001|1|1", site.Data.Scalar("select CarDet_dealerNr || '|' || CarDet_AGENT || '|' || CarDet_Estado || '|' || CarDet_annualService from CargaCarAdvisorDetalle where CarDet_vin = 'VIN501'"));
          Assert.Equal("CarDet_dealerNr|1001|2002|CHILE|501-VIN501", site.Data.Scalar("select AudReg || '|' || AudVal_ant || '|' || AudVal_nvo || '|' || AudUsrCod || '|' || AudClave from Auditoria where AudTabla = 'CargaCarAdvisorDetalle'"));
          Assert.Contains("No existe &#39;Carga Car Advisor&#39;.", b.Get("viewcaradvisor.aspx?CL,999,VIN501,CHILE,UPD"));
+      }
+
+      // The service's address (the parameter row), mail template 11 at the sink and the car-advisor
+      // access object for the user.
+      void Service(ActasTests.StubServer car, SmtpSink sink, string user)
+      {
+         site.Data.Exec($"insert or replace into ERPParametrosCAR (tbCountry, ParCodigo, ParWSCarID, ParWSCarAdHost, ParWSCarAdBaseUrl, ParWSCarExecute, ParWSCarAdSecure, ParWSCarAdUser, ParWSCarAdPassword, ParWSCarAdToken, ParWSCarAdTime) values ('CL', 1, 1, '127.0.0.1:{car.Port}', '/car/', 'deliveries', 0, 'dealer', 'secret', '', 30)");
+         site.Data.Exec($"insert or replace into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody) values ('CL', 11, '127.0.0.1', {sink.Port}, 0, 0, 'CarAdvisor', 'car@dealer.test', 0, 'Error CarAdvisor', 'Error')");
+         site.Data.Exec("insert or replace into ERPCorreosPara values ('CL', 11, 'soporte@dealer.test', 'Soporte')");
+         site.Data.Exec($"insert or replace into ERPUsuarioTipoObjeto (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod, TipoAccObjUsuEst) values ('CL', '{user}', 'CAR', 'CARADV', 'S')");
+      }
+
+      static string RowOf(string page, string control, string value)
+      {
+         return Regex.Match(page, "name=\"" + control + "_(\\d{4})\" value=\"" + value + "\"").Groups[1].Value;
+      }
+
+      [Fact]
+      public void SendingABatchPostsItsRowsAndARefusedBatchIsAnsweredAndMailed()
+      {
+         string log = Path.Combine(site.Data.Dir, "car.jsonl");
+         using (ActasTests.StubServer car = new ActasTests.StubServer("caradvisor/caradvisor.py", log))
+         using (SmtpSink sink = new SmtpSink())
+         {
+            Service(car, sink, "CHILE");
+            site.Data.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, UsrCod, CarEstado) values ('CL', 601, 'CHILE', 1), ('CL', 602, 'CHILE', 1)");
+            site.Data.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_brand, CarDet_customerEventId, CarDet_Estado) values ('CL', 601, 'VIN601', 'CUPRA', 'EV601', 1), ('CL', 602, 'VIN602', 'CUPRA', 'EV602', 1), ('CL', 602, '', 'CUPRA', 'EV603', 1)");
+            string page = b.Get("subircaradvisor.aspx?CL");
+            Assert.Contains("Enviado", b.Post("subircaradvisor.aspx?CL", "E'ENVIAR WS'." + RowOf(page, "CARFOLIO", "601")));
+            Assert.Equal("2|0", site.Data.Scalar("select CarEstado || '|' || (select group_concat(CarDet_Estado) from CargaCarAdvisorDetalle where CarFolio = 601) from CargaCarAdvisor where CarFolio = 601"));
+            Assert.Contains("VIN601", (string)site.Data.Scalar("select CarJsonEnviado from CargaCarAdvisor where CarFolio = 601"));
+            page = b.Get("subircaradvisor.aspx?CL");
+            Assert.Contains("Error, Revisar Correo", b.Post("subircaradvisor.aspx?CL", "E'ENVIAR WS'." + RowOf(page, "CARFOLIO", "602")));
+            Assert.Contains("Registro sin VIN", (string)site.Data.Scalar("select CarJsonRespuesta from CargaCarAdvisor where CarFolio = 602"));
+            Assert.Equal(new[] { "soporte@dealer.test" }, sink.Single().Rcpt);
+            Assert.Equal(2, File.ReadAllLines(log).Length);
+         }
+      }
+
+      [Fact]
+      public void TheSentRowsShowTheUsersBrandsAndOnlyARefusedRowIsDeleted()
+      {
+         string key = Crypto.GetEncryptionKey();
+         site.Data.Exec($"insert or replace into ERPUsuario (tbCountry, UsrCod, UsrName, UsrEst, UsrPerfil, UsrXPss, UsrxClave) values ('CL', 'VEND', 'VENDEDOR', 0, 'CON', '{Crypto.Encrypt64("clave1", key)}', '{key}')");
+         site.Data.Exec("insert or replace into ERPUsuarioMarcas (tbCountry, UsrCod, UsrFabFab) values ('CL', 'VEND', 'CUPRA')");
+         site.Data.Exec("insert or replace into ERPUsuarioTipoObjeto (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod, TipoAccObjUsuEst) values ('CL', 'VEND', 'CAR', 'CARADV', 'S')");
+         site.Data.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, UsrCod, CarFileName, CarEstado) values ('CL', 701, 'VEND', 'ventas', 1)");
+         site.Data.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_brand, CarDet_Estado) values ('CL', 701, 'VIN701', 'CUPRA', 2), ('CL', 701, 'VIN702', 'CUPRA', 0), ('CL', 701, 'VIN703', 'SEAT', 2)");
+         Browser v = new Browser(site);
+         v.SignIn("VEND", "clave1");
+         string list = "consultacaradvisorenviado.aspx?CL,701,E";
+         string page = v.Get(list);
+         Assert.Contains("VIN701", page);
+         Assert.Contains("VIN702", page);
+         Assert.DoesNotContain("VIN703", page);
+         v.Post(list, "E'EXCEL'.");
+         string xls = v.Get(v.Location.Substring(v.Location.IndexOf("PublicTempStorage")));
+         Assert.Contains("VIN702", xls);
+         Assert.DoesNotContain("VIN703", xls);
+         v.Get(list);
+         Assert.Contains("Solo Elimina con Errores", v.Post(list, "E'ELIMINAR'." + RowOf(v.Page, "CARDET_VIN", "VIN702")));
+         v.Get(list);
+         v.Post(list, "E'ELIMINAR'." + RowOf(v.Page, "CARDET_VIN", "VIN701"));
+         Assert.Equal("VIN702 VIN703", site.Data.Scalar("select group_concat(CarDet_vin, ' ') from CargaCarAdvisorDetalle where CarFolio = 701"));
+         Assert.Equal(1L, site.Data.Scalar("select count(*) from Auditoria where AudVal_ant = 'VIN701'"));
       }
    }
 }

@@ -65,6 +65,8 @@ namespace GeneXus.Programs {
 
       public override void RenderHtmlCloseForm( )
       {
+         // The country is a control the start hides: it goes with the form all the same.
+         GxWebStd.gx_hidden_field( context, edtavTbcountry_Internalname, AV40tbCountry);
          GxWebStd.gx_hidden_field( context, "GXH_vFOLIO", StringUtil.LTrimStr( (decimal)(AV62folio), 10, 0));
          GxWebStd.gx_hidden_field( context, "GXH_vVIN", AV63vin);
          GxWebStd.gx_hidden_field( context, "GXH_vCARDET_CUSTOMEREVENTID", AV75CarDet_customerEventId);

@@ -28,17 +28,20 @@ namespace GeneXus.Programs {
       {
          System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
          short[] GXv_int1 = new short[13];
-         Object[] GXv_Object2 = new Object[2];
+         Object[] GXv_Object2 = new Object[3];
          string scmdbuf = "SELECT T1.[CarDet_brand], T1.[CarDet_customerEventId], T2.[UsrCod], T2.[CarFechaUpload], T1.[CarDet_lastName], T1.[CarDet_firstName], T2.[CarFileName], T1.[CarDet_AGENT], T1.[CarDet_dealerNr], T1.[CarDet_customerId], T1.[CarDet_vin], T1.[CarFolio], T1.[tbCountry], T1.[CarDet_modelcode], T1.[CarDet_modelvariant], T1.[CarDet_deliveryDate], T1.[CarDet_Connected], T1.[CarDet_registrationDate], T1.[CarDet_countryD], T1.[CarDet_kdbId], T1.[CarDet_vkId], T1.[CarDet_employeeFirstName], T1.[CarDet_employeeLastName], T1.[CarDet_dealerReportNr], T1.[CarDet_gaId], T1.[CarDet_salutation], T1.[CarDet_academicTitle], T1.[CarDet_countryC], T1.[CarDet_zip], T1.[CarDet_city], T1.[CarDet_street], T1.[CarDet_phone], T1.[CarDet_phoneCompany], T1.[CarDet_phoneMobile], T1.[CarDet_nameAffix], T1.[CarDet_email], T1.[CarDet_type], T1.[CarDet_invoiceDate], T1.[CarDet_crossOrderType], T1.[CarDet_annualService], T1.[CarDet_iacs], T1.[CarDet_eMobility], T1.[CarDet_Estado] FROM ([CargaCarAdvisorDetalle] T1 INNER JOIN [CargaCarAdvisor] T2 ON T2.[tbCountry] = T1.[tbCountry] AND T2.[CarFolio] = T1.[CarFolio])";
          AddWhere(sWhereString, "(T1.[tbCountry] = @AV8tbCountry)");
+         Object[] GXv_fab = new Object[2*AV19fabfab.Count];
          if ( StringUtil.StrCmp(AV21usrPerfil, "ADM") != 0 )
          {
-            System.Text.StringBuilder list = new System.Text.StringBuilder();
-            foreach ( string brand in AV19fabfab )
+            System.Text.StringBuilder sList = new System.Text.StringBuilder();
+            for ( int i = 0 ; i < AV19fabfab.Count ; i++ )
             {
-               list.Append((list.Length > 0 ? ", " : "") + "'" + StringUtil.RTrim( brand).Replace("'", "''") + "'");
+               sList.Append((i > 0 ? ", " : "") + "@fabfab" + i);
+               GXv_fab[2*i] = "@fabfab" + i;
+               GXv_fab[2*i+1] = StringUtil.RTrim( AV19fabfab[i]);
             }
-            AddWhere(sWhereString, "(T1.[CarDet_brand] IN (" + (list.Length > 0 ? list.ToString() : "NULL") + "))");
+            AddWhere(sWhereString, ((AV19fabfab.Count == 0) ? "(1 = 0)" : "(T1.[CarDet_brand] IN ("+sList.ToString()+"))"));
          }
          if ( ! (0==AV16CarFolio) )
          {
@@ -84,6 +87,7 @@ namespace GeneXus.Programs {
          scmdbuf += " ORDER BY T1.[tbCountry], T1.[CarFolio], T1.[CarDet_vin]";
          GXv_Object2[0] = scmdbuf;
          GXv_Object2[1] = GXv_int1;
+         GXv_Object2[2] = GXv_fab;
          return GXv_Object2 ;
       }
 

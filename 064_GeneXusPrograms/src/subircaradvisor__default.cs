@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
 
       private static CursorDef[] def;
 
-      private const string Filtro = " WHERE T1.[tbCountry] = @AV12tbCountry AND (@AV108CarEstado = 0 OR T1.[CarEstado] = @AV108CarEstado1) AND T1.[CarFileName] like @lV98CarFileName AND (@AV112CarFechaUpload = '1753-01-01' OR T1.[CarFechaUpload] = @AV112CarFechaUpload1) AND (@AV120Fecha = '1753-01-01' OR T1.[CarFechaUpload] >= @AV120Fecha1)";
+      private const string Filtro = " WHERE T1.[tbCountry] = @AV12tbCountry AND (@AV108CarEstado = 0 OR T1.[CarEstado] = @AV108CarEstado1) AND COALESCE(T1.[CarFileName], '') like @lV98CarFileName AND (@AV112CarFechaUpload = '1753-01-01' OR T1.[CarFechaUpload] = @AV112CarFechaUpload1) AND (@AV120Fecha = '1753-01-01' OR T1.[CarFechaUpload] >= @AV120Fecha1)";
 
       private void cursorDefinitions( )
       {
