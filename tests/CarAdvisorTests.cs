@@ -144,5 +144,25 @@ namespace Tests
          Assert.Equal("VIN702 VIN703", site.Data.Scalar("select group_concat(CarDet_vin, ' ') from CargaCarAdvisorDetalle where CarFolio = 701"));
          Assert.Equal(1L, site.Data.Scalar("select count(*) from Auditoria where AudVal_ant = 'VIN701'"));
       }
+
+      [Fact]
+      public void TheMorningRunSendsAgainARowRefusedForItsEventId()
+      {
+         using (TempData t = new TempData())
+         {
+            string log = Path.Combine(t.Dir, "car.jsonl");
+            using (ActasTests.StubServer car = new ActasTests.StubServer("caradvisor/caradvisor.py", log))
+            {
+               Assert.Equal(0, Repo.Launch("pcreaseguridad", out string output));
+               t.Exec($"insert into ERPParametrosCAR (tbCountry, ParCodigo, ParWSCarID, ParWSCarAdHost, ParWSCarAdBaseUrl, ParWSCarExecute, ParWSCarAdSecure, ParWSCarAdUser, ParWSCarAdPassword, ParWSCarAdTime) values ('CL', 1, 1, '127.0.0.1:{car.Port}', '/car/', 'deliveries', 0, 'dealer', 'secret', 30)");
+               t.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, UsrCod, CarFechaUpload, CarEstado) values ('CL', 801, 'CHILE', date('now','localtime'), 1), ('CL', 802, 'CHILE', date('now','localtime','-1 day'), 1)");
+               t.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_brand, CarDet_customerEventId, CarDet_Estado, CarDet_Respuesta) values ('CL', 801, 'VIN801', 'CUPRA', 'EV801', 2, 'Customer with the event id EV801'), ('CL', 802, 'VIN802', 'CUPRA', 'EV802', 2, 'Customer with the event id EV802')");
+               Assert.Equal(0, Repo.Launch("apreprocesacaradvisor", out output));
+               Assert.Equal("VIN801 0|VIN802 2", t.Scalar("select group_concat(CarDet_vin || ' ' || CarDet_Estado, '|') from (select * from CargaCarAdvisorDetalle order by CarDet_vin)"));
+               Assert.Contains("VIN801", File.ReadAllText(log));
+               Assert.DoesNotContain("VIN802", File.ReadAllText(log));
+            }
+         }
+      }
    }
 }
