@@ -167,18 +167,18 @@ namespace Tests
          }
       }
 
-      // A stand-in server of stubs/ (python3 script PORT FILE) on a free loopback port.
-      sealed class StubServer : IDisposable
+      // A stand-in server of stubs/ (python3 script PORT ARGS...) on a free loopback port.
+      internal sealed class StubServer : IDisposable
       {
          readonly System.Diagnostics.Process process;
          public int Port { get; }
-         public StubServer(string script, string file)
+         public StubServer(string script, params string[] args)
          {
             System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             free.Start();
             Port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
-            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", Path.Combine(Repo.Root, "stubs", script) + " " + Port + " " + file) { UseShellExecute = false, RedirectStandardOutput = true });
+            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", Path.Combine(Repo.Root, "stubs", script) + " " + Port + " " + string.Join(" ", args)) { UseShellExecute = false, RedirectStandardOutput = true });
             process.StandardOutput.ReadLine();
          }
          public void Dispose()
