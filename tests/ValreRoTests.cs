@@ -99,4 +99,41 @@ namespace Tests
          }
       }
    }
+
+   // The pages over HTTP through the host, signed in as CHILE.
+   public class ValreRoPagesTests : IClassFixture<Site>
+   {
+      readonly Site site;
+      readonly Browser b;
+
+      public ValreRoPagesTests(Site site)
+      {
+         this.site = site;
+         b = new Browser(site);
+         b.SignIn("CHILE", "<initial-password>");
+      }
+
+      string Db(string sql) => Convert.ToString(site.Data.Scalar(sql));
+
+      [Fact]
+      public void CorreoValreRoInsertUpdateDisplayDeleteAndAnUnknownCountry()
+      {
+         const string ins = "correovalrero.aspx?CL,VINM1,INS", key = "correovalrero.aspx?CL,VINM1,";
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "CORREOVIN=VINM1", "CORREODE=ana@x.test", "CORREOASUNTO=Hola", "CORREOENVIO=12/12/26", "CORREOESTADO=IN"));
+         Assert.Equal("ana@x.test|Hola|2026-12-12|IN", Db("select CorreoDe||'|'||CorreoAsunto||'|'||CorreoEnvio||'|'||CorreoEstado from CorreoValreRo where CorreoVIN = 'VINM1'"));
+         b.Get(key + "UPD");
+         b.Post(key + "UPD", "EENTER.", "CORREOASUNTO=Cambiado", "CORREOFOLIOACTA=5");
+         Assert.Equal("Cambiado|5", Db("select CorreoAsunto||'|'||CorreoFolioActa from CorreoValreRo where CorreoVIN = 'VINM1'"));
+         string page = b.Get(key + "DSP");
+         Assert.Contains("value=\"Cambiado\" readonly", page);
+         Assert.DoesNotContain("BTN_ENTER", page);
+         Assert.Contains("Confirme la eliminaci&#243;n de los datos", b.Get(key + "DLT"));
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("0", Db("select count(*) from CorreoValreRo where CorreoVIN = 'VINM1'"));
+         b.Get("correovalrero.aspx?ZZ,VINM2,INS");
+         Assert.Contains("No existe &#39;Pais&#39;.", b.Post("correovalrero.aspx?ZZ,VINM2,INS", "EENTER.", "TBCOUNTRY=ZZ", "CORREOVIN=VINM2"));
+         Assert.Equal("0", Db("select count(*) from CorreoValreRo where CorreoVIN = 'VINM2'"));
+      }
+   }
 }

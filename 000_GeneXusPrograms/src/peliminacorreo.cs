@@ -6,8 +6,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   // Marks a country's mail of a VIN (CorreoValreRo) as deleted: state "EL", and says "Correo
-   // Eliminado". No part holds it; written from its calls: 033's ANULAR (1, "A") and 024's mail
+   // Marks a country's mail of a VIN (CorreoValreRo) as deleted: state "EL" ("Correo Eliminado" in
+   // 034's combo). No part holds it; written from its calls: 033's ANULAR (1, "A") and 024's mail
    // reader once an acta was made from the mail (0, "E").
    public class peliminacorreo : GXProcedure
    {
@@ -50,7 +50,6 @@ namespace GeneXus.Programs {
          pr_default.execute(0, new Object[] {"EL", AV8tbCountry, AV9CorreoVIN});
          pr_default.close(0);
          pr_default.SmartCacheProvider.SetUpdated("CorreoValreRo");
-         context.StatusMessage( "Correo Eliminado");
          cleanup();
       }
 

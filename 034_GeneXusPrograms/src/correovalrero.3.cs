@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
          AssignProp("", false, imgBtn_select2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select2_Visible), 5, 0), true);
          imgBtn_select_separator2_Visible = 0;
          AssignProp("", false, imgBtn_select_separator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator2_Visible), 5, 0), true);
-         if ( ! (IsDsp() || IsDlt()) )
+         if ( IsDsp() || IsDlt() )
          {
             imgBtn_delete3_Visible = 0;
             AssignProp("", false, imgBtn_delete3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete3_Visible), 5, 0), true);
@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
                bttBtn_enter4_Visible = 0;
                AssignProp("", false, bttBtn_enter4_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter4_Visible), 5, 0), true);
             }
-            // Runs only when the mode is neither display nor delete.
+            // Runs only in display or delete mode.
             DisableAttributes1O97( ) ;
          }
       }

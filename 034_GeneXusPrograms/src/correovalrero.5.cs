@@ -8,6 +8,8 @@ using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure ;
 using GeneXus.Controller ;
+using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Data.SqlTypes;
 using System.Web;
 using System.Web.SessionState;

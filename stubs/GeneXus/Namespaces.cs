@@ -100,3 +100,6 @@ namespace GeneXus.Orm { static class Namespace { } }
 namespace GeneXus.Report { static class Namespace { } }
 namespace GeneXus.Core.genexus.common { static class Namespace { } }
 namespace GeneXus.Data.Types { static class Namespace { } }
+namespace GeneXus.Builtin { static class Namespace { } }
+namespace GeneXus.Messages { static class Namespace { } }
+namespace GeneXus.Events { static class Namespace { } }

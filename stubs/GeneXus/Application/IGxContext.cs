@@ -239,6 +239,10 @@ namespace GeneXus.Application
       public void DoAjaxRefresh()
       {
       }
+      // Styles of the original runtime do not exist; nothing is linked.
+      public void CloseStyles()
+      {
+      }
       public void DoAjaxLoad(int grid, GeneXus.WebControls.GXWebRow row)
       {
       }
