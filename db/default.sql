@@ -158,8 +158,8 @@ CREATE TABLE [Comuna] (
    [CiudadId] TEXT COLLATE NOCASE,
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
-   [RegionId] TEXT COLLATE NOCASE,
    [ComunaCarlos] INTEGER,
+   [RegionId] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
 CREATE TABLE [ActaEntrega] (
@@ -255,6 +255,7 @@ CREATE TABLE [ActaEntrega] (
    [Acta_TGT_VFABFAB] TEXT COLLATE NOCASE,
    [Acta_TVDescripcion] TEXT COLLATE NOCASE,
    [Acta_Usuario] TEXT COLLATE NOCASE,
+   [Acta_RemitoS_Realizado] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -336,7 +337,6 @@ CREATE TABLE [AGENTE] (
    [AgenteCorreo] TEXT COLLATE NOCASE,
    [AgenteEstado] INTEGER,
    [AgenteVentaAcc] TEXT COLLATE NOCASE,
-   [AgenteIDNombre] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE])
 );
 CREATE TABLE [AGENTECorreos] (
@@ -799,3 +799,9 @@ CREATE TABLE [Empresa] (
 -- names 026 and 033 read.
 CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
 CREATE VIEW [TIPOVENTAOT] AS SELECT [tbCountry], [TVCodigo] AS [TIPOVENTAOT_Codigo], [TVDescripcion] AS [TIPOVENTAOT_Descripcion] FROM [TipoVenta];
+-- issue 15
+-- Other names the helpers of 021 give these tables.
+CREATE VIEW [Marca] AS SELECT * FROM [MarcasPais];
+CREATE VIEW [APActa] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [CA_AGENTE] AS SELECT * FROM [AGENTELocales];
+CREATE VIEW [APVendedor] AS SELECT * FROM [VendedoresVendedor];

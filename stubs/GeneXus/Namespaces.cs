@@ -37,11 +37,11 @@ namespace GeneXus.Webservice { static class Namespace { } }
 namespace GeneXus.Data.NTier.Security { static class Namespace { } }
 namespace GeneXus.Servlet { static class Namespace { } }
 namespace com.genexus { static class Namespace { } }
+namespace GeneXus.Email.Utils { static class Namespace { } }
 namespace GeneXus.Mail.Protocol { static class Namespace { } }
 namespace GeneXus.Xml { static class Namespace { } }
 namespace GeneXus.XtendedItems { static class Namespace { } }
 namespace GeneXus.WebSockets { static class Namespace { } }
-namespace GeneXus.Email.Utils { static class Namespace { } }
 namespace GeneXus.Html { static class Namespace { } }
 namespace GeneXus.Data.Encryption { static class Namespace { } }
 namespace GeneXus.WebServices { static class Namespace { } }

@@ -26,7 +26,7 @@ namespace GeneXus.Application
       public IGxDataStore GetDataStore(string name)
       {
          if (!dataStores.TryGetValue(name, out GxDataStore ds))
-            dataStores[name] = ds = new GxDataStore(name);
+            dataStores[name] = ds = new GeneXus.GxDataStore(name);
          return ds;
       }
 
@@ -117,6 +117,11 @@ namespace GeneXus.Application
          if (OutputEnabled)
             webOutput.Append(text);
       }
+      // A dynamic-load answer written as is (the text of an ajax reply).
+      public void AddString(string text)
+      {
+         WriteHtmlText(text);
+      }
       public void WriteHtmlTextNl(string text)
       {
          WriteHtmlText(text + "\n");
@@ -157,6 +162,11 @@ namespace GeneXus.Application
          return !string.IsNullOrEmpty(wjLoc);
       }
       public void Redirect(string url)
+      {
+         wjLoc = url;
+      }
+      // No script opens a second window: the browser goes to the popup's page.
+      public void PopUp(string url, object[] parms)
       {
          wjLoc = url;
       }
