@@ -794,3 +794,11 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
+-- issue 18: each call of the ValreRo services (statsregister) logged with its comment.
+CREATE TABLE [StatsLog] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCode] TEXT COLLATE NOCASE NOT NULL,
+   [StatsTimestamp] DATETIME NOT NULL,
+   [StatsComentario] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [StatsCode], [StatsTimestamp])
+);

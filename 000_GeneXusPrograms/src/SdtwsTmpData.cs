@@ -73,8 +73,8 @@ namespace GeneXus.Programs {
          context.SetSoapErr(0, "");
       }
 
-      // The answer's text, of a success as of a fault (which comes with HTTP status 500).
-      static string Read(HttpWebRequest request)
+      // The answer's text, of a success as of a fault (which comes with HTTP status 500; SdtwsValrero too).
+      internal static string Read(HttpWebRequest request)
       {
          try
          {

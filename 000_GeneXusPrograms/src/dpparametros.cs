@@ -7,7 +7,8 @@ using GeneXus.Procedure;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data provider of a country's parameters (tbCountry, parameter code). It gives the members its
-   /// callers read (017 reads Parstat; 019 and 021 the folders of PDFs and images) from the country's ERPParametros row of that code.
+   /// callers read (017 reads Parstat; 019 and 021 the folders of PDFs and images; 026 and 038 the
+   /// address of the wsValrero service) from the country's ERPParametros row of that code.
    /// </summary>
    public class dpparametros : GXProcedure
    {
@@ -37,6 +38,10 @@ namespace GeneXus.Programs {
             Gxm2rootcol.gxTpr_Parstat = P00DP2_A1ParSTAT[0];
             Gxm2rootcol.gxTpr_Parrutapdfgraba = P00DP2_A2ParRutaPDFGraba[0];
             Gxm2rootcol.gxTpr_Parrutaimagenes = P00DP2_A3ParRutaImagenes[0];
+            Gxm2rootcol.gxTpr_Parwsbuchost = P00DP2_A4ParWSBUCHost[0];
+            Gxm2rootcol.gxTpr_Parwsbucbaseurl = P00DP2_A5ParWSBUCBaseUrl[0];
+            Gxm2rootcol.gxTpr_Parwsbucport = P00DP2_A6ParWSBUCPort[0];
+            Gxm2rootcol.gxTpr_Parwsbucsecure = P00DP2_A7ParWSBUCSecure[0];
          }
          pr_default.close(0);
          CloseCursors();
@@ -48,7 +53,11 @@ namespace GeneXus.Programs {
          P00DP2_A1ParSTAT = new string[] {""} ;
          P00DP2_A2ParRutaPDFGraba = new string[] {""} ;
          P00DP2_A3ParRutaImagenes = new string[] {""} ;
-         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT, P00DP2_A2ParRutaPDFGraba, P00DP2_A3ParRutaImagenes } });
+         P00DP2_A4ParWSBUCHost = new string[] {""} ;
+         P00DP2_A5ParWSBUCBaseUrl = new string[] {""} ;
+         P00DP2_A6ParWSBUCPort = new int[1] ;
+         P00DP2_A7ParWSBUCSecure = new short[1] ;
+         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT, P00DP2_A2ParRutaPDFGraba, P00DP2_A3ParRutaImagenes, P00DP2_A4ParWSBUCHost, P00DP2_A5ParWSBUCBaseUrl, P00DP2_A6ParWSBUCPort, P00DP2_A7ParWSBUCSecure } });
       }
 
       private string AV5tbCountry ;
@@ -58,6 +67,10 @@ namespace GeneXus.Programs {
       private string[] P00DP2_A1ParSTAT ;
       private string[] P00DP2_A2ParRutaPDFGraba ;
       private string[] P00DP2_A3ParRutaImagenes ;
+      private string[] P00DP2_A4ParWSBUCHost ;
+      private string[] P00DP2_A5ParWSBUCBaseUrl ;
+      private int[] P00DP2_A6ParWSBUCPort ;
+      private short[] P00DP2_A7ParWSBUCSecure ;
    }
 
    public class dpparametros__default : DataStoreHelperBase, IDataStoreHelper
@@ -81,7 +94,7 @@ namespace GeneXus.Programs {
             new ParDef("@AV6ParCodigo",GXType.Int16,4,0)
             } ;
             def= new CursorDef[] {
-               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT], [ParRutaPDFGraba], [ParRutaImagenes] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
+               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT], [ParRutaPDFGraba], [ParRutaImagenes], [ParWSBUCHost], [ParWSBUCBaseUrl], [ParWSBUCPort], [ParWSBUCSecure] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -93,6 +106,10 @@ namespace GeneXus.Programs {
          ((string[]) buf[0])[0] = rslt.getVarchar(1);
          ((string[]) buf[1])[0] = rslt.getVarchar(2);
          ((string[]) buf[2])[0] = rslt.getVarchar(3);
+         ((string[]) buf[3])[0] = rslt.getVarchar(4);
+         ((string[]) buf[4])[0] = rslt.getVarchar(5);
+         ((int[]) buf[5])[0] = rslt.getInt(6);
+         ((short[]) buf[6])[0] = rslt.getShort(7);
       }
    }
 

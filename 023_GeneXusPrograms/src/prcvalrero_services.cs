@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
             {
                return  ;
             }
-            aprcvalrero worker = new aprcvalrero( context) ;
+            apivalrero worker = new apivalrero( context) ;
             worker.IsMain = RunAsMain ;
             // The REST wrappers hold the underlying SDTs; the worker operates on those rather than
             // on the wire types.

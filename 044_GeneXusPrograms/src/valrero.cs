@@ -11,6 +11,9 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.ServiceModel.Activation;
 namespace GeneXus.Programs {
+#if VALRERO_STATSREGISTER
+	// Another copy of 023's statsregister__default (which is built): it binds the country as Int32,
+	// which a country code such as "CL" cannot take.
 	/// <summary>
 	/// Cursor helper for usage statistics: index 0 increments an existing Stats row, 1 inserts a
 	/// new Stats row, 2 appends a StatsLog entry. The order of getCursors must match these indexes.
@@ -70,6 +73,7 @@ namespace GeneXus.Programs {
 		{
 		}
 	}
+#endif
 
 	[AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
 	[ServiceBehavior(ConcurrencyMode = ConcurrencyMode.Multiple)]

@@ -75,6 +75,12 @@ namespace GeneXus.Application
          Console.WriteLine(message);
       }
 
+      // The bytes of a file (a relative path is taken from the physical path) as Base64.
+      public string FileToBase64(string fileName)
+      {
+         return Convert.ToBase64String(File.ReadAllBytes(GxFile.Resolve(Path.IsPathRooted(fileName) ? fileName : Path.Combine(GetPhysicalPath(), fileName))));
+      }
+
       public virtual IGxSession GetSession()
       {
          return session ?? (session = HttpContext?.Session != null ? (IGxSession)new GxWebSession(HttpContext.Session) : new GxSession());

@@ -4,15 +4,10 @@ using GeneXus.Application;
 // it runs the program's ExecuteCmdLine and gives back its exit code.
 namespace GeneXus.Procedure
 {
-   public abstract class GXProcedure
+   public abstract class GXProcedure : GXBaseObject
    {
-      protected IGxContext context;
-      public bool IsMain { get; set; }
 
       public virtual void initialize()
-      {
-      }
-      public virtual void cleanup()
       {
       }
       protected virtual void ExecutePrivate()

@@ -22,6 +22,14 @@ namespace GeneXus.Utils
       protected IGxContext context = new GxContext();
       protected bool RunAsMain => false;
 
+      protected string permissionPrefix;
+
+      // No integrated security is set: every caller is taken as signed in.
+      protected bool IsAuthenticated()
+      {
+         return true;
+      }
+
       protected bool ProcessHeaders(string serviceName)
       {
          return true;

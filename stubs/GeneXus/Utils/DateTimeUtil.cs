@@ -9,6 +9,12 @@ namespace GeneXus.Utils
       {
          return DateTime.Today;
       }
+      // The server's clock to the millisecond (the data store runs on this machine).
+      public static DateTime ServerNowMs(IGxContext context, GeneXus.Data.NTier.IDataStoreProvider dataStore)
+      {
+         DateTime now = DateTime.Now;
+         return now.AddTicks(-(now.Ticks % TimeSpan.TicksPerMillisecond));
+      }
       // The last day of the date's month.
       public static DateTime DateEndOfMonth(DateTime date)
       {
