@@ -431,7 +431,7 @@ CREATE VIEW [APTipoVenta] AS SELECT * FROM [TipoVenta];
 CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
-CREATE VIEW [comunas] AS SELECT * FROM [Comuna];
+CREATE VIEW [comunas] AS SELECT *, [CiudadId] AS [Codigo] FROM [Comuna];
 CREATE TABLE [CargaCarAdvisorDetalle] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CarFolio] INTEGER NOT NULL,
@@ -806,3 +806,6 @@ CREATE TABLE [StatsLog] (
    [StatsComentario] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [StatsCode], [StatsTimestamp])
 );
+-- 026's names: the R14 rows, the cities.
+CREATE VIEW [R14] AS SELECT * FROM [Datos_R14];
+CREATE VIEW [Ciudades] AS SELECT [tbCountry], [CiudadId] AS [Codigo], [CiudadDescripcion] AS [Descripcion] FROM [Ciudad];

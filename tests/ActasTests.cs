@@ -17,7 +17,7 @@ namespace Tests
       }
 
       // Rows of another data store (sytavia, finanzas), the file created from its db/ schema first.
-      static void Store(TempData t, string store, string sql)
+      internal static void Store(TempData t, string store, string sql)
       {
          string db = Path.Combine(t.Dir, "data", store + ".db");
          bool create = !File.Exists(db);
@@ -168,7 +168,7 @@ namespace Tests
       }
 
       // A stand-in server of stubs/ (python3 script PORT FILE) on a free loopback port.
-      sealed class StubServer : IDisposable
+      internal sealed class StubServer : IDisposable
       {
          readonly System.Diagnostics.Process process;
          public int Port { get; }

@@ -36,10 +36,10 @@ namespace GeneXus.Programs {
          {
             w.WriteStartElement("pEnviaActaValreRo.Execute", Ns);
             w.WriteElementString("Acta_folio", Ns, aP0_Acta_folio.ToString());
-            w.WriteElementString("Acta_tgt_fgnr", Ns, aP1_Acta_tgt_fgnr ?? "");
-            w.WriteElementString("Musremail", Ns, aP2_Musremail ?? "");
-            w.WriteElementString("Usrcod", Ns, aP3_Usrcod ?? "");
-            w.WriteElementString("Op", Ns, aP4_Op ?? "");
+            w.WriteElementString("Acta_tgt_fgnr", Ns, StringUtil.RTrim( aP1_Acta_tgt_fgnr));
+            w.WriteElementString("Musremail", Ns, StringUtil.RTrim( aP2_Musremail));
+            w.WriteElementString("Usrcod", Ns, StringUtil.RTrim( aP3_Usrcod));
+            w.WriteElementString("Op", Ns, StringUtil.RTrim( aP4_Op));
             w.WriteEndElement();
          }
          body.Append("</SOAP-ENV:Body></SOAP-ENV:Envelope>");

@@ -387,8 +387,7 @@ namespace GeneXus.Programs
 				if ( (String.IsNullOrEmpty(StringUtil.RTrim( A344Acta_TGT_FABFAB))) )
 				{
 					// S121 reads the VIN from AUTOS1 and leaves its results in the AV…Acta_TGT_*
-					// fields. When the VIN is not found, AV19Acta_tgt_faBFAB keeps the value left
-					// by an earlier record or its initial empty string.
+					// fields. When the VIN is not found, AV19Acta_tgt_faBFAB stays empty.
 					S121( ) ;
 					if ( returnInSub )
 					{
@@ -677,6 +676,7 @@ namespace GeneXus.Programs
 		protected void S121( )
 		{
 			returnInSub = false;
+			AV19Acta_tgt_faBFAB = "";
 			/* Using cursor P00418 */
 			pr_sytavia.execute(0, new Object[] {AV20Acta_TGT_FGNR});
 			while ( (pr_sytavia.getStatus(0) != 101) )
@@ -2408,6 +2408,11 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class aptareavalrerodiario__finanzas : DataStoreHelperBase, IDataStoreHelper
 	{
+		public override string getDataStoreName( )
+		{
+			return "FINANZAS";
+		}
+
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
@@ -2484,6 +2489,11 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class aptareavalrerodiario__sytavia : DataStoreHelperBase, IDataStoreHelper
 	{
+		public override string getDataStoreName( )
+		{
+			return "SYTAVIA";
+		}
+
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

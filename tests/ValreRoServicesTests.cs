@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using GeneXus.Application;
+using GeneXus.Programs;
+using GeneXus.Utils;
+using Xunit;
+// Issue 18: the ValreRo services (044 valrero, 023 prcvalrero through the host), the daily batch 026
+// through the launcher against the wsValrero stand-in, and 038 as 024 calls it.
+namespace Tests
+{
+   public class ValreRoServicesTests
+   {
+      const string VinA = "WVWZZZ1JZXW000001", VinB = "WVWZZZ1JZXW000002", VinC = "WVWZZZ1JZXW000003";
+
+      static void WsValrero(TempData t, int port)
+      {
+         t.Exec($"insert into ERPParametros (tbCountry, ParCodigo, ParWSBUCHost, ParWSBUCBaseUrl, ParWSBUCPort, ParWSBUCSecure) values ('CL', 3, '127.0.0.1', '/ws/', {port}, 0)");
+      }
+
+      [Fact]
+      public void DailyBatchCompletesActasAndSendsThoseWithACustomerMail()
+      {
+         using (TempData t = new TempData())
+         {
+            string calls = Path.Combine(t.Dir, "ws.jsonl");
+            Repo.Launch("pcreaseguridad", out string output);
+            using (ActasTests.StubServer ws = new ActasTests.StubServer("wsvalrero/wsvalrero.py", calls))
+            {
+               WsValrero(t, ws.Port);
+               // A: "AC" with an event, its vehicle in AUTOS1; B: no vehicle data, no mail, not in R14;
+               // C: no customer mail but in R14.
+               t.Exec($"insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_ErrorRobot, Acta_RC13_Correo, Acta_ContactoCorreo, Acta_ContactoNombre) values ('{VinA}', 'CL', 1, 'AC', 'ana@cliente.test', 'ana@cliente.test', 'Ana'), ('{VinB}', 'CL', 2, 'AC', '', '', 'Beto'), ('{VinC}', 'CL', 3, '', '', 'carla@cliente.test', 'Carla')");
+               t.Exec($"insert into ActaEntregaEvento values ('{VinA}', '2026-12-01', '10:00:00', 1, 'DOS', 'Crea Acta')");
+               t.Exec($"insert into Datos_R14 (tbCountry, R14_Fab, R14_NroCom, R14_Chassis, R14_VNam, R14_NNam, R14_Email, R14_DuId, R14_Titulo) values ('CL', 'VW', 'C3', '{VinC}', 'Carla', 'Rojas', 'carla@r14.test', '12.345.678-9', 'SEÑORA')");
+               ActasTests.Store(t, "sytavia", $"insert into TAGESTAB (FZGKOMM, FGNR, tbCountry, FABFAB, MODELL, STAT, FAKTKZ) values ('K1', '{VinA}', 'CL', 'VW', 'GOLF', 'E', 'N')");
+               Assert.Equal(0, Repo.Launch("aptareavalrerodiario", out output));
+               Assert.Equal("1|8|VW|GOLF|ana@cliente.test|||2|||||||3||||carla@r14.test|Carla|12345678-9", t.Scalar("select group_concat(Acta_Folio||'|'||ifnull(Acta_Combustible,'')||'|'||ifnull(Acta_TGT_FABFAB,'')||'|'||ifnull(Acta_TGT_MODELL,'')||'|'||ifnull(Acta_RC13_Correo,'')||'|'||ifnull(Acta_R13_Nombres,'')||'|'||ifnull(Acta_RC13_IdCliente,''), '|') from (select * from ActaEntrega order by Acta_Folio)"));
+               string[] sent = File.ReadAllLines(calls);
+               Assert.Equal(2, sent.Length);
+               Assert.Contains("\"Acta_folio\": \"1\", \"Acta_tgt_fgnr\": \"" + VinA + "\", \"Musremail\": \"ana@cliente.test\", \"Usrcod\": \"Sistema\", \"Op\": \"Ana\"", sent[0]);
+               Assert.Contains("\"Acta_folio\": \"3\", \"Acta_tgt_fgnr\": \"" + VinC + "\"", sent[1]);
+               Assert.Contains("Sistema:Acta 1 VIN " + VinA, output);
+            }
+            // With the service down each failed call is shown and the run goes on.
+            Assert.Equal(0, Repo.Launch("aptareavalrerodiario 3", out output));
+            Assert.Contains("3 " + VinC + "\nSistema:Error", output.Replace("\r", ""));
+         }
+      }
+
+      [Fact]
+      public void MailWithADtcAttachmentIsStoredAndSentToWsValrero()
+      {
+         using (TempData t = new TempData())
+         {
+            string calls = Path.Combine(t.Dir, "ws.jsonl");
+            string dir = Path.Combine(t.Dir, "mail");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "DTC_" + VinA + ".pdf"), "%PDF acta");
+            File.WriteAllText(Path.Combine(dir, "factura.pdf"), "%PDF otra");
+            using (ActasTests.StubServer ws = new ActasTests.StubServer("wsvalrero/wsvalrero.py", calls))
+            {
+               ((GeneXus.Data.GxDataStore)new GxContext().GetDataStore("Default")).Connection.Close();
+               GxContext ctx = new GxContext();
+               WsValrero(t, ws.Port);
+               t.Exec($"insert into CorreoValreRo (tbCountry, CorreoVIN, CorreoFolioActa, CorreoEstado) values ('CL', '{VinB}', 0, 'IN')");
+               GXBaseCollection<SdtSdtCorreo_SdtCorreoItem> mails = new GXBaseCollection<SdtSdtCorreo_SdtCorreoItem>(ctx, "SdtCorreoItem", "ActaEntrega_WEB");
+               foreach (string name in new[] { "factura.pdf", "DTC_" + VinA + ".pdf" })
+                  mails.Add(new SdtSdtCorreo_SdtCorreoItem(ctx) { gxTpr_From = "dealer@dealer.test", gxTpr_Asunto = "Acta", gxTpr_Archivos = name, gxTpr_Adjunto = 1, gxTpr_Datesen = new DateTime(2026, 12, 1) }, 0);
+               string country = "CL", path = dir;
+               new pcreacorreovalrero(ctx).execute(ref country, ref path, ref mails);
+               Assert.Equal($"{VinA}|dealer@dealer.test|DTC_{VinA}.pdf|IN|0|" + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF acta")), t.Scalar($"select CorreoVIN||'|'||CorreoDe||'|'||CorreoArchivo||'|'||CorreoEstado||'|'||CorreoFolioActa||'|'||CorreoArchivo64 from CorreoValreRo where CorreoVIN = '{VinA}'"));
+               string[] sent = File.ReadAllLines(calls);
+               Assert.Single(sent);
+               Assert.Contains("\"Acta_folio\": \"0\", \"Acta_tgt_fgnr\": \"" + VinA + "\", \"Musremail\": \"dealer@dealer.test\", \"Usrcod\": \"Sistema\", \"Op\": \"C\"", sent[0]);
+               // A VIN whose earlier row has a folio is sent again with it.
+               t.Exec($"update CorreoValreRo set CorreoFolioActa = 44 where CorreoVIN = '{VinA}'");
+               new pcreacorreovalrero(ctx).execute(ref country, ref path, ref mails);
+               Assert.Contains("\"Acta_folio\": \"44\"", File.ReadAllLines(calls).Last());
+               Assert.Equal(2L, t.Scalar("select count(*) from CorreoValreRo"));
+            }
+         }
+      }
+   }
+}
