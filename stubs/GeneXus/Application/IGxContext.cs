@@ -123,6 +123,11 @@ namespace GeneXus.Application
          if (OutputEnabled)
             webOutput.Append(text);
       }
+      // A dynamic-load answer written as is (the text of an ajax reply).
+      public void AddString(string text)
+      {
+         WriteHtmlText(text);
+      }
       public void WriteHtmlTextNl(string text)
       {
          WriteHtmlText(text + "\n");
@@ -163,6 +168,11 @@ namespace GeneXus.Application
          return !string.IsNullOrEmpty(wjLoc);
       }
       public void Redirect(string url)
+      {
+         wjLoc = url;
+      }
+      // No script opens a second window: the browser goes to the popup's page.
+      public void PopUp(string url, object[] parms)
       {
          wjLoc = url;
       }

@@ -6,6 +6,8 @@ namespace GeneXus.Procedure
 {
    public abstract class GXProcedure : GXBaseObject
    {
+      // The messages a procedure adds go to its context's list (a page that called it shows them).
+      protected msglist GX_msglist => context.GX_msglist;
 
       public virtual void initialize()
       {
