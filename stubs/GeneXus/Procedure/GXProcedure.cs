@@ -4,17 +4,12 @@ using GeneXus.Application;
 // it runs the program's ExecuteCmdLine and gives back its exit code.
 namespace GeneXus.Procedure
 {
-   public abstract class GXProcedure
+   public abstract class GXProcedure : GXBaseObject
    {
-      protected IGxContext context;
-      public bool IsMain { get; set; }
       // The messages a procedure adds go to its context's list (a page that called it shows them).
       protected msglist GX_msglist => context.GX_msglist;
 
       public virtual void initialize()
-      {
-      }
-      public virtual void cleanup()
       {
       }
       protected virtual void ExecutePrivate()
