@@ -103,3 +103,4 @@ namespace GeneXus.Data.Types { static class Namespace { } }
 namespace GeneXus.Builtin { static class Namespace { } }
 namespace GeneXus.Messages { static class Namespace { } }
 namespace GeneXus.Events { static class Namespace { } }
+namespace GeneXus.SD { static class Namespace { } }
