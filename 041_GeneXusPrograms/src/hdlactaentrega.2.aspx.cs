@@ -92,8 +92,8 @@ namespace GeneXus.Programs {
          AssignProp("", false, edtActa_RC13_ComunaNombre_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_ComunaNombre_Enabled), 5, 0), true);
          edtActa_RC13_Telefono_Enabled = 0;
          AssignProp("", false, edtActa_RC13_Telefono_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_Telefono_Enabled), 5, 0), true);
-         edtActa_RC13_ComunaEvvorio_Enabled = 0;
-         AssignProp("", false, edtActa_RC13_ComunaEvvorio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_ComunaEvvorio_Enabled), 5, 0), true);
+         edtActa_RC13_ComunaCarlos_Enabled = 0;
+         AssignProp("", false, edtActa_RC13_ComunaCarlos_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_ComunaCarlos_Enabled), 5, 0), true);
          edtActa_RC13_Vendedor_Enabled = 0;
          AssignProp("", false, edtActa_RC13_Vendedor_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_Vendedor_Enabled), 5, 0), true);
          edtActa_CEDT_NroFactura_Enabled = 0;
@@ -213,8 +213,8 @@ namespace GeneXus.Programs {
          AssignProp("", false, edtActa_RC13_ComunaNombre_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_ComunaNombre_Enabled), 5, 0), true);
          edtActa_RC13_Telefono_Enabled = 0;
          AssignProp("", false, edtActa_RC13_Telefono_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_Telefono_Enabled), 5, 0), true);
-         edtActa_RC13_ComunaEvvorio_Enabled = 0;
-         AssignProp("", false, edtActa_RC13_ComunaEvvorio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_ComunaEvvorio_Enabled), 5, 0), true);
+         edtActa_RC13_ComunaCarlos_Enabled = 0;
+         AssignProp("", false, edtActa_RC13_ComunaCarlos_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_ComunaCarlos_Enabled), 5, 0), true);
          edtActa_RC13_Vendedor_Enabled = 0;
          AssignProp("", false, edtActa_RC13_Vendedor_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtActa_RC13_Vendedor_Enabled), 5, 0), true);
          edtActa_CEDT_NroFactura_Enabled = 0;

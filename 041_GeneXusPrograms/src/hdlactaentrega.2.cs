@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Encryption;
 
 namespace GeneXus.Programs
@@ -79,8 +80,8 @@ namespace GeneXus.Programs
 				n397Acta_RC13_Ciudad = (String.IsNullOrEmpty(StringUtil.RTrim( A397Acta_RC13_Ciudad)) ? true : false);
 				Z399Acta_RC13_ComunaNombre = cgiGet( "Z399Acta_RC13_ComunaNombre");
 				n399Acta_RC13_ComunaNombre = (String.IsNullOrEmpty(StringUtil.RTrim( A399Acta_RC13_ComunaNombre)) ? true : false);
-				Z655Acta_RC13_ComunaEvvorio = (int)(Math.Round(context.localUtil.CToN( cgiGet( "Z655Acta_RC13_ComunaEvvorio"), ",", "."), 18, MidpointRounding.ToEven));
-				n655Acta_RC13_ComunaEvvorio = ((0==A655Acta_RC13_ComunaEvvorio) ? true : false);
+				Z655Acta_RC13_ComunaCarlos = (int)(Math.Round(context.localUtil.CToN( cgiGet( "Z655Acta_RC13_ComunaCarlos"), ",", "."), 18, MidpointRounding.ToEven));
+				n655Acta_RC13_ComunaCarlos = ((0==A655Acta_RC13_ComunaCarlos) ? true : false);
 				Z405Acta_RC13_Correo = cgiGet( "Z405Acta_RC13_Correo");
 				n405Acta_RC13_Correo = (String.IsNullOrEmpty(StringUtil.RTrim( A405Acta_RC13_Correo)) ? true : false);
 				Z396Acta_RC13_Direccion = cgiGet( "Z396Acta_RC13_Direccion");
@@ -337,11 +338,11 @@ namespace GeneXus.Programs
 				A404Acta_RC13_Telefono = cgiGet( edtActa_RC13_Telefono_Internalname);
 				n404Acta_RC13_Telefono = false;
 				AssignAttri("", false, "A404Acta_RC13_Telefono", A404Acta_RC13_Telefono);
-				// The display widths follow each field's picture: 7 digits for ComunaEvvorio and 5
+				// The display widths follow each field's picture: 7 digits for ComunaCarlos and 5
 				// for Vendedor.
-				A655Acta_RC13_ComunaEvvorio = (int)(Math.Round(context.localUtil.CToN( cgiGet( edtActa_RC13_ComunaEvvorio_Internalname), ",", "."), 18, MidpointRounding.ToEven));
-				n655Acta_RC13_ComunaEvvorio = false;
-				AssignAttri("", false, "A655Acta_RC13_ComunaEvvorio", StringUtil.LTrimStr( (decimal)(A655Acta_RC13_ComunaEvvorio), 7, 0));
+				A655Acta_RC13_ComunaCarlos = (int)(Math.Round(context.localUtil.CToN( cgiGet( edtActa_RC13_ComunaCarlos_Internalname), ",", "."), 18, MidpointRounding.ToEven));
+				n655Acta_RC13_ComunaCarlos = false;
+				AssignAttri("", false, "A655Acta_RC13_ComunaCarlos", StringUtil.LTrimStr( (decimal)(A655Acta_RC13_ComunaCarlos), 7, 0));
 				A402Acta_RC13_Vendedor = (int)(Math.Round(context.localUtil.CToN( cgiGet( edtActa_RC13_Vendedor_Internalname), ",", "."), 18, MidpointRounding.ToEven));
 				n402Acta_RC13_Vendedor = false;
 				AssignAttri("", false, "A402Acta_RC13_Vendedor", StringUtil.LTrimStr( (decimal)(A402Acta_RC13_Vendedor), 5, 0));

@@ -11,6 +11,7 @@ using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Data.NTier;

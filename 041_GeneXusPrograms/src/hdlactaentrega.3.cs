@@ -16,6 +16,7 @@ namespace GeneXus.Programs
 
     public partial class hdlactaentrega : GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
+#if HDLACTAENTREGA_SECOND_FIELDS // the same fields as hdlactaentrega.cs declares; that block is built
         private short AnyError;
         private short A389Acta_RetiraCliente;
         private short A381Acta_AceptaLegal;
@@ -245,6 +246,7 @@ namespace GeneXus.Programs
         private bool[] T00125_n797Acta_Cupones_Reclamado;
         private string[] T00125_A5tbCountry;
         private bool[] T00125_n5tbCountry;
+#endif
         /// <summary>
         /// Applies mode-dependent defaults and UI state before validation or display. Called both
         /// for the initial screen (Gx_BScreen 0) and from CheckExtendedTable121 (Gx_BScreen 1), so

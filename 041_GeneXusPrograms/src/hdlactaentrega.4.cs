@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Web;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Services;
 using GeneXus.Mail;
 using GeneXus.Procedure;

@@ -7,6 +7,7 @@ using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 using System.Drawing.Imaging;
 using System.Web.Services.Protocols;

@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
    /// load session state, with write access, for each request this handler serves. The session read
    /// in initialize depends on that.
    /// </summary>
-   public class hdlactaentrega : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class hdlactaentrega : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Puts every field into a known starting state. Strings become "", dates DateTime.MinValue,

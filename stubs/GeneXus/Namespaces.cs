@@ -82,3 +82,11 @@ namespace GeneXus.Cryptography.Blowfish.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Rijndael.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Sha.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Crc32.Impl.Core { static class Namespace { } }
+namespace GeneXus.Webserver { static class Namespace { } }
+namespace GeneXus.Midi { static class Namespace { } }
+namespace GeneXus.Http.GXService { static class Namespace { } }
+namespace GeneXus.Properties { static class Namespace { } }
+namespace GeneXus.Sign { static class Namespace { } }
+namespace Artech.Exceptions { static class Namespace { } }
+namespace GxWebSocketWrapper { static class Namespace { } }
+namespace GeneXus.Deploy { static class Namespace { } }

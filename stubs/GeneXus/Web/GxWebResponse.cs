@@ -13,5 +13,9 @@ namespace GeneXus.Http
       {
          http?.Response.AppendHeader(name, value);
       }
+      public void AddHeader(string name, string value)
+      {
+         AppendHeader(name, value);
+      }
    }
 }

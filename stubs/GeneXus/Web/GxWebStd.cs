@@ -85,6 +85,17 @@ namespace GeneXus.WebControls
             context.WriteHtmlText("<span id=\"span_" + A(name) + "\">" + H(combo.Description(value)) + "</span><input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\" />");
             return;
          }
+         // A disabled combo shows (and its hidden field posts) the first option when the value is
+         // none of them, as the page's own normalisation of the value does after drawing.
+         bool listed = enabled != 0;
+         foreach (KeyValuePair<string, string> item in combo.Items)
+            listed = listed || StringUtil.StrCmp(item.Key, value) == 0;
+         foreach (KeyValuePair<string, string> item in combo.Items)
+         {
+            if (!listed)
+               value = item.Key;
+            break;
+         }
          context.WriteHtmlText("<select id=\"" + A(name) + "\" name=\"" + A(name) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
          foreach (KeyValuePair<string, string> item in combo.Items)
             context.WriteHtmlText("<option value=\"" + A(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + H(item.Value) + "</option>");
