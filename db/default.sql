@@ -158,6 +158,7 @@ CREATE TABLE [Comuna] (
    [CiudadId] TEXT COLLATE NOCASE,
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
+   [ComunaCarlos] INTEGER,
    [RegionId] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
@@ -254,6 +255,7 @@ CREATE TABLE [ActaEntrega] (
    [Acta_TGT_VFABFAB] TEXT COLLATE NOCASE,
    [Acta_TVDescripcion] TEXT COLLATE NOCASE,
    [Acta_Usuario] TEXT COLLATE NOCASE,
+   [Acta_RemitoS_Realizado] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -357,6 +359,7 @@ CREATE TABLE [Marcas] (
    [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
    [MarcaDescripcion] TEXT COLLATE NOCASE,
    [MarcaEstado] INTEGER,
+   [MarcaCortaDescripcion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([MarcaCodigo])
 );
 CREATE TABLE [AccesoriosCupon] (
@@ -430,6 +433,61 @@ CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
 CREATE VIEW [comunas] AS SELECT * FROM [Comuna];
+CREATE TABLE [CargaCarAdvisorDetalle] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CarFolio] INTEGER NOT NULL,
+   [CarDet_vin] TEXT COLLATE NOCASE NOT NULL,
+   [CarDet_AGENT] TEXT COLLATE NOCASE,
+   [CarDet_Connected] INTEGER,
+   [CarDet_Envio] TEXT COLLATE NOCASE,
+   [CarDet_Estado] INTEGER,
+   [CarDet_Respuesta] TEXT COLLATE NOCASE,
+   [CarDet_academicTitle] TEXT COLLATE NOCASE,
+   [CarDet_annualService] INTEGER,
+   [CarDet_brand] TEXT COLLATE NOCASE,
+   [CarDet_city] TEXT COLLATE NOCASE,
+   [CarDet_countryC] TEXT COLLATE NOCASE,
+   [CarDet_countryD] TEXT COLLATE NOCASE,
+   [CarDet_crossOrderType] TEXT COLLATE NOCASE,
+   [CarDet_cupraspecialist] INTEGER,
+   [CarDet_customerEventId] TEXT COLLATE NOCASE,
+   [CarDet_customerId] TEXT COLLATE NOCASE,
+   [CarDet_dealerNr] TEXT COLLATE NOCASE,
+   [CarDet_dealerReportNr] TEXT COLLATE NOCASE,
+   [CarDet_deliveryDate] TEXT COLLATE NOCASE,
+   [CarDet_eMobility] INTEGER,
+   [CarDet_email] TEXT COLLATE NOCASE,
+   [CarDet_employeeFirstName] TEXT COLLATE NOCASE,
+   [CarDet_employeeLastName] TEXT COLLATE NOCASE,
+   [CarDet_firstName] TEXT COLLATE NOCASE,
+   [CarDet_gaId] TEXT COLLATE NOCASE,
+   [CarDet_iacs] INTEGER,
+   [CarDet_invoiceDate] TEXT COLLATE NOCASE,
+   [CarDet_kdbId] TEXT COLLATE NOCASE,
+   [CarDet_lastName] TEXT COLLATE NOCASE,
+   [CarDet_modelcode] TEXT COLLATE NOCASE,
+   [CarDet_modelvariant] TEXT COLLATE NOCASE,
+   [CarDet_nameAffix] TEXT COLLATE NOCASE,
+   [CarDet_phone] TEXT COLLATE NOCASE,
+   [CarDet_phoneCompany] TEXT COLLATE NOCASE,
+   [CarDet_phoneMobile] TEXT COLLATE NOCASE,
+   [CarDet_registrationDate] TEXT COLLATE NOCASE,
+   [CarDet_salutation] TEXT COLLATE NOCASE,
+   [CarDet_street] TEXT COLLATE NOCASE,
+   [CarDet_type] TEXT COLLATE NOCASE,
+   [CarDet_vkId] TEXT COLLATE NOCASE,
+   [CarDet_zip] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CarFolio], [CarDet_vin])
+);
+CREATE TABLE [MarcasCarAdvisor] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [MarcasCarAdvisor_id] TEXT COLLATE NOCASE NOT NULL,
+   [MarcasCarAdvisor_reporte] TEXT COLLATE NOCASE,
+   [MarcasCarAdvisor_Dias] INTEGER,
+   [MarcasCarAdvisor_DiasAviso] INTEGER,
+   [MarcasCarAdvisor_Homologa] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [MarcasCarAdvisor_id])
+);
 -- issue 9
 -- The service rows of a parameter row; ParametrosWS and ParametroWSLocalCarAdvisor name the same rows.
 CREATE TABLE [ERPParametrosCAR] (
@@ -560,7 +618,6 @@ CREATE TABLE [AGENTELocales] (
    [AgenteKvpsSales] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
 );
--- A branch's dealer codes per brand (021 reads it as KvPs: the same name to SQLite).
 -- issue 12
 CREATE TABLE [MarcasPais] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
@@ -622,7 +679,7 @@ CREATE TABLE [MarcasCorreos] (
 CREATE VIEW [figMarcaEmailGenera] AS SELECT * FROM [MarcasCorreos];
 CREATE VIEW [CorreoWsIxvalio] AS SELECT * FROM [MarcasCorreos];
 -- A branch's dealer codes per brand: issue 8's table (as its branch writes it), needed here by the
--- brand delete's reference check; the integrator keeps one copy.
+-- brand delete's reference check; the integrator keeps one copy. 021 reads it as KvPs (the same name to SQLite).
 CREATE TABLE [KVPS] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
@@ -673,3 +730,78 @@ CREATE TABLE [ActaEntregaAccesorios] (
    [AccTicket] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );
+-- issue 9: the rows that name a country, which 005 checks before a country is deleted (AppVersion,
+-- Region and Empresa are named by no SQL of the parts: plain names for the columns they check).
+CREATE TABLE [CorreoValreRo] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [CorreoVIN] TEXT COLLATE NOCASE NOT NULL,
+   [CorreoDe] TEXT COLLATE NOCASE,
+   [CorreoEnvio] DATETIME,
+   [CorreoRecibido] DATETIME,
+   [CorreoAsunto] TEXT COLLATE NOCASE,
+   [CorreoCuerpo] TEXT COLLATE NOCASE,
+   [CorreoAdjuntos] INTEGER,
+   [CorreoArchivo] TEXT COLLATE NOCASE,
+   [CorreoArchivo64] TEXT COLLATE NOCASE,
+   [CorreoCargaFecha] DATETIME,
+   [CorreoCargaHora] TEXT COLLATE NOCASE,
+   [CorreoFolioActa] INTEGER,
+   [CorreoEstado] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [CorreoVIN])
+);
+CREATE VIEW [CorreosValrero] AS SELECT * FROM [CorreoValreRo];
+CREATE TABLE [ValreRo] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [ValreRo_VIN] TEXT COLLATE NOCASE NOT NULL,
+   [ValreRo_Document] TEXT COLLATE NOCASE,
+   [ValreRo_Estado] TEXT COLLATE NOCASE,
+   [ValreRo_Fecha] DATE,
+   [ValreRo_FolioActa] INTEGER,
+   [ValreRo_Hora] TEXT COLLATE NOCASE,
+   [ValreRo_Protect] INTEGER,
+   [ValreRo_Tipo] TEXT COLLATE NOCASE,
+   [ValreRo_dealer_code] INTEGER,
+   [ValreRo_user_First_Name] TEXT COLLATE NOCASE,
+   [ValreRo_user_Last_Name] TEXT COLLATE NOCASE,
+   [ValreRo_user_email] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_card] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_comuna] TEXT COLLATE NOCASE,
+   [ValreRo_user_id_validity_date] DATE,
+   [ValreRo_user_phone] TEXT COLLATE NOCASE,
+   [ValreRo_warranty_start_date] DATE,
+   PRIMARY KEY ([tbCountry], [ValreRo_VIN])
+);
+CREATE TABLE [Stats] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCode] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCount] INTEGER,
+   PRIMARY KEY ([tbCountry], [StatsCode])
+);
+CREATE TABLE [AppVersion] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [AppVerCodigo] INTEGER NOT NULL,
+   [AppVerSO] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [AppVerCodigo], [AppVerSO])
+);
+CREATE TABLE [Region] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [RegionId] TEXT COLLATE NOCASE NOT NULL,
+   PRIMARY KEY ([tbCountry], [RegionId])
+);
+CREATE TABLE [Empresa] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [EmpCod] INTEGER NOT NULL,
+   [EmpURLMantencion] TEXT COLLATE NOCASE,
+   [EmpNameMantencion] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [EmpCod])
+);
+-- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
+-- names 026 and 033 read.
+CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
+CREATE VIEW [TIPOVENTAOT] AS SELECT [tbCountry], [TVCodigo] AS [TIPOVENTAOT_Codigo], [TVDescripcion] AS [TIPOVENTAOT_Descripcion] FROM [TipoVenta];
+-- issue 15
+-- Other names the helpers of 021 give these tables.
+CREATE VIEW [Marca] AS SELECT * FROM [MarcasPais];
+CREATE VIEW [APActa] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [CA_AGENTE] AS SELECT * FROM [AGENTELocales];
+CREATE VIEW [APVendedor] AS SELECT * FROM [VendedoresVendedor];

@@ -315,7 +315,7 @@ namespace GeneXus.Programs
             AV40codigoCorreo = 10;
             AV41mailmsg.HTMLText = "<br>Faltan parametros WS IxvaLio";
             AV41mailmsg.HTMLText += "<br>";
-            new GeneXus.Programs.penviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
+            new GeneXus.Programs.apenviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
             new GeneXus.Programs.pcreaevento(context ).execute(  AV49acta_tgt_fgnr,  AV50usrCod,  "Sin Parametros") ;
             // cleanup ends in ExitApp. It is called on both branches, so nothing after the if/else
             // should be expected to run.
@@ -355,7 +355,7 @@ namespace GeneXus.Programs
                new GeneXus.Programs.pcreaevento(context ).execute(  AV49acta_tgt_fgnr,  AV50usrCod,  "Error WS IxvaLio "+AV33response) ;
                AV51mensaje = AV51mensaje + "Error al consumir Web Service Austria " + AV33response;
                AV40codigoCorreo = 10;
-               new GeneXus.Programs.penviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
+               new GeneXus.Programs.apenviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
                // An empty AV43error is taken as a successful mail send.
                if ( String.IsNullOrEmpty(StringUtil.RTrim( AV43error)) )
                {
@@ -406,7 +406,7 @@ namespace GeneXus.Programs
                else
                {
                   AV40codigoCorreo = 10;
-                  new GeneXus.Programs.penviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
+                  new GeneXus.Programs.apenviocorreosws_ixvalio(context ).execute(  AV35TbCountry,  AV40codigoCorreo,  AV32Request, ref  AV41mailmsg, out  AV42cError, out  AV43error) ;
                   if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV42cError)) || ! String.IsNullOrEmpty(StringUtil.RTrim( AV43error)) )
                   {
                      // Any mail errors come before the web service error text in the message
@@ -737,9 +737,8 @@ namespace GeneXus.Programs
           };
           Object[] prmP001T3;
           prmP001T3 = new Object[] {
-          new ParDef("n717Acta_ServerFecha",GXType.Byte,1,0) ,
-          new ParDef("A717Acta_ServerFecha",GXType.Date,8,0) ,
-          new ParDef("A18Acta_TGT_FGNR",GXType.NChar,9,0)
+          new ParDef("Acta_ServerFecha",GXType.Date,8,0){Nullable=true} ,
+          new ParDef("Acta_TGT_FGNR",GXType.NChar,9,0)
           };
           Object[] prmP001T4;
           prmP001T4 = new Object[] {
@@ -762,9 +761,8 @@ namespace GeneXus.Programs
           };
           Object[] prmP001T8;
           prmP001T8 = new Object[] {
-          new ParDef("n378Acta_Estado",GXType.Byte,1,0) ,
-          new ParDef("A378Acta_Estado",GXType.NChar,1,0) ,
-          new ParDef("A18Acta_TGT_FGNR",GXType.NChar,9,0)
+          new ParDef("Acta_Estado",GXType.NChar,1,0){Nullable=true} ,
+          new ParDef("Acta_TGT_FGNR",GXType.NChar,9,0)
           };
           def= new CursorDef[] {
               new CursorDef("P001T2", "SELECT [tbCountry], [Acta_TGT_FZGKOMM], [Acta_TGT_FGNR], [Acta_TGT_FZGJAHR], [Acta_Fecha], [Acta_ServerFecha] FROM [ActaEntrega] WITH (UPDLOCK) WHERE tbCountry = @AV35TbCountry and [Acta_TGT_FZGKOMM] = @AV13Acta_TGT_FZGKOMM ORDER BY [tbCountry], [Acta_TGT_FZGKOMM] ",true, GxErrorMask.GX_NOMASK, false, this,prmP001T2,1, GxCacheFrequency.OFF ,false,false )
@@ -778,7 +776,7 @@ namespace GeneXus.Programs
        }
     }
 
-    public override void getResults( int cursor ,
+    public void getResults( int cursor ,
                                      IFieldGetter rslt ,
                                      Object[] buf )
     {

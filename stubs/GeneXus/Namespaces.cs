@@ -37,6 +37,7 @@ namespace GeneXus.Webservice { static class Namespace { } }
 namespace GeneXus.Data.NTier.Security { static class Namespace { } }
 namespace GeneXus.Servlet { static class Namespace { } }
 namespace com.genexus { static class Namespace { } }
+namespace GeneXus.Email.Utils { static class Namespace { } }
 namespace GeneXus.Mail.Protocol { static class Namespace { } }
 namespace GeneXus.Xml { static class Namespace { } }
 namespace GeneXus.XtendedItems { static class Namespace { } }
@@ -53,9 +54,17 @@ namespace GeneXus.Reorganization { static class Namespace { } }
 namespace GeneXus.Http.Client.OAuth1 { static class Namespace { } }
 namespace GeneXus.HttpHandlerFactory { static class Namespace { } }
 namespace GeneXus.Graphics { static class Namespace { } }
+namespace GeneXus.XMLSerializable { static class Namespace { } }
+namespace GeneXus.Windows { static class Namespace { } }
+namespace GeneXus.WebServer { static class Namespace { } }
+namespace GeneXus.Razor { static class Namespace { } }
+namespace GeneXus.Localization { static class Namespace { } }
+namespace GeneXus.Links { static class Namespace { } }
+namespace GeneXus.Diagnostics { static class Namespace { } }
+namespace GeneXus.Otel { static class Namespace { } }
+namespace GeneXus.Controls { static class Namespace { } }
 namespace GeneXus.Cryptography { static class Namespace { } }
 namespace GeneXus.Images { static class Namespace { } }
-namespace GeneXus.Controls { static class Namespace { } }
 namespace GeneXus.DataAccess { static class Namespace { } }
 namespace WorkWithPlusDotNet { static class Namespace { } }
 namespace GeneXus.Mock { static class Namespace { } }
@@ -73,7 +82,6 @@ namespace GeneXus.Programs.genexusdef { static class Namespace { } }
 namespace GeneXus.SOAP.Messages { static class Namespace { } }
 namespace Jayrock.Json { static class Namespace { } }
 namespace GeneXus.Transactions { static class Namespace { } }
-namespace GeneXus.Razor { static class Namespace { } }
 namespace GeneXus.Http.HttpClient { static class Namespace { } }
 namespace GeneXus.Common { static class Namespace { } }
 namespace GeneXus.Builder { static class Namespace { } }
@@ -82,6 +90,16 @@ namespace GeneXus.Cryptography.Blowfish.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Rijndael.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Sha.Impl.Core { static class Namespace { } }
 namespace GeneXus.Cryptography.Crc32.Impl.Core { static class Namespace { } }
+namespace GeneXus.Secure { static class Namespace { } }
+namespace GeneXus.Storage.GXStorage { static class Namespace { } }
+namespace GeneXus.Presentation { static class Namespace { } }
+namespace Microsoft.Drawing { static class Namespace { } }
+namespace System.Web.HtmlControls { static class Namespace { } }
+namespace GeneXus.Deploy { static class Namespace { } }
+namespace GeneXus.Orm { static class Namespace { } }
+namespace GeneXus.Report { static class Namespace { } }
+namespace GeneXus.Core.genexus.common { static class Namespace { } }
+namespace GeneXus.Data.Types { static class Namespace { } }
 namespace GeneXus.Webserver { static class Namespace { } }
 namespace GeneXus.Midi { static class Namespace { } }
 namespace GeneXus.Http.GXService { static class Namespace { } }
@@ -89,4 +107,3 @@ namespace GeneXus.Properties { static class Namespace { } }
 namespace GeneXus.Sign { static class Namespace { } }
 namespace Artech.Exceptions { static class Namespace { } }
 namespace GxWebSocketWrapper { static class Namespace { } }
-namespace GeneXus.Deploy { static class Namespace { } }

@@ -11,10 +11,21 @@ namespace GeneXus.Application
       int soapErr;
       string soapErrMsg = "";
 
+      // A location starts from the setting "<name>Location" (a URL: scheme, host, port, base path)
+      // when there is one; the program may change it before its client calls.
       public GxLocation GetLocation(string name)
       {
          if (!locations.TryGetValue(name, out GxLocation l))
+         {
             locations[name] = l = new GxLocation();
+            if (Uri.TryCreate(GeneXus.Configuration.Settings.Get(name + "Location"), UriKind.Absolute, out Uri url))
+            {
+               l.Host = url.Host;
+               l.Port = url.Port;
+               l.Secure = (short)(url.Scheme == "https" ? 1 : 0);
+               l.BaseUrl = url.AbsolutePath;
+            }
+         }
          return l;
       }
 
@@ -26,6 +37,24 @@ namespace GeneXus.Application
       public string GetSoapErrMsg()
       {
          return soapErrMsg;
+      }
+
+      // The error text a SOAP web procedure gathers while it reads a request.
+      public string sSOAPErrMsg { get; set; } = "";
+
+      // Where the request came in: host, port and the application's path (ending in "/").
+      public string GetServerName()
+      {
+         return HttpContext?.Request.Url.Host ?? "localhost";
+      }
+      public int GetServerPort()
+      {
+         return HttpContext?.Request.Url.Port ?? 0;
+      }
+      public string GetScriptPath()
+      {
+         string p = HttpContext?.Request.ApplicationPath ?? "/";
+         return p.EndsWith("/") ? p : p + "/";
       }
 
       public void SetSoapErr(int code, string message)

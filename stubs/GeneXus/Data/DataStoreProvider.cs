@@ -56,7 +56,7 @@ namespace GeneXus.Data.NTier
             if (stmt.Length > 2)
                listed = (object[])stmt[2];
          }
-         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Connection);
+         SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Sqlite);
          Bind(cmd, c.Def, parms, skip);
          // Parameters the dynamic SQL names itself (the items of a list), as name, value pairs.
          for (int i = 0; listed != null && i < listed.Length; i += 2)
@@ -125,10 +125,11 @@ namespace GeneXus.Data.NTier
                continue;
             string name = p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
             object dbValue = isNull ? DBNull.Value : ToDb(p, value);
+            // A name given again (a helper that lists a null flag and its value under one name) takes
+            // the later value, with the type of that value.
             if (cmd.Parameters.Contains(name))
-               cmd.Parameters[name].Value = dbValue;
-            else
-               cmd.Parameters.Add(new SqliteParameter(name, dbValue));
+               cmd.Parameters.RemoveAt(name);
+            cmd.Parameters.Add(new SqliteParameter(name, dbValue));
          }
       }
 

@@ -7,8 +7,10 @@ namespace GeneXus.Data.NTier
       string getVarchar(int id);
       string getLongVarchar(int id);
       short getShort(int id);
+      bool getBool(int id);
       int getInt(int id);
       bool wasNull(int id);
+      bool wasNull();
       long getLong(int id);
       System.DateTime getGXDate(int id);
       System.DateTime getGXDateTime(int id);

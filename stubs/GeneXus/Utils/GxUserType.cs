@@ -28,9 +28,26 @@ namespace GeneXus.Utils
                continue;
             if (sb.Length > 1)
                sb.Append(',');
-            sb.Append(Json.Quote(p.Name.Substring(6))).Append(':').Append(Json.Value(p.GetValue(this)));
+            sb.Append(Json.Quote(JsonName(p))).Append(':').Append(Json.Value(p.GetValue(this)));
          }
          return sb.Append('}').ToString();
+      }
+      // A member's JSON name: the name its DataMember gives (an outside service's own), else the
+      // property's without gxTpr_.
+      static string JsonName(PropertyInfo p)
+      {
+         System.Runtime.Serialization.DataMemberAttribute dm = p.GetCustomAttribute<System.Runtime.Serialization.DataMemberAttribute>();
+         return dm?.Name ?? p.Name.Substring(6);
+      }
+
+      public string ToJSonString(bool includeState, bool includeNonInitialized)
+      {
+         return ToJSonString(includeState);
+      }
+
+      public bool FromJSonString(string json, object messages)
+      {
+         return FromJSonString(json);
       }
 
       public bool FromJSonString(string json)
@@ -88,7 +105,8 @@ namespace GeneXus.Utils
       void SetMember(string name, object value)
       {
          PropertyInfo p = GetType().GetProperty("gxTpr_" + name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-         if (p == null || !p.CanWrite || value == null)
+         // Members of nested structures or lists in the text are left as they are.
+         if (p == null || !p.CanWrite || value == null || value is Dictionary<string, object> || value is object[])
             return;
          p.SetValue(this, p.PropertyType == typeof(DateTime)
             ? DateTime.Parse(value.ToString(), CultureInfo.InvariantCulture)
