@@ -104,3 +104,10 @@ namespace GeneXus.Builtin { static class Namespace { } }
 namespace GeneXus.Messages { static class Namespace { } }
 namespace GeneXus.Events { static class Namespace { } }
 namespace GeneXus.SD { static class Namespace { } }
+namespace GeneXus.Webserver { static class Namespace { } }
+namespace GeneXus.Midi { static class Namespace { } }
+namespace GeneXus.Http.GXService { static class Namespace { } }
+namespace GeneXus.Properties { static class Namespace { } }
+namespace GeneXus.Sign { static class Namespace { } }
+namespace Artech.Exceptions { static class Namespace { } }
+namespace GxWebSocketWrapper { static class Namespace { } }
