@@ -793,3 +793,12 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
+-- issue 21: 024 reads the mail templates as CorreosConfiguracion; 070's StatsLog (issue 18's, until merged).
+CREATE VIEW [CorreosConfiguracion] AS SELECT * FROM [ERPCorreos];
+CREATE TABLE [StatsLog] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCode] TEXT COLLATE NOCASE NOT NULL,
+   [StatsTimestamp] DATETIME NOT NULL,
+   [StatsComentario] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [StatsCode], [StatsTimestamp])
+);

@@ -69,6 +69,20 @@ namespace GeneXus.Data.NTier
             return DateTime.MinValue;
          return t.Year == 1753 && t.DayOfYear == 1 ? DateTime.MinValue : t;
       }
+      public DateTime getGXDateTime(int id, bool hasMilliseconds)
+      {
+         return getGXDateTime(id);
+      }
+      // A multimedia value: its URI column, and its file (the stored bytes as a file, else the URI).
+      public string getMultimediaUri(int id)
+      {
+         return getVarchar(id);
+      }
+      public string getMultimediaFile(int id, string uri)
+      {
+         string file = getBLOBFile(id, "", "");
+         return file == "" ? uri : file;
+      }
       // A blob reaches the code as a file: its bytes are written to the blob folder under the name
       // and extension stored beside it, in a folder of its own (a blank name gets a unique one); an
       // empty blob is "".

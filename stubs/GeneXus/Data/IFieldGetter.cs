@@ -14,6 +14,9 @@ namespace GeneXus.Data.NTier
       long getLong(int id);
       System.DateTime getGXDate(int id);
       System.DateTime getGXDateTime(int id);
+      System.DateTime getGXDateTime(int id, bool hasMilliseconds);
+      string getMultimediaUri(int id);
+      string getMultimediaFile(int id, string uri);
       string getBLOBFile(int id, string extension, string name);
    }
 }

@@ -21,6 +21,11 @@ namespace GeneXus
       public bool Nullable { get; set; }
       // A blob kept in the database (its value is the path of the file whose bytes are stored).
       public bool InDB { get; set; }
+      // The URI column of a multimedia value (AddAtt), with the index of its file parameter and its table and column.
+      public bool AddAtt { get; set; }
+      public int ImgIdx { get; set; }
+      public string Tbl { get; set; }
+      public string Fld { get; set; }
    }
 }
 namespace GeneXus.Data.ADO
