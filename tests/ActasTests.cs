@@ -17,7 +17,7 @@ namespace Tests
       }
 
       // Rows of another data store (sytavia, finanzas), the file created from its db/ schema first.
-      static void Store(TempData t, string store, string sql)
+      internal static void Store(TempData t, string store, string sql)
       {
          string db = Path.Combine(t.Dir, "data", store + ".db");
          bool create = !File.Exists(db);
