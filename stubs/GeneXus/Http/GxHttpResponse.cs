@@ -19,7 +19,7 @@ namespace GeneXus.Http.Server
          else
             context.HttpContext.Response.AppendHeader(name, value);
       }
-      public void Write(string text)
+      internal void Write(string text)
       {
          context.HttpContext?.Response.Write(text);
       }

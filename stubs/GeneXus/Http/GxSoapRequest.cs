@@ -20,7 +20,7 @@ namespace GeneXus.Http.Server
             return q.StartsWith("?") ? q.Substring(1) : q;
          }
       }
-      public string Body
+      internal string Body
       {
          get
          {

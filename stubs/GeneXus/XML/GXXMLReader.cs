@@ -40,7 +40,7 @@ namespace GeneXus.XML
       {
          OpenFromString(request.Body);
       }
-      public void OpenFromString(string xml)
+      void OpenFromString(string xml)
       {
          nodes.Clear();
          pos = -1;
