@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Text;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Utils;
@@ -16,6 +18,53 @@ namespace Tests
       static void WsValrero(TempData t, int port)
       {
          t.Exec($"insert into ERPParametros (tbCountry, ParCodigo, ParWSBUCHost, ParWSBUCBaseUrl, ParWSBUCPort, ParWSBUCSecure) values ('CL', 3, '127.0.0.1', '/ws/', {port}, 0)");
+      }
+
+      static string Post(HttpClient http, WebHost web, string service, string tipo, string json)
+      {
+         HttpResponseMessage r = http.PostAsync(web.Url("rest/" + service), new StringContent("{\"sdtValreRo\":{\"Tipo\":\"" + tipo + "\",\"Json\":[" + json + "]}}", Encoding.UTF8, "application/json")).Result;
+         string answer = r.Content.ReadAsStringAsync().Result;
+         Assert.True(r.IsSuccessStatusCode, answer);
+         return answer;
+      }
+
+      [Fact]
+      public void PartnerPostsOwnerWarrantyAndDocumentAndGetsAnActa()
+      {
+         using (TempData t = new TempData())
+         using (SmtpSink sink = new SmtpSink())
+         {
+            Repo.Launch("pcreaseguridad", out string output);
+            string pdf = Path.Combine(t.Dir, "pdf") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(pdf);
+            t.Exec($"insert into ERPParametros (tbCountry, ParCodigo, ParRutaPDFGraba) values ('CL', 3, '{pdf}')");
+            t.Exec($"insert into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('CL', 6, '127.0.0.1', {sink.Port}, 0, 0, 'ValreRo', 'valrero@dealer.test', 0, 'Error ValreRo', '<p>', '</p>')");
+            t.Exec("insert into ERPCorreosPara values ('CL', 6, 'soporte@dealer.test', 'TO')");
+            ActasTests.Store(t, "sytavia", $"insert into TAGESTAB (FZGKOMM, FGNR, tbCountry, FABFAB, MODELL, STAT, FAKTKZ) values ('K1', '{VinA}', 'CL', 'VW', 'GOLF', 'E', 'N')");
+            using (WebHost web = new WebHost())
+            using (HttpClient http = new HttpClient())
+            {
+               // An unknown VIN: code 3, nothing written, the error mailed.
+               Assert.Equal("{\"gxep_insertarResult\":{\"Errorcode\":3,\"Errormsg\":\"IXVALIO:No existe VIN-Not VIN [02\\/12\\/2026]\"}}", Post(http, web, "valrero/valrero/Insertar", "IXVALIO", "{\"Vin\":\"" + VinC + "\",\"Warranty_start_date\":\"2026-12-02\"}"));
+               Assert.Equal(0L, t.Scalar("select count(*) from ValreRo"));
+               Assert.Contains(VinC, sink.Single().Html);
+               Assert.Contains("\"Errorcode\":0,\"Errormsg\":\"Inserto Usuario-Insert User\"", Post(http, web, "valrero/valrero/Insertar", "USER", "{\"Vin\":\"" + VinA + "\",\"User_first_name\":\"Ana\",\"User_id_card\":\"12.345.678-9\",\"User_email\":\"ana@cliente.test\",\"Dealer_code\":100,\"Protect\":1}"));
+               Assert.Equal("{\"SdtErrores\":{\"Errorcode\":0,\"Errormsg\":\"Inserto IxvaLio-Insert Ixvalio\"}}", Post(http, web, "prcvalrero", "IXVALIO", "{\"Vin\":\"" + VinA + "\",\"Warranty_start_date\":\"2026-12-01\"}"));
+               Assert.Equal("AK|2026-12-01|12345678-9|100", t.Scalar($"select ValreRo_Estado||'|'||ValreRo_warranty_start_date||'|'||ValreRo_user_id_card||'|'||ValreRo_dealer_code from ValreRo where ValreRo_VIN = '{VinA}'"));
+               Post(http, web, "prcvalrero", "DOC", "{\"Vin\":\"" + VinA + "\",\"Document\":\"JVBERi0xLjQK\"}");
+               // The document is stored, its acta made (AUTOS1's vehicle) and its folio kept on the row.
+               Assert.Equal("JVBERi0xLjQK|1|VW|GOLF", t.Scalar($"select ValreRo_Document||'|'||ValreRo_FolioActa||'|'||Acta_TGT_FABFAB||'|'||Acta_TGT_MODELL from ValreRo join ActaEntrega on Acta_TGT_FGNR = ValreRo_VIN and Acta_Folio = ValreRo_FolioActa"));
+               // A user without e-mail is stored as ER and mailed.
+               Post(http, web, "prcvalrero", "USER", "{\"Vin\":\"" + VinB + "\",\"User_id_card\":\"1-9\"}");
+               Assert.Equal("ER", t.Scalar($"select ValreRo_Estado from ValreRo where ValreRo_VIN = '{VinB}'"));
+               lock (sink.Received)
+                  Assert.Contains("Sin Correo-Not Email", sink.Received.Last().Html);
+               // Stats: a code's first call inserts it at 1, later ones add one; each call is logged.
+               Assert.Equal("DOC 1|IXVALIO 2|USER 2", t.Scalar("select group_concat(StatsCode||' '||StatsCount, '|') from (select * from Stats order by StatsCode)"));
+               Assert.Equal(5L, t.Scalar("select count(*) from StatsLog"));
+               Assert.Equal(VinA + " [0]-Inserto Documento-Insert Document", t.Scalar("select StatsComentario from StatsLog where StatsCode = 'DOC'"));
+            }
+         }
       }
 
       [Fact]

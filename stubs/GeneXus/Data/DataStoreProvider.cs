@@ -150,7 +150,9 @@ namespace GeneXus.Data.NTier
             case DateTime d:
                if (d.Year < 1753)
                   d = new DateTime(1753, 1, 1);
+               // A DateTime2 keeps its milliseconds (statsregister's log key).
                return p.Type == GXType.Date ? d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)
+                    : p.Type == GXType.DateTime2 && d.Millisecond != 0 ? d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)
                                             : d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             default:
                return value;
