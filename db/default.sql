@@ -795,6 +795,8 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
+-- issue 21: 024 reads the mail templates as CorreosConfiguracion.
+CREATE VIEW [CorreosConfiguracion] AS SELECT * FROM [ERPCorreos];
 -- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
 -- names 026 and 033 read.
 CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];

@@ -100,3 +100,14 @@ namespace GeneXus.Orm { static class Namespace { } }
 namespace GeneXus.Report { static class Namespace { } }
 namespace GeneXus.Core.genexus.common { static class Namespace { } }
 namespace GeneXus.Data.Types { static class Namespace { } }
+namespace GeneXus.Builtin { static class Namespace { } }
+namespace GeneXus.Messages { static class Namespace { } }
+namespace GeneXus.Events { static class Namespace { } }
+namespace GeneXus.SD { static class Namespace { } }
+namespace GeneXus.Webserver { static class Namespace { } }
+namespace GeneXus.Midi { static class Namespace { } }
+namespace GeneXus.Http.GXService { static class Namespace { } }
+namespace GeneXus.Properties { static class Namespace { } }
+namespace GeneXus.Sign { static class Namespace { } }
+namespace Artech.Exceptions { static class Namespace { } }
+namespace GxWebSocketWrapper { static class Namespace { } }
