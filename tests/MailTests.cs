@@ -233,6 +233,8 @@ namespace Tests
          }
          catch (SocketException) { }
          catch (ObjectDisposedException) { }
+         // Stopped before the thread first waited.
+         catch (InvalidOperationException) { }
       }
 
       void Session(NetworkStream s)
