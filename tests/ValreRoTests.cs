@@ -135,5 +135,52 @@ namespace Tests
          Assert.Contains("No existe &#39;Pais&#39;.", b.Post("correovalrero.aspx?ZZ,VINM2,INS", "EENTER.", "TBCOUNTRY=ZZ", "CORREOVIN=VINM2"));
          Assert.Equal("0", Db("select count(*) from CorreoValreRo where CorreoVIN = 'VINM2'"));
       }
+      // A mail with a Base64 PDF for VIN21, its vehicle in AUTOS1 (sytavia), the PDF folder as code 3.
+      string SeedMail(string vin)
+      {
+         string folder = Path.Combine(site.Data.Dir, "pdf") + Path.DirectorySeparatorChar;
+         Directory.CreateDirectory(folder);
+         site.Data.Exec($"insert or replace into ERPParametros (tbCountry, ParCodigo, ParRutaPDFGraba) values ('CL', 3, '{folder}')");
+         site.Data.Exec($"insert or replace into CorreoValreRo (tbCountry, CorreoVIN, CorreoDe, CorreoAsunto, CorreoArchivo64, CorreoFolioActa, CorreoEstado, CorreoEnvio, CorreoRecibido) values ('CL', '{vin}', 'ana@x.test', 'Acta {vin}', '{ValreRoTests.Pdf}', 0, 'IN', '2026-12-01', '2026-12-01')");
+         string db = Path.Combine(site.Data.Dir, "data", "sytavia.db");
+         using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
+         {
+            c.Open();
+            using (Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand((File.Exists(db) && new FileInfo(db).Length > 0 ? "" : File.ReadAllText(Path.Combine(Repo.Root, "db", "sytavia.sql"))) + $"insert or replace into TAGESTAB (FZGKOMM, FGNR, tbCountry, GARDAT, FABFAB, MODELL, FAKTKZ, FZGART) values ('K{vin}', '{vin}', 'CL', '2026-11-30', 'AU', 'A3', 'N', 'PKW')", c))
+               cmd.ExecuteNonQuery();
+         }
+         return folder;
+      }
+
+      [Fact]
+      public void ConsultaCorreoValreRoListsFiltersAndRunsPdfActaEnvioAnular()
+      {
+         const string list = "consultacorreovalrero.aspx?CL";
+         string folder = SeedMail("VIN21");
+         site.Data.Exec("insert or replace into CorreoValreRo (tbCountry, CorreoVIN, CorreoDe, CorreoFolioActa, CorreoEstado, CorreoEnvio, CorreoRecibido) values ('CL', 'VIN22', 'luis@y.test', 0, 'IN', '2026-12-02', '2026-12-02')");
+         // The filter keeps the VINs containing the text; each row links its record.
+         b.Get(list);
+         b.Post(list, "EREFRESH.", "vCORREOVIN=VIN2");
+         Assert.Contains("correovalrero.aspx?CL,VIN21,DSP", b.Page);
+         Assert.Equal(2, b.Rows);
+         b.Post(list, "EREFRESH.", "vCORREOVIN=VIN21");
+         Assert.Equal(1, b.Rows);
+         // ENVIO with no acta yet is refused.
+         Assert.Contains("Sin acta generada", b.Post(list, "E'ENVIO'.0001"));
+         // PDF writes the attachment to PublicTempStorage and opens the viewer.
+         b.Post(list, "E'PDF'.0001");
+         Assert.Equal("infpdf.aspx", b.Location);
+         Assert.Equal("%PDF-1.4 acta", File.ReadAllText(Path.Combine(Repo.Root, "web", "PublicTempStorage", "VIN21.pdf")));
+         // ACTA makes the delivery record from the mail.
+         b.Get(list);
+         b.Post(list, "E'ACTA'.0001");
+         Assert.Equal("L", Db("select Acta_Estado from ActaEntrega where Acta_TGT_FGNR = 'VIN21'"));
+         Assert.Equal("AC", Db("select CorreoEstado from CorreoValreRo where CorreoVIN = 'VIN21'"));
+         Assert.True(File.Exists(folder + "Acta_VIN21.pdf"));
+         // ANULAR marks the mail deleted.
+         b.Post(list, "EREFRESH.", "vCORREOVIN=VIN22");
+         b.Post(list, "E'ANULAR'.0001");
+         Assert.Equal("EL", Db("select CorreoEstado from CorreoValreRo where CorreoVIN = 'VIN22'"));
+      }
    }
 }

@@ -21,6 +21,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class consultacorreovalrero : GXDataArea, IRequiresSessionState
    {

@@ -103,3 +103,5 @@ namespace GeneXus.Data.Types { static class Namespace { } }
 namespace GeneXus.Builtin { static class Namespace { } }
 namespace GeneXus.Messages { static class Namespace { } }
 namespace GeneXus.Events { static class Namespace { } }
+namespace GeneXus.Http.Server.HttpOutputTextWriter { static class Namespace { } }
+namespace GxClasses.Helpers { static class Namespace { } }

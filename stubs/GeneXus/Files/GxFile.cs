@@ -33,6 +33,11 @@ namespace GeneXus.Utils
          return !string.IsNullOrWhiteSpace(Source) && File.Exists(Resolve(GetAbsoluteName()));
       }
 
+      // The file holds no open handle between calls: nothing to close.
+      public void Close()
+      {
+      }
+
       public void Delete()
       {
          File.Delete(GetAbsoluteName());

@@ -92,7 +92,8 @@ namespace GeneXus.WebControls
          switch (type)
          {
             case "edit":
-               GxWebStd.RenderEdit(context, (string)p[0], (string)p[1], (string)p[2], "", 0, "text", false);
+               // An empty formatted value shows the value itself (the generated rows leave it empty for plain text).
+               GxWebStd.RenderEdit(context, (string)p[0], (string)p[1], string.IsNullOrEmpty((string)p[2]) ? (string)p[1] : (string)p[2], "", 0, "text", false);
                break;
             case "combobox":
                GxWebStd.RenderCombo(context, (GXCombobox)p[0], (string)p[1], (string)p[2], 0);
