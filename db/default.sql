@@ -805,3 +805,9 @@ CREATE VIEW [Marca] AS SELECT * FROM [MarcasPais];
 CREATE VIEW [APActa] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [CA_AGENTE] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [APVendedor] AS SELECT * FROM [VendedoresVendedor];
+-- issue 16
+-- Other names 030's eexcelactasnormal gives the actas, the users' brands, the users and the sellers.
+CREATE VIEW [ActaRecepcion] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [CP_GTS_USR_FAB] AS SELECT [tbCountry], [UsrCod] AS [USRCOD], [UsrFabFab] AS [USRFABFAB] FROM [ERPUsuarioMarcas];
+CREATE VIEW [CP_USUARIOS] AS SELECT [tbCountry], [UsrCod] AS [USRCOD], [UsrName] AS [USRNOM] FROM [ERPUsuario];
+CREATE VIEW [AGENTES] AS SELECT [tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo], [VendedorNombre] FROM [VendedoresVendedor];

@@ -1,5 +1,6 @@
 using Xunit;
-// Issue 16, actas on the web: R14 data (036) and an acta's HDL (041) over HTTP through the host.
+// Issue 16, actas on the web: R14 data (036), an acta's HDL (041) and the acta list (030) over HTTP
+// through the host.
 namespace Tests
 {
    public class ActasWebTests : IClassFixture<Site>
@@ -13,6 +14,8 @@ namespace Tests
          b = new Browser(site);
          b.SignIn("CHILE", "<initial-password>");
          site.Data.Exec("insert or replace into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_CEDT_HDL) values ('VIN001', 'CL', 'E', 1001, 100), ('VIN002', 'CL', 'I', 0, 100)");
+         site.Data.Exec("update ActaEntrega set Acta_Fecha = date('now'), Acta_TGT_FABFAB = 'VW' where Acta_TGT_FGNR in ('VIN001', 'VIN002')");
+         site.Data.Exec("insert or replace into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_TGT_FABFAB, Acta_Fecha) values ('VIN003', 'CL', 'E', 1003, 'AU', date('now'))");
          site.Data.Exec("insert or replace into Datos_R14 (tbCountry, R14_Fab, R14_NroCom, R14_Chassis, R14_NNam, R14_Grupo) values ('CL', 'F1', '100', 'CH1', 'PEREZ', 5)");
       }
 
@@ -44,5 +47,45 @@ namespace Tests
          b.Post(page + "DLT", "EENTER.");
          Assert.Equal("1", Db("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
       }
+   
+      [Fact]
+      public void ActaListVolverAndExportsAndEnviarRefusedOnAnIngresadaActa()
+      {
+         const string page = "consultaactaentrega.aspx?CL";
+         b.Get(page);
+         Assert.Equal(3, b.Rows);
+         int row = Row("VIN002");
+         Assert.Contains("Estado no lo Permite o Acta sin Folio", b.Post(page, "E'ENVIAR'." + row.ToString("0000")));
+         b.Get(page);
+         b.Post(page, "E'VOLVER'." + Row("VIN003").ToString("0000"));
+         Assert.Equal("A", Db("select Acta_Estado from ActaEntrega where Acta_TGT_FGNR = 'VIN003'"));
+         b.Get(page);
+         b.Post(page, "E'EXPORTAR EXCEL'.");
+         Assert.EndsWith("PublicTempStorage/ActaN_CHILE.xls", b.Location);
+         string xls = System.IO.File.ReadAllText(System.IO.Path.Combine(Repo.Root, "web", "PublicTempStorage", "ActaN_CHILE.xls"));
+         Assert.Contains("VIN001", xls);
+         Assert.Contains("VIN003", xls);
+      }
+
+      [Fact]
+      public void AProfileOtherThanADMListsOnlyItsBrands()
+      {
+         site.Data.Exec("insert or replace into ERPUsuarioMarcas (tbCountry, UsrCod, UsrFabFab) values ('CL', 'CHILE', 'AU')");
+         site.Data.Exec("update ERPUsuario set UsrPerfil = 'VEN' where UsrCod = 'CHILE'");
+         try
+         {
+            Browser v = new Browser(site);
+            v.SignIn("CHILE", "<initial-password>");
+            v.Get("consultaactaentrega.aspx?CL");
+            Assert.Equal(1, v.Rows);
+            Assert.Contains("value=\"VIN003\"", v.Page);
+         }
+         finally
+         {
+            site.Data.Exec("update ERPUsuario set UsrPerfil = 'ADM' where UsrCod = 'CHILE'");
+         }
+      }
+
+      int Row(string vin) => int.Parse(System.Text.RegularExpressions.Regex.Match(b.Page, "name=\"ACTA_TGT_FGNR_(\\d{4})\" value=\"" + vin + "\"").Groups[1].Value);
    }
 }

@@ -17,6 +17,8 @@ namespace GeneXus.Programs {
       public string gxTpr_Parrutapdfgraba { get; set; } = "";
 
       public string gxTpr_Parrutaimagenes { get; set; } = "";
+
+      public string gxTpr_Parrutapdfurl { get; set; } = "";
    }
 
 }

@@ -37,6 +37,7 @@ namespace GeneXus.Programs {
             Gxm2rootcol.gxTpr_Parstat = P00DP2_A1ParSTAT[0];
             Gxm2rootcol.gxTpr_Parrutapdfgraba = P00DP2_A2ParRutaPDFGraba[0];
             Gxm2rootcol.gxTpr_Parrutaimagenes = P00DP2_A3ParRutaImagenes[0];
+            Gxm2rootcol.gxTpr_Parrutapdfurl = P00DP2_A4ParRutaPDFURL[0];
          }
          pr_default.close(0);
          CloseCursors();
@@ -48,7 +49,8 @@ namespace GeneXus.Programs {
          P00DP2_A1ParSTAT = new string[] {""} ;
          P00DP2_A2ParRutaPDFGraba = new string[] {""} ;
          P00DP2_A3ParRutaImagenes = new string[] {""} ;
-         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT, P00DP2_A2ParRutaPDFGraba, P00DP2_A3ParRutaImagenes } });
+         P00DP2_A4ParRutaPDFURL = new string[] {""} ;
+         pr_default = new DataStoreProvider(context, new dpparametros__default(), new Object[][] { new Object[] { P00DP2_A1ParSTAT, P00DP2_A2ParRutaPDFGraba, P00DP2_A3ParRutaImagenes, P00DP2_A4ParRutaPDFURL } });
       }
 
       private string AV5tbCountry ;
@@ -58,6 +60,7 @@ namespace GeneXus.Programs {
       private string[] P00DP2_A1ParSTAT ;
       private string[] P00DP2_A2ParRutaPDFGraba ;
       private string[] P00DP2_A3ParRutaImagenes ;
+      private string[] P00DP2_A4ParRutaPDFURL ;
    }
 
    public class dpparametros__default : DataStoreHelperBase, IDataStoreHelper
@@ -81,7 +84,7 @@ namespace GeneXus.Programs {
             new ParDef("@AV6ParCodigo",GXType.Int16,4,0)
             } ;
             def= new CursorDef[] {
-               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT], [ParRutaPDFGraba], [ParRutaImagenes] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
+               new CursorDef("P00DP2", "SELECT TOP 1 [ParSTAT], [ParRutaPDFGraba], [ParRutaImagenes], [ParRutaPDFURL] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [ParCodigo] = @AV6ParCodigo ",false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -93,6 +96,7 @@ namespace GeneXus.Programs {
          ((string[]) buf[0])[0] = rslt.getVarchar(1);
          ((string[]) buf[1])[0] = rslt.getVarchar(2);
          ((string[]) buf[2])[0] = rslt.getVarchar(3);
+         ((string[]) buf[3])[0] = rslt.getVarchar(4);
       }
    }
 

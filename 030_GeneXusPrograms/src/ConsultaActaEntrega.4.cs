@@ -2,6 +2,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;

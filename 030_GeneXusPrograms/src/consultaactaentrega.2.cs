@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Db;
 using System.Web.SessionState;

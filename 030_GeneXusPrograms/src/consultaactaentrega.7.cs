@@ -14,8 +14,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Mail.GXMail;
-using GeneXus.Mail.GXMailMessage;
-using GeneXus.Mail.GXSMTPSession;
 using GeneXusMail=GeneXus.Mail.GXMailMessage;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

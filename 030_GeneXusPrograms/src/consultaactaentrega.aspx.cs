@@ -655,7 +655,7 @@ namespace GeneXus.Programs {
       private GXUserControl ucLoader1 ;
       private GXUserControl ucScamessage1 ;
       private GxHttpClient AV67httpClient ;
-      private global::GxFile AV42file ;
+      private GeneXus.Utils.GxFile AV42file ;
       private GXWebForm Form ;
       private GXWindow AV23window ;
       private IGxDataStore dsFinanzas ;

@@ -2,6 +2,7 @@ using System;
 using System.Runtime;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Db.DataStore;

@@ -170,6 +170,10 @@ namespace GeneXus.Application
       {
          wjLoc = url;
       }
+      public void NewWindow(GeneXus.Utils.GXWindow window)
+      {
+         wjLoc = window.Url;
+      }
       // Ends the request: the redirect the page asked for, or the page it wrote.
       public void SendResponse()
       {

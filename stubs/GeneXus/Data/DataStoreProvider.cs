@@ -57,7 +57,7 @@ namespace GeneXus.Data.NTier
                listed = (object[])stmt[2];
          }
          SqliteCommand cmd = new SqliteCommand(SqlRewriter.Rewrite(sql), store.Sqlite);
-         Bind(cmd, c.Def, parms, skip);
+         Bind(cmd, c.Def, parms, skip, sql.IndexOf('?') >= 0);
          // Parameters the dynamic SQL names itself (the items of a list), as name, value pairs.
          for (int i = 0; listed != null && i < listed.Length; i += 2)
             cmd.Parameters.Add(new SqliteParameter((string)listed[i], listed[i + 1]));
@@ -112,7 +112,8 @@ namespace GeneXus.Data.NTier
          }
       }
 
-      static void Bind(SqliteCommand cmd, GeneXus.Data.NTier.ADO.CursorDef def, object[] parms, short[] skip = null)
+      // SQL written with ? markers takes its values by position, in the order of its ParDefs.
+      static void Bind(SqliteCommand cmd, GeneXus.Data.NTier.ADO.CursorDef def, object[] parms, short[] skip = null, bool positional = false)
       {
          if (def.ParmBinds == null)
             return;
@@ -125,6 +126,11 @@ namespace GeneXus.Data.NTier
                continue;
             string name = p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
             object dbValue = isNull ? DBNull.Value : ToDb(p, value);
+            if (positional)
+            {
+               cmd.Parameters.Add(new SqliteParameter { Value = dbValue });
+               continue;
+            }
             // A name given again (a helper that lists a null flag and its value under one name) takes
             // the later value, with the type of that value.
             if (cmd.Parameters.Contains(name))

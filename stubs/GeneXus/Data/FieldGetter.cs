@@ -72,6 +72,18 @@ namespace GeneXus.Data.NTier
       // A blob reaches the code as a file: its bytes are written to the blob folder under the name
       // and extension stored beside it, in a folder of its own (a blank name gets a unique one); an
       // empty blob is "".
+      // An image kept by its address: the URI column as stored.
+      public string getMultimediaUri(int id)
+      {
+         return getVarchar(id);
+      }
+      // An image's stored bytes as a file (named after its URI's file name when it has one).
+      public string getMultimediaFile(int id, string uri)
+      {
+         string name = string.IsNullOrWhiteSpace(uri) ? "" : System.IO.Path.GetFileNameWithoutExtension(uri.Trim());
+         string ext = string.IsNullOrWhiteSpace(uri) ? "" : System.IO.Path.GetExtension(uri.Trim()).TrimStart('.');
+         return getBLOBFile(id, ext, name);
+      }
       public string getBLOBFile(int id, string extension, string name)
       {
          byte[] bytes = Value(id) as byte[];

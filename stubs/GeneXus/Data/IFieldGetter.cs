@@ -15,5 +15,7 @@ namespace GeneXus.Data.NTier
       System.DateTime getGXDate(int id);
       System.DateTime getGXDateTime(int id);
       string getBLOBFile(int id, string extension, string name);
+      string getMultimediaUri(int id);
+      string getMultimediaFile(int id, string uri);
    }
 }

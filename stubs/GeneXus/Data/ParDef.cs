@@ -19,6 +19,11 @@ namespace GeneXus
       public int Length { get; }
       public int Scale { get; }
       public bool Nullable { get; set; }
+      // An image's URI column: the attribute it belongs to (table, field, image index).
+      public bool AddAtt { get; set; }
+      public int ImgIdx { get; set; }
+      public string Tbl { get; set; }
+      public string Fld { get; set; }
       // A blob kept in the database (its value is the path of the file whose bytes are stored).
       public bool InDB { get; set; }
    }

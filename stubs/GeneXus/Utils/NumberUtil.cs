@@ -5,6 +5,11 @@ namespace GeneXus.Utils
 {
    public static class NumberUtil
    {
+      // A division by zero gives 0.
+      public static decimal Div(decimal a, decimal b)
+      {
+         return b == 0 ? 0 : a / b;
+      }
       // Reads the leading number of a text (sign, digits, one decimal point); anything else gives 0.
       public static decimal Val(string text, string decimalPoint)
       {

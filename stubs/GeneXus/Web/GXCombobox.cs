@@ -31,7 +31,9 @@ namespace GeneXus.WebControls
                return value;
          return Items.Count > 0 ? Items[0].Key : value;
       }
-      public string Description(string value)
+      public string Description { get; set; } = "";
+      public int Visible { get; set; } = 1;
+      public string DescriptionOf(string value)
       {
          foreach (KeyValuePair<string, string> item in Items)
             if (StringUtil.StrCmp(item.Key, value) == 0)

@@ -284,6 +284,10 @@ namespace GeneXus.Http
       {
          return Hash(value, Crypto.GetServerKey());
       }
+      protected string GetSecureSignedToken(string cmpContext, System.DateTime value, IGxContext context)
+      {
+         return GetSecureSignedToken(cmpContext, value.ToString("yyyy-MM-dd HH:mm:ss"), context);
+      }
       public static string Hash(string value, string key)
       {
          using (HMACSHA256 h = new HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")))

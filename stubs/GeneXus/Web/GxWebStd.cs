@@ -82,7 +82,7 @@ namespace GeneXus.WebControls
       {
          if (!inForm)
          {
-            context.WriteHtmlText("<span id=\"span_" + A(name) + "\">" + H(combo.Description(value)) + "</span><input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\" />");
+            context.WriteHtmlText("<span id=\"span_" + A(name) + "\">" + H(combo.DescriptionOf(value)) + "</span><input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\" />");
             return;
          }
          // A disabled combo shows (and its hidden field posts) the first option when the value is

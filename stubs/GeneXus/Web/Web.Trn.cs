@@ -111,9 +111,10 @@ namespace GeneXus.Application
    public partial class GxAjaxContext
    {
       // After its cells, a transaction line offers its removal: GXDEL_<line> (the line's
-      // nRcdDeleted_<level>_<line> then reads 1).
-      public void ajax_sending_grid_row(GeneXus.WebControls.GXWebRow row)
+      // nRcdDeleted_<level>_<line> then reads 1). A web panel's grid (no row given) has none.
+      public void ajax_sending_grid_row(object item)
       {
+         GeneXus.WebControls.GXWebRow row = item as GeneXus.WebControls.GXWebRow;
          int us = row?.LastControl.LastIndexOf('_') ?? -1;
          if (us >= 0)
             context.WriteHtmlText("<td><input type=\"checkbox\" name=\"GXDEL" + row.LastControl.Substring(us) + "\" value=\"1\" title=\"Quitar\" /></td>");
