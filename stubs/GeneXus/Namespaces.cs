@@ -129,3 +129,10 @@ namespace GeneXus.Attributes { static class Namespace { } }
 namespace GeneXus.Db.DataStore { static class Namespace { } }
 namespace GeneXus.Web.Notification { static class Namespace { } }
 namespace GeneXus.H2O.Model { static class Namespace { } }
+namespace GeneXus.Webservices { static class Namespace { } }
+namespace GeneXus.WebPanels { static class Namespace { } }
+namespace GeneXus.Services.OAuth { static class Namespace { } }
+namespace GeneXus.Mail.Model { static class Namespace { } }
+namespace GeneXus.Data.GXNTier { static class Namespace { } }
+namespace GeneXus.Mail.Exchange { static class Namespace { } }
+namespace GeneXus.Services.OAuth.Model { static class Namespace { } }
