@@ -182,5 +182,27 @@ namespace Tests
          b.Post(list, "E'ANULAR'.0001");
          Assert.Equal("EL", Db("select CorreoEstado from CorreoValreRo where CorreoVIN = 'VIN22'"));
       }
+      [Fact]
+      public void TrnValreRoInsertUpdateDisplayDeleteUnknownCountryAndOldDate()
+      {
+         const string ins = "trnvalrero.aspx?CL,VINT1,INS", key = "trnvalrero.aspx?CL,VINT1,";
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "VALRERO_VIN=VINT1", "VALRERO_USER_FIRST_NAME=Luis", "VALRERO_DEALER_CODE=77", "VALRERO_PROTECT=1", "VALRERO_ESTADO=DC", "VALRERO_FECHA=01/12/26"));
+         Assert.Equal("CL|Luis|77|1|DC|2026-12-01", Db("select tbCountry||'|'||ValreRo_user_First_Name||'|'||ValreRo_dealer_code||'|'||ValreRo_Protect||'|'||ValreRo_Estado||'|'||ValreRo_Fecha from ValreRo where ValreRo_VIN = 'VINT1'"));
+         b.Get(key + "UPD");
+         b.Post(key + "UPD", "EENTER.", "VALRERO_USER_LAST_NAME=Perez");
+         Assert.Equal("Perez", Db("select ValreRo_user_Last_Name from ValreRo where ValreRo_VIN = 'VINT1'"));
+         // A date before 1753 is refused and nothing changes.
+         b.Get(key + "UPD");
+         Assert.Contains("Campo Fecha fuera de rango", b.Post(key + "UPD", "EENTER.", "VALRERO_USER_ID_VALIDITY_DATE=01/01/1700", "VALRERO_USER_LAST_NAME=Otro"));
+         Assert.Equal("Perez", Db("select ValreRo_user_Last_Name from ValreRo where ValreRo_VIN = 'VINT1'"));
+         string page = b.Get(key + "DSP");
+         Assert.Contains("value=\"Perez\" readonly", page);
+         Assert.DoesNotContain("BTN_ENTER", page);
+         Assert.Contains("No existe &#39;Pais&#39;.", b.Get("trnvalrero.aspx?ZZ,VINT1,UPD"));
+         Assert.Contains("Confirme la eliminaci&#243;n de los datos", b.Get(key + "DLT"));
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("0", Db("select count(*) from ValreRo where ValreRo_VIN = 'VINT1'"));
+      }
    }
 }

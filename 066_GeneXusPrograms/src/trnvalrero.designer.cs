@@ -235,6 +235,8 @@ namespace GeneXus.Programs {
       {
          pr_default.close(1);
       }
+#if TRNVALRERO_COORDINATES
+      // A second copy of fields trnvalrero.cs declares: kept out of the build.
       #region "coordinates"
       short A927ValreRo_Protect ;
       short edtavTitulo_Backstyle ;
@@ -363,5 +365,6 @@ namespace GeneXus.Programs {
       GXCombobox cmbValreRo_Estado ;
       IDataStoreProvider pr_default ;
       #endregion
+#endif
    }
 }

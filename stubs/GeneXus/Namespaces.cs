@@ -105,3 +105,6 @@ namespace GeneXus.Messages { static class Namespace { } }
 namespace GeneXus.Events { static class Namespace { } }
 namespace GeneXus.Http.Server.HttpOutputTextWriter { static class Namespace { } }
 namespace GxClasses.Helpers { static class Namespace { } }
+namespace com.genexus.util { static class Namespace { } }
+namespace com.genexus.db { static class Namespace { } }
+namespace Newtonsoft.Json { static class Namespace { } }
