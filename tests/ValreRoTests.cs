@@ -204,5 +204,30 @@ namespace Tests
          b.Post(key + "DLT", "EENTER.");
          Assert.Equal("0", Db("select count(*) from ValreRo where ValreRo_VIN = 'VINT1'"));
       }
+      [Fact]
+      public void MantenedorValreRoFiltersAndRunsPdfActaAndRefusals()
+      {
+         const string list = "mantenedorvalrero.aspx?CL";
+         SeedMail("VINV1");
+         site.Data.Exec($"insert or replace into ValreRo (tbCountry, ValreRo_VIN, ValreRo_user_First_Name, ValreRo_user_id_card, ValreRo_dealer_code, ValreRo_Protect, ValreRo_Document, ValreRo_Estado, ValreRo_Fecha, ValreRo_user_email) values ('CL', 'VINV1', 'Luisa', '12.345.678-9', 77, 1, '{ValreRoTests.Pdf}', 'DC', '2026-12-01', 'luisa@x.test'), ('CL', 'VINV2', 'Marta', '9', 1, 0, '', 'IN', '2026-12-02', 'marta@x.test')");
+         b.Get(list);
+         // Names filter by their beginning; each row links its record for display and deletion.
+         b.Post(list, "EREFRESH.", "vVALRERO_USER_FIRST_NAME=Mar");
+         Assert.Equal(1, b.Rows);
+         Assert.Contains("trnvalrero.aspx?CL,VINV2,DLT", b.Page);
+         // A record in state IN has no document: no acta, and no acta to send.
+         Assert.Contains("No existe documento", b.Post(list, "E'ACTA'.0001"));
+         Assert.Contains("Sin acta generada", b.Post(list, "E'ENVIO'.0001"));
+         Assert.Equal(0L, site.Data.Scalar("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'VINV2'"));
+         b.Post(list, "EREFRESH.", "vVALRERO_USER_FIRST_NAME=Lui");
+         b.Post(list, "E'PDF'.0001");
+         Assert.Equal("infpdf.aspx", b.Location);
+         Assert.Equal("%PDF-1.4 acta", File.ReadAllText(Path.Combine(Repo.Root, "web", "PublicTempStorage", "VINV1.pdf")));
+         b.Get(list);
+         b.Post(list, "E'ACTA'.0001");
+         // Op "A": the owner record's names fill the acta; the record turns AC with the folio.
+         Assert.Equal("L|Luisa|77", Db("select Acta_Estado||'|'||Acta_R13_Nombres||'|'||Acta_TGT_HDL from ActaEntrega where Acta_TGT_FGNR = 'VINV1'"));
+         Assert.Equal("AC", Db("select ValreRo_Estado from ValreRo where ValreRo_VIN = 'VINV1'"));
+      }
    }
 }

@@ -108,3 +108,5 @@ namespace GxClasses.Helpers { static class Namespace { } }
 namespace com.genexus.util { static class Namespace { } }
 namespace com.genexus.db { static class Namespace { } }
 namespace Newtonsoft.Json { static class Namespace { } }
+namespace GeneXus.Webpanels { static class Namespace { } }
+namespace GeneXus.Db.DynamicSQL { static class Namespace { } }
