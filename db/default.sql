@@ -432,7 +432,7 @@ CREATE VIEW [APTipoVenta] AS SELECT * FROM [TipoVenta];
 CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
-CREATE VIEW [comunas] AS SELECT * FROM [Comuna];
+CREATE VIEW [comunas] AS SELECT *, [CiudadId] AS [Codigo] FROM [Comuna];
 CREATE TABLE [CargaCarAdvisorDetalle] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CarFolio] INTEGER NOT NULL,
@@ -795,6 +795,8 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
+-- issue 21: 024 reads the mail templates as CorreosConfiguracion.
+CREATE VIEW [CorreosConfiguracion] AS SELECT * FROM [ERPCorreos];
 -- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
 -- names 026 and 033 read.
 CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
@@ -805,3 +807,14 @@ CREATE VIEW [Marca] AS SELECT * FROM [MarcasPais];
 CREATE VIEW [APActa] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [CA_AGENTE] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [APVendedor] AS SELECT * FROM [VendedoresVendedor];
+-- issue 18: each call of the ValreRo services (statsregister) logged with its comment.
+CREATE TABLE [StatsLog] (
+   [tbCountry] TEXT COLLATE NOCASE NOT NULL,
+   [StatsCode] TEXT COLLATE NOCASE NOT NULL,
+   [StatsTimestamp] DATETIME NOT NULL,
+   [StatsComentario] TEXT COLLATE NOCASE,
+   PRIMARY KEY ([tbCountry], [StatsCode], [StatsTimestamp])
+);
+-- 026's names: the R14 rows, the cities.
+CREATE VIEW [R14] AS SELECT * FROM [Datos_R14];
+CREATE VIEW [Ciudades] AS SELECT [tbCountry], [CiudadId] AS [Codigo], [CiudadDescripcion] AS [Descripcion] FROM [Ciudad];
