@@ -182,5 +182,52 @@ namespace Tests
          b.Post(list, "E'ANULAR'.0001");
          Assert.Equal("EL", Db("select CorreoEstado from CorreoValreRo where CorreoVIN = 'VIN22'"));
       }
+      [Fact]
+      public void TrnValreRoInsertUpdateDisplayDeleteUnknownCountryAndOldDate()
+      {
+         const string ins = "trnvalrero.aspx?CL,VINT1,INS", key = "trnvalrero.aspx?CL,VINT1,";
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "VALRERO_VIN=VINT1", "VALRERO_USER_FIRST_NAME=Luis", "VALRERO_DEALER_CODE=77", "VALRERO_PROTECT=1", "VALRERO_ESTADO=DC", "VALRERO_FECHA=01/12/26"));
+         Assert.Equal("CL|Luis|77|1|DC|2026-12-01", Db("select tbCountry||'|'||ValreRo_user_First_Name||'|'||ValreRo_dealer_code||'|'||ValreRo_Protect||'|'||ValreRo_Estado||'|'||ValreRo_Fecha from ValreRo where ValreRo_VIN = 'VINT1'"));
+         b.Get(key + "UPD");
+         b.Post(key + "UPD", "EENTER.", "VALRERO_USER_LAST_NAME=Perez");
+         Assert.Equal("Perez", Db("select ValreRo_user_Last_Name from ValreRo where ValreRo_VIN = 'VINT1'"));
+         // A date before 1753 is refused and nothing changes.
+         b.Get(key + "UPD");
+         Assert.Contains("Campo Fecha fuera de rango", b.Post(key + "UPD", "EENTER.", "VALRERO_USER_ID_VALIDITY_DATE=01/01/1700", "VALRERO_USER_LAST_NAME=Otro"));
+         Assert.Equal("Perez", Db("select ValreRo_user_Last_Name from ValreRo where ValreRo_VIN = 'VINT1'"));
+         string page = b.Get(key + "DSP");
+         Assert.Contains("value=\"Perez\" readonly", page);
+         Assert.DoesNotContain("BTN_ENTER", page);
+         Assert.Contains("No existe &#39;Pais&#39;.", b.Get("trnvalrero.aspx?ZZ,VINT1,UPD"));
+         Assert.Contains("Confirme la eliminaci&#243;n de los datos", b.Get(key + "DLT"));
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("0", Db("select count(*) from ValreRo where ValreRo_VIN = 'VINT1'"));
+      }
+      [Fact]
+      public void MantenedorValreRoFiltersAndRunsPdfActaAndRefusals()
+      {
+         const string list = "mantenedorvalrero.aspx?CL";
+         SeedMail("VINV1");
+         site.Data.Exec($"insert or replace into ValreRo (tbCountry, ValreRo_VIN, ValreRo_user_First_Name, ValreRo_user_id_card, ValreRo_dealer_code, ValreRo_Protect, ValreRo_Document, ValreRo_Estado, ValreRo_Fecha, ValreRo_user_email) values ('CL', 'VINV1', 'Luisa', '12.345.678-9', 77, 1, '{ValreRoTests.Pdf}', 'DC', '2026-12-01', 'luisa@x.test'), ('CL', 'VINV2', 'Marta', '9', 1, 0, '', 'IN', '2026-12-02', 'marta@x.test')");
+         b.Get(list);
+         // Names filter by their beginning; each row links its record for display and deletion.
+         b.Post(list, "EREFRESH.", "vVALRERO_USER_FIRST_NAME=Mar");
+         Assert.Equal(1, b.Rows);
+         Assert.Contains("trnvalrero.aspx?CL,VINV2,DLT", b.Page);
+         // A record in state IN has no document: no acta, and no acta to send.
+         Assert.Contains("No existe documento", b.Post(list, "E'ACTA'.0001"));
+         Assert.Contains("Sin acta generada", b.Post(list, "E'ENVIO'.0001"));
+         Assert.Equal(0L, site.Data.Scalar("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'VINV2'"));
+         b.Post(list, "EREFRESH.", "vVALRERO_USER_FIRST_NAME=Lui");
+         b.Post(list, "E'PDF'.0001");
+         Assert.Equal("infpdf.aspx", b.Location);
+         Assert.Equal("%PDF-1.4 acta", File.ReadAllText(Path.Combine(Repo.Root, "web", "PublicTempStorage", "VINV1.pdf")));
+         b.Get(list);
+         b.Post(list, "E'ACTA'.0001");
+         // Op "A": the owner record's names fill the acta; the record turns AC with the folio.
+         Assert.Equal("L|Luisa|77", Db("select Acta_Estado||'|'||Acta_R13_Nombres||'|'||Acta_TGT_HDL from ActaEntrega where Acta_TGT_FGNR = 'VINV1'"));
+         Assert.Equal("AC", Db("select ValreRo_Estado from ValreRo where ValreRo_VIN = 'VINV1'"));
+      }
    }
 }

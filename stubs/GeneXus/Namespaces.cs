@@ -136,3 +136,8 @@ namespace GeneXus.Mail.Model { static class Namespace { } }
 namespace GeneXus.Data.GXNTier { static class Namespace { } }
 namespace GeneXus.Mail.Exchange { static class Namespace { } }
 namespace GeneXus.Services.OAuth.Model { static class Namespace { } }
+namespace com.genexus.util { static class Namespace { } }
+namespace com.genexus.db { static class Namespace { } }
+namespace Newtonsoft.Json { static class Namespace { } }
+namespace GeneXus.Webpanels { static class Namespace { } }
+namespace GeneXus.Db.DynamicSQL { static class Namespace { } }
