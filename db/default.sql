@@ -158,6 +158,7 @@ CREATE TABLE [Comuna] (
    [CiudadId] TEXT COLLATE NOCASE,
    [CiudadDescripcion] TEXT COLLATE NOCASE,
    [ComunaEvvorio] TEXT COLLATE NOCASE,
+   [ComunaCarlos] INTEGER,
    [RegionId] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [ComunaId])
 );
@@ -254,6 +255,7 @@ CREATE TABLE [ActaEntrega] (
    [Acta_TGT_VFABFAB] TEXT COLLATE NOCASE,
    [Acta_TVDescripcion] TEXT COLLATE NOCASE,
    [Acta_Usuario] TEXT COLLATE NOCASE,
+   [Acta_RemitoS_Realizado] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (
@@ -430,7 +432,7 @@ CREATE VIEW [APTipoVenta] AS SELECT * FROM [TipoVenta];
 CREATE VIEW [Actas] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [agentesctdc] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [vendedores] AS SELECT * FROM [VendedoresVendedor];
-CREATE VIEW [comunas] AS SELECT * FROM [Comuna];
+CREATE VIEW [comunas] AS SELECT *, [CiudadId] AS [Codigo] FROM [Comuna];
 CREATE TABLE [CargaCarAdvisorDetalle] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CarFolio] INTEGER NOT NULL,
@@ -756,9 +758,9 @@ CREATE TABLE [ValreRo] (
    [ValreRo_Fecha] DATE,
    [ValreRo_FolioActa] INTEGER,
    [ValreRo_Hora] TEXT COLLATE NOCASE,
-   [ValreRo_Protect] TEXT COLLATE NOCASE,
+   [ValreRo_Protect] INTEGER,
    [ValreRo_Tipo] TEXT COLLATE NOCASE,
-   [ValreRo_dealer_code] TEXT COLLATE NOCASE,
+   [ValreRo_dealer_code] INTEGER,
    [ValreRo_user_First_Name] TEXT COLLATE NOCASE,
    [ValreRo_user_Last_Name] TEXT COLLATE NOCASE,
    [ValreRo_user_email] TEXT COLLATE NOCASE,
@@ -793,8 +795,17 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
--- issue 21: 024 reads the mail templates as CorreosConfiguracion; 070's StatsLog (issue 18's, until merged).
-CREATE VIEW [CorreosConfiguracion] AS SELECT * FROM [ERPCorreos];
+-- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
+-- names 026 and 033 read.
+CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
+CREATE VIEW [TIPOVENTAOT] AS SELECT [tbCountry], [TVCodigo] AS [TIPOVENTAOT_Codigo], [TVDescripcion] AS [TIPOVENTAOT_Descripcion] FROM [TipoVenta];
+-- issue 15
+-- Other names the helpers of 021 give these tables.
+CREATE VIEW [Marca] AS SELECT * FROM [MarcasPais];
+CREATE VIEW [APActa] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [CA_AGENTE] AS SELECT * FROM [AGENTELocales];
+CREATE VIEW [APVendedor] AS SELECT * FROM [VendedoresVendedor];
+-- issue 18: each call of the ValreRo services (statsregister) logged with its comment.
 CREATE TABLE [StatsLog] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [StatsCode] TEXT COLLATE NOCASE NOT NULL,
@@ -802,3 +813,8 @@ CREATE TABLE [StatsLog] (
    [StatsComentario] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [StatsCode], [StatsTimestamp])
 );
+-- 026's names: the R14 rows, the cities.
+CREATE VIEW [R14] AS SELECT * FROM [Datos_R14];
+CREATE VIEW [Ciudades] AS SELECT [tbCountry], [CiudadId] AS [Codigo], [CiudadDescripcion] AS [Descripcion] FROM [Ciudad];
+-- issue 21: 024 reads the mail templates as CorreosConfiguracion.
+CREATE VIEW [CorreosConfiguracion] AS SELECT * FROM [ERPCorreos];

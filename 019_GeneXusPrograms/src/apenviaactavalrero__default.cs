@@ -144,7 +144,7 @@ namespace GeneXus.Programs
 					,new CursorDef("P003X11", "SELECT TOP 1 [Acta_TGT_FGNR], [Acta_Combustible], [Acta_ServerFecha] FROM [ActaEntrega] WITH (UPDLOCK) WHERE [Acta_TGT_FGNR] = @AV20Acta_TGT_FGNR ORDER BY [Acta_TGT_FGNR] ",true, GxErrorMask.GX_NOMASK, false, this,prmP003X11,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("P003X12", "UPDATE [ActaEntrega] SET [Acta_Combustible]=@Acta_Combustible  WHERE [Acta_TGT_FGNR] = @Acta_TGT_FGNR", GxErrorMask.GX_NOMASK,prmP003X12)
 					,new CursorDef("P003X13", "UPDATE [CorreoValreRo] SET [CorreoEstado]='AC'  WHERE [tbCountry] = @AV63tbCountry and [CorreoVIN] = @AV86CorreoVIN", GxErrorMask.GX_NOMASK,prmP003X13)
-					,new CursorDef("P003X14", "UPDATE [trnValreRo] SET [ValreRo_Estado]='EN'  WHERE [tbCountry] = @AV63tbCountry and [ValreRo_VIN] = @AV86CorreoVIN", GxErrorMask.GX_NOMASK,prmP003X14)
+					,new CursorDef("P003X14", "UPDATE [ValreRo] SET [ValreRo_Estado]='EN'  WHERE [tbCountry] = @AV63tbCountry and [ValreRo_VIN] = @AV86CorreoVIN", GxErrorMask.GX_NOMASK,prmP003X14)
 					,new CursorDef("P003X15", "UPDATE [ActaEntrega] SET [Acta_Combustible]=7  WHERE [Acta_TGT_FGNR] = @AV20Acta_TGT_FGNR", GxErrorMask.GX_NOMASK,prmP003X15)
 					,new CursorDef("P003X16", "SELECT TOP 1 [GtiaModelo], [MarcaCodigo], [tbCountry], [GtiaAdjunto], [GtiaAdjunto2] FROM [MarcasPaisModelos] WITH (NOLOCK) WHERE [MarcaCodigo] = @AV19Acta_tgt_faBFAB and [tbCountry] = @AV63tbCountry and [GtiaModelo] = @AV24Acta_TGT_MODELL ORDER BY [MarcaCodigo], [tbCountry], [GtiaModelo] ",false, GxErrorMask.GX_NOMASK, false, this,prmP003X16,1, GxCacheFrequency.OFF ,false,true )
 				};

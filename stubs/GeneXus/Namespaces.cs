@@ -37,11 +37,11 @@ namespace GeneXus.Webservice { static class Namespace { } }
 namespace GeneXus.Data.NTier.Security { static class Namespace { } }
 namespace GeneXus.Servlet { static class Namespace { } }
 namespace com.genexus { static class Namespace { } }
+namespace GeneXus.Email.Utils { static class Namespace { } }
 namespace GeneXus.Mail.Protocol { static class Namespace { } }
 namespace GeneXus.Xml { static class Namespace { } }
 namespace GeneXus.XtendedItems { static class Namespace { } }
 namespace GeneXus.WebSockets { static class Namespace { } }
-namespace GeneXus.Email.Utils { static class Namespace { } }
 namespace GeneXus.Html { static class Namespace { } }
 namespace GeneXus.Data.Encryption { static class Namespace { } }
 namespace GeneXus.WebServices { static class Namespace { } }
@@ -100,3 +100,14 @@ namespace GeneXus.Orm { static class Namespace { } }
 namespace GeneXus.Report { static class Namespace { } }
 namespace GeneXus.Core.genexus.common { static class Namespace { } }
 namespace GeneXus.Data.Types { static class Namespace { } }
+namespace GeneXus.Builtin { static class Namespace { } }
+namespace GeneXus.Messages { static class Namespace { } }
+namespace GeneXus.Events { static class Namespace { } }
+namespace GeneXus.SD { static class Namespace { } }
+namespace GeneXus.Webserver { static class Namespace { } }
+namespace GeneXus.Midi { static class Namespace { } }
+namespace GeneXus.Http.GXService { static class Namespace { } }
+namespace GeneXus.Properties { static class Namespace { } }
+namespace GeneXus.Sign { static class Namespace { } }
+namespace Artech.Exceptions { static class Namespace { } }
+namespace GxWebSocketWrapper { static class Namespace { } }

@@ -26,7 +26,7 @@ namespace GeneXus.Application
       public IGxDataStore GetDataStore(string name)
       {
          if (!dataStores.TryGetValue(name, out GxDataStore ds))
-            dataStores[name] = ds = new GxDataStore(name);
+            dataStores[name] = ds = new GeneXus.GxDataStore(name);
          return ds;
       }
 
@@ -69,10 +69,24 @@ namespace GeneXus.Application
          return File.Exists(GxFile.Resolve(Path.IsPathRooted(path) ? path : Path.Combine(GetPhysicalPath(), path))) ? 1 : 0;
       }
 
+      // A Base64 text decoded into a new temporary file; its path is the blob's value.
+      public string FileFromBase64(string base64)
+      {
+         string path = Path.Combine(Path.GetTempPath(), "gxblob" + Guid.NewGuid().ToString("N") + ".tmp");
+         File.WriteAllBytes(path, Convert.FromBase64String((base64 ?? "").Trim()));
+         return path;
+      }
+
       // A batch program's progress line, on standard output.
       public void StatusMessage(string message)
       {
          Console.WriteLine(message);
+      }
+
+      // The bytes of a file (a relative path is taken from the physical path) as Base64.
+      public string FileToBase64(string fileName)
+      {
+         return Convert.ToBase64String(File.ReadAllBytes(GxFile.Resolve(Path.IsPathRooted(fileName) ? fileName : Path.Combine(GetPhysicalPath(), fileName))));
       }
 
       public virtual IGxSession GetSession()
@@ -108,6 +122,11 @@ namespace GeneXus.Application
       {
          if (OutputEnabled)
             webOutput.Append(text);
+      }
+      // A dynamic-load answer written as is (the text of an ajax reply).
+      public void AddString(string text)
+      {
+         WriteHtmlText(text);
       }
       public void WriteHtmlTextNl(string text)
       {
@@ -149,6 +168,11 @@ namespace GeneXus.Application
          return !string.IsNullOrEmpty(wjLoc);
       }
       public void Redirect(string url)
+      {
+         wjLoc = url;
+      }
+      // No script opens a second window: the browser goes to the popup's page.
+      public void PopUp(string url, object[] parms)
       {
          wjLoc = url;
       }
@@ -229,6 +253,10 @@ namespace GeneXus.Application
       }
       // Every event posts the whole page, which is drawn again: nothing more to refresh.
       public void DoAjaxRefresh()
+      {
+      }
+      // Styles of the original runtime do not exist; nothing is linked.
+      public void CloseStyles()
       {
       }
       public void DoAjaxLoad(int grid, GeneXus.WebControls.GXWebRow row)

@@ -30,11 +30,20 @@ namespace GeneXus.Http
       public bool IsMain { get; set; }
       public bool IsReusable => false;
 
+      // The request's connections close with it, also when the program failed (an open cursor would
+      // keep the database locked for the next request).
       public void ProcessRequest(HttpContext httpContext)
       {
          context.HttpContext = httpContext;
-         webExecute();
-         context.SendResponse();
+         try
+         {
+            webExecute();
+            context.SendResponse();
+         }
+         finally
+         {
+            context.CloseConnections();
+         }
       }
 
       public virtual void webExecute()
@@ -219,6 +228,9 @@ namespace GeneXus.Http
       }
       // Ajax property assignments have no client to go to.
       protected void AssignAttri(string cmpContext, bool isMasterPage, string name, string value)
+      {
+      }
+      protected void AssignAttri(string cmpContext, bool isMasterPage, string name, bool value)
       {
       }
       protected void AssignProp(string cmpContext, bool isMasterPage, string control, string property, string value, bool sendAjax)
