@@ -455,6 +455,7 @@ namespace GeneXus.Programs {
        }
      }
 
+     private static CursorDef[] def;
      protected void cursorDefinitions( )
      {
        if ( def == null )

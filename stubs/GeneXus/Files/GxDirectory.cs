@@ -20,7 +20,8 @@ namespace GeneXus.Utils
          string dir = GxFile.Resolve(Path.Combine(baseDirectory ?? "", Source));
          if (!Directory.Exists(dir))
             return result;
-         string regex = "^" + System.Text.RegularExpressions.Regex.Escape(pattern).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
+         // An empty pattern lists every file.
+         string regex = "^" + System.Text.RegularExpressions.Regex.Escape(string.IsNullOrEmpty(pattern) ? "*" : pattern).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
          foreach (string f in Directory.GetFiles(dir).OrderBy(f => f, StringComparer.Ordinal))
             if (System.Text.RegularExpressions.Regex.IsMatch(Path.GetFileName(f), regex, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                result.Add(new GxFile(dir) { Source = Path.GetFileName(f) });

@@ -47,7 +47,8 @@ namespace GeneXus.Utils
          if (string.IsNullOrEmpty(dir) || dir == path)
             return path;
          dir = Resolve(dir);
-         string name = Path.GetFileName(path);
+         // As on Windows, trailing blanks of a name (a path read from a fixed-length column) are dropped.
+         string name = Path.GetFileName(path).TrimEnd(' ');
          if (Directory.Exists(dir))
          {
             string match = Directory.EnumerateFileSystemEntries(dir)

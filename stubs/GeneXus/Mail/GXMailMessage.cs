@@ -27,6 +27,7 @@ namespace GeneXus.Mail
          Attachments = new List<string>();
          Subject = "";
          HTMLText = "";
+         DateSent = DateReceived = DateTime.MinValue;
       }
       // Empties the message: no sender, recipients, subject, body or attachments.
       public void Clear()
@@ -40,6 +41,9 @@ namespace GeneXus.Mail
       [DataMember] public string Subject { get; set; }
       [DataMember] public string HTMLText { get; set; }
       [DataMember] public List<string> Attachments { get; set; }
+      // When a received message was sent and received (not part of the services' JSON).
+      public DateTime DateSent { get; set; }
+      public DateTime DateReceived { get; set; }
 
       // A header value outside ASCII as an RFC 2047 encoded word.
       internal static string EncodeHeader(string value)
@@ -48,6 +52,15 @@ namespace GeneXus.Mail
             if (ch > 126 || ch < 32)
                return "=?utf-8?B?" + Convert.ToBase64String(Encoding.UTF8.GetBytes(value)) + "?=";
          return value;
+      }
+   }
+
+   public static class GXMailAttachments
+   {
+      // The i-th attachment (1-based), as the programs read a message's list.
+      public static string Item(this List<string> attachments, int i)
+      {
+         return attachments[i - 1];
       }
    }
 }

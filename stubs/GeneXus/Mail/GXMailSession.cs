@@ -11,6 +11,7 @@ namespace GeneXus.Mail
       public const short NoRecipients = 6;
       public const short AttachmentNotFound = 7;
       public const short MessageRefused = 8;
+      public const short NoMessages = 9;
 
       public short ErrCode { get; protected set; }
       public string ErrDescription { get; protected set; } = "";

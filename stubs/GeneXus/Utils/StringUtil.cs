@@ -41,6 +41,10 @@ namespace GeneXus.Utils
       {
          return (s ?? "").ToUpperInvariant();
       }
+      public static bool IsNullOrEmpty(string s)
+      {
+         return string.IsNullOrEmpty(s);
+      }
       public static int Len(string s)
       {
          return (s ?? "").Length;
