@@ -16,8 +16,6 @@ namespace GeneXus.Mail
 {
    public class GXPOP3Session : GXMailSession
    {
-      TcpClient client;
-      Stream stream;
       List<string> uids = new List<string>();
       int current;
 
@@ -35,22 +33,13 @@ namespace GeneXus.Mail
       public void Login()
       {
          ClearError();
-         Close();
          Count = 0;
          current = 0;
          uids = new List<string>();
          try
          {
-            client = new TcpClient { ReceiveTimeout = Timeout * 1000, SendTimeout = Timeout * 1000 };
-            client.Connect(Host, Port);
-            stream = client.GetStream();
-            if (Secure > 0)
-            {
-               SslStream ssl = new SslStream(stream, false);
-               ssl.AuthenticateAsClient(Host);
-               stream = ssl;
-            }
-            if (!Ok(Reply(), ServerRefused) || !Command("USER " + UserName, AuthenticationFailed) || !Command("PASS " + Password, AuthenticationFailed))
+            Connect(Host, Port, Timeout * 1000, Secure > 0);
+            if (!Ok(ReadLine(), ServerRefused) || !Command("USER " + UserName, AuthenticationFailed) || !Command("PASS " + Password, AuthenticationFailed))
                return;
             string stat = Send("STAT");
             if (!Ok(stat, ServerRefused))
@@ -59,9 +48,8 @@ namespace GeneXus.Mail
             if (Ok(Send("UIDL"), ServerRefused))
                uids = Lines().Select(l => l.Substring(l.IndexOf(' ') + 1)).ToList();
          }
-         catch (Exception e) when (e is IOException || e is SocketException || e is ArgumentException || e is System.Security.Authentication.AuthenticationException)
+         catch (Exception e) when (CannotConnectTo(Host, Port, e))
          {
-            Fail(CannotConnect, "Cannot connect to " + Host + ":" + Port + ": " + e.Message);
          }
       }
 
@@ -140,9 +128,8 @@ namespace GeneXus.Mail
 
       string Send(string line)
       {
-         byte[] b = Encoding.UTF8.GetBytes(line + "\r\n");
-         stream.Write(b, 0, b.Length);
-         return Reply();
+         Write(line);
+         return ReadLine();
       }
 
       bool Ok(string reply, short code)
@@ -157,37 +144,9 @@ namespace GeneXus.Mail
       IEnumerable<string> Lines()
       {
          List<string> lines = new List<string>();
-         for (string l = Reply(); l != "."; l = Reply())
+         for (string l = ReadLine(); l != "."; l = ReadLine())
             lines.Add(l.StartsWith(".") ? l.Substring(1) : l);
          return lines;
-      }
-
-      string Reply()
-      {
-         List<byte> line = new List<byte>();
-         int c;
-         while ((c = stream.ReadByte()) != '\n')
-         {
-            if (c < 0)
-               throw new IOException("connection closed by the server");
-            if (c != '\r')
-               line.Add((byte)c);
-         }
-         return Encoding.UTF8.GetString(line.ToArray());
-      }
-
-      void Fail(short code, string description)
-      {
-         SetError(code, description);
-         Close();
-      }
-
-      void Close()
-      {
-         stream?.Dispose();
-         client?.Close();
-         stream = null;
-         client = null;
       }
    }
 }

@@ -16,8 +16,6 @@ namespace GeneXus.Mail
    public class GXSMTPSession : GXMailSession
    {
       readonly string baseDirectory;
-      TcpClient client;
-      Stream stream;
 
       public GXSMTPSession(string baseDirectory)
       {
@@ -34,21 +32,16 @@ namespace GeneXus.Mail
       public void Login()
       {
          ClearError();
-         Close();
          try
          {
-            client = new TcpClient { ReceiveTimeout = 30000, SendTimeout = 30000 };
-            client.Connect(Host, Port);
-            stream = client.GetStream();
-            if (Secure > 0 && Port == 465)
-               StartTls();
+            Connect(Host, Port, 30000, Secure > 0 && Port == 465);
             if (!Expect(Reply(), 220, ServerRefused) || !Ehlo(out string features))
                return;
             if (Secure > 0 && Port != 465)
             {
                if (!Command("STARTTLS", 220, ServerRefused))
                   return;
-               StartTls();
+               StartTls(Host);
                if (!Ehlo(out features))
                   return;
             }
@@ -58,9 +51,8 @@ namespace GeneXus.Mail
                      && Command(Base64(Password), 235, AuthenticationFailed)))
                return;
          }
-         catch (Exception e) when (e is IOException || e is SocketException || e is ArgumentException || e is System.Security.Authentication.AuthenticationException)
+         catch (Exception e) when (CannotConnectTo(Host, Port, e))
          {
-            Fail(CannotConnect, "Cannot connect to " + Host + ":" + Port + ": " + e.Message);
          }
       }
 
@@ -159,13 +151,6 @@ namespace GeneXus.Mail
             m.Append(b64, i, Math.Min(76, b64.Length - i)).Append("\r\n");
       }
 
-      void StartTls()
-      {
-         SslStream ssl = new SslStream(stream, false);
-         ssl.AuthenticateAsClient(Host);
-         stream = ssl;
-      }
-
       bool Ehlo(out string features)
       {
          Write("EHLO " + Environment.MachineName);
@@ -187,34 +172,13 @@ namespace GeneXus.Mail
          return false;
       }
 
-      // A refused step ends the connection; the program reads the code and description.
-      void Fail(short code, string description)
-      {
-         SetError(code, description);
-         Close();
-      }
-
-      void Write(string line)
-      {
-         byte[] b = Encoding.UTF8.GetBytes(line + "\r\n");
-         stream.Write(b, 0, b.Length);
-      }
-
       // One reply, all its lines ("250-..." continues, "250 ..." ends).
       string Reply()
       {
          StringBuilder all = new StringBuilder();
          while (true)
          {
-            StringBuilder line = new StringBuilder();
-            int c;
-            while ((c = stream.ReadByte()) != '\n')
-            {
-               if (c < 0)
-                  throw new IOException("connection closed by the server");
-               if (c != '\r')
-                  line.Append((char)c);
-            }
+            string line = ReadLine();
             all.Append(line).Append('\n');
             if (line.Length < 4 || line[3] != '-')
                return all.ToString();
@@ -224,14 +188,6 @@ namespace GeneXus.Mail
       static string Base64(string s)
       {
          return Convert.ToBase64String(Encoding.UTF8.GetBytes(s ?? ""));
-      }
-
-      void Close()
-      {
-         stream?.Dispose();
-         client?.Close();
-         stream = null;
-         client = null;
       }
    }
 }
