@@ -795,6 +795,8 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
+-- issue 21: 024 reads the mail templates as CorreosConfiguracion.
+CREATE VIEW [CorreosConfiguracion] AS SELECT * FROM [ERPCorreos];
 -- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
 -- names 026 and 033 read.
 CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
@@ -816,5 +818,3 @@ CREATE TABLE [StatsLog] (
 -- 026's names: the R14 rows, the cities.
 CREATE VIEW [R14] AS SELECT * FROM [Datos_R14];
 CREATE VIEW [Ciudades] AS SELECT [tbCountry], [CiudadId] AS [Codigo], [CiudadDescripcion] AS [Descripcion] FROM [Ciudad];
--- issue 21: 024 reads the mail templates as CorreosConfiguracion.
-CREATE VIEW [CorreosConfiguracion] AS SELECT * FROM [ERPCorreos];

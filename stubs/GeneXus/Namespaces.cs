@@ -111,3 +111,5 @@ namespace GeneXus.Properties { static class Namespace { } }
 namespace GeneXus.Sign { static class Namespace { } }
 namespace Artech.Exceptions { static class Namespace { } }
 namespace GxWebSocketWrapper { static class Namespace { } }
+namespace GeneXus.Http.Server.HttpOutputTextWriter { static class Namespace { } }
+namespace GxClasses.Helpers { static class Namespace { } }
