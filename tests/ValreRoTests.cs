@@ -99,4 +99,135 @@ namespace Tests
          }
       }
    }
+
+   // The pages over HTTP through the host, signed in as CHILE.
+   public class ValreRoPagesTests : IClassFixture<Site>
+   {
+      readonly Site site;
+      readonly Browser b;
+
+      public ValreRoPagesTests(Site site)
+      {
+         this.site = site;
+         b = new Browser(site);
+         b.SignIn("CHILE", "<initial-password>");
+      }
+
+      string Db(string sql) => Convert.ToString(site.Data.Scalar(sql));
+
+      [Fact]
+      public void CorreoValreRoInsertUpdateDisplayDeleteAndAnUnknownCountry()
+      {
+         const string ins = "correovalrero.aspx?CL,VINM1,INS", key = "correovalrero.aspx?CL,VINM1,";
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "CORREOVIN=VINM1", "CORREODE=ana@x.test", "CORREOASUNTO=Hola", "CORREOENVIO=12/12/26", "CORREOESTADO=IN"));
+         Assert.Equal("ana@x.test|Hola|2026-12-12|IN", Db("select CorreoDe||'|'||CorreoAsunto||'|'||CorreoEnvio||'|'||CorreoEstado from CorreoValreRo where CorreoVIN = 'VINM1'"));
+         b.Get(key + "UPD");
+         b.Post(key + "UPD", "EENTER.", "CORREOASUNTO=Cambiado", "CORREOFOLIOACTA=5");
+         Assert.Equal("Cambiado|5", Db("select CorreoAsunto||'|'||CorreoFolioActa from CorreoValreRo where CorreoVIN = 'VINM1'"));
+         string page = b.Get(key + "DSP");
+         Assert.Contains("value=\"Cambiado\" readonly", page);
+         Assert.DoesNotContain("BTN_ENTER", page);
+         Assert.Contains("Confirme la eliminaci&#243;n de los datos", b.Get(key + "DLT"));
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("0", Db("select count(*) from CorreoValreRo where CorreoVIN = 'VINM1'"));
+         b.Get("correovalrero.aspx?ZZ,VINM2,INS");
+         Assert.Contains("No existe &#39;Pais&#39;.", b.Post("correovalrero.aspx?ZZ,VINM2,INS", "EENTER.", "TBCOUNTRY=ZZ", "CORREOVIN=VINM2"));
+         Assert.Equal("0", Db("select count(*) from CorreoValreRo where CorreoVIN = 'VINM2'"));
+      }
+      // A mail with a Base64 PDF for VIN21, its vehicle in AUTOS1 (sytavia), the PDF folder as code 3.
+      string SeedMail(string vin)
+      {
+         string folder = Path.Combine(site.Data.Dir, "pdf") + Path.DirectorySeparatorChar;
+         Directory.CreateDirectory(folder);
+         site.Data.Exec($"insert or replace into ERPParametros (tbCountry, ParCodigo, ParRutaPDFGraba) values ('CL', 3, '{folder}')");
+         site.Data.Exec($"insert or replace into CorreoValreRo (tbCountry, CorreoVIN, CorreoDe, CorreoAsunto, CorreoArchivo64, CorreoFolioActa, CorreoEstado, CorreoEnvio, CorreoRecibido) values ('CL', '{vin}', 'ana@x.test', 'Acta {vin}', '{ValreRoTests.Pdf}', 0, 'IN', '2026-12-01', '2026-12-01')");
+         string db = Path.Combine(site.Data.Dir, "data", "sytavia.db");
+         using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
+         {
+            c.Open();
+            using (Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand((File.Exists(db) && new FileInfo(db).Length > 0 ? "" : File.ReadAllText(Path.Combine(Repo.Root, "db", "sytavia.sql"))) + $"insert or replace into TAGESTAB (FZGKOMM, FGNR, tbCountry, GARDAT, FABFAB, MODELL, FAKTKZ, FZGART) values ('K{vin}', '{vin}', 'CL', '2026-11-30', 'AU', 'A3', 'N', 'PKW')", c))
+               cmd.ExecuteNonQuery();
+         }
+         return folder;
+      }
+
+      [Fact]
+      public void ConsultaCorreoValreRoListsFiltersAndRunsPdfActaEnvioAnular()
+      {
+         const string list = "consultacorreovalrero.aspx?CL";
+         string folder = SeedMail("VIN21");
+         site.Data.Exec("insert or replace into CorreoValreRo (tbCountry, CorreoVIN, CorreoDe, CorreoFolioActa, CorreoEstado, CorreoEnvio, CorreoRecibido) values ('CL', 'VIN22', 'luis@y.test', 0, 'IN', '2026-12-02', '2026-12-02')");
+         // The filter keeps the VINs containing the text; each row links its record.
+         b.Get(list);
+         b.Post(list, "EREFRESH.", "vCORREOVIN=VIN2");
+         Assert.Contains("correovalrero.aspx?CL,VIN21,DSP", b.Page);
+         Assert.Equal(2, b.Rows);
+         b.Post(list, "EREFRESH.", "vCORREOVIN=VIN21");
+         Assert.Equal(1, b.Rows);
+         // ENVIO with no acta yet is refused.
+         Assert.Contains("Sin acta generada", b.Post(list, "E'ENVIO'.0001"));
+         // PDF writes the attachment to PublicTempStorage and opens the viewer.
+         b.Post(list, "E'PDF'.0001");
+         Assert.Equal("infpdf.aspx", b.Location);
+         Assert.Equal("%PDF-1.4 acta", File.ReadAllText(Path.Combine(Repo.Root, "web", "PublicTempStorage", "VIN21.pdf")));
+         // ACTA makes the delivery record from the mail.
+         b.Get(list);
+         b.Post(list, "E'ACTA'.0001");
+         Assert.Equal("L", Db("select Acta_Estado from ActaEntrega where Acta_TGT_FGNR = 'VIN21'"));
+         Assert.Equal("AC", Db("select CorreoEstado from CorreoValreRo where CorreoVIN = 'VIN21'"));
+         Assert.True(File.Exists(folder + "Acta_VIN21.pdf"));
+         // ANULAR marks the mail deleted.
+         b.Post(list, "EREFRESH.", "vCORREOVIN=VIN22");
+         b.Post(list, "E'ANULAR'.0001");
+         Assert.Equal("EL", Db("select CorreoEstado from CorreoValreRo where CorreoVIN = 'VIN22'"));
+      }
+      [Fact]
+      public void TrnValreRoInsertUpdateDisplayDeleteUnknownCountryAndOldDate()
+      {
+         const string ins = "trnvalrero.aspx?CL,VINT1,INS", key = "trnvalrero.aspx?CL,VINT1,";
+         b.Get(ins);
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "VALRERO_VIN=VINT1", "VALRERO_USER_FIRST_NAME=Luis", "VALRERO_DEALER_CODE=77", "VALRERO_PROTECT=1", "VALRERO_ESTADO=DC", "VALRERO_FECHA=01/12/26"));
+         Assert.Equal("CL|Luis|77|1|DC|2026-12-01", Db("select tbCountry||'|'||ValreRo_user_First_Name||'|'||ValreRo_dealer_code||'|'||ValreRo_Protect||'|'||ValreRo_Estado||'|'||ValreRo_Fecha from ValreRo where ValreRo_VIN = 'VINT1'"));
+         b.Get(key + "UPD");
+         b.Post(key + "UPD", "EENTER.", "VALRERO_USER_LAST_NAME=Perez");
+         Assert.Equal("Perez", Db("select ValreRo_user_Last_Name from ValreRo where ValreRo_VIN = 'VINT1'"));
+         // A date before 1753 is refused and nothing changes.
+         b.Get(key + "UPD");
+         Assert.Contains("Campo Fecha fuera de rango", b.Post(key + "UPD", "EENTER.", "VALRERO_USER_ID_VALIDITY_DATE=01/01/1700", "VALRERO_USER_LAST_NAME=Otro"));
+         Assert.Equal("Perez", Db("select ValreRo_user_Last_Name from ValreRo where ValreRo_VIN = 'VINT1'"));
+         string page = b.Get(key + "DSP");
+         Assert.Contains("value=\"Perez\" readonly", page);
+         Assert.DoesNotContain("BTN_ENTER", page);
+         Assert.Contains("No existe &#39;Pais&#39;.", b.Get("trnvalrero.aspx?ZZ,VINT1,UPD"));
+         Assert.Contains("Confirme la eliminaci&#243;n de los datos", b.Get(key + "DLT"));
+         b.Post(key + "DLT", "EENTER.");
+         Assert.Equal("0", Db("select count(*) from ValreRo where ValreRo_VIN = 'VINT1'"));
+      }
+      [Fact]
+      public void MantenedorValreRoFiltersAndRunsPdfActaAndRefusals()
+      {
+         const string list = "mantenedorvalrero.aspx?CL";
+         SeedMail("VINV1");
+         site.Data.Exec($"insert or replace into ValreRo (tbCountry, ValreRo_VIN, ValreRo_user_First_Name, ValreRo_user_id_card, ValreRo_dealer_code, ValreRo_Protect, ValreRo_Document, ValreRo_Estado, ValreRo_Fecha, ValreRo_user_email) values ('CL', 'VINV1', 'Luisa', '12.345.678-9', 77, 1, '{ValreRoTests.Pdf}', 'DC', '2026-12-01', 'luisa@x.test'), ('CL', 'VINV2', 'Marta', '9', 1, 0, '', 'IN', '2026-12-02', 'marta@x.test')");
+         b.Get(list);
+         // Names filter by their beginning; each row links its record for display and deletion.
+         b.Post(list, "EREFRESH.", "vVALRERO_USER_FIRST_NAME=Mar");
+         Assert.Equal(1, b.Rows);
+         Assert.Contains("trnvalrero.aspx?CL,VINV2,DLT", b.Page);
+         // A record in state IN has no document: no acta, and no acta to send.
+         Assert.Contains("No existe documento", b.Post(list, "E'ACTA'.0001"));
+         Assert.Contains("Sin acta generada", b.Post(list, "E'ENVIO'.0001"));
+         Assert.Equal(0L, site.Data.Scalar("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'VINV2'"));
+         b.Post(list, "EREFRESH.", "vVALRERO_USER_FIRST_NAME=Lui");
+         b.Post(list, "E'PDF'.0001");
+         Assert.Equal("infpdf.aspx", b.Location);
+         Assert.Equal("%PDF-1.4 acta", File.ReadAllText(Path.Combine(Repo.Root, "web", "PublicTempStorage", "VINV1.pdf")));
+         b.Get(list);
+         b.Post(list, "E'ACTA'.0001");
+         // Op "A": the owner record's names fill the acta; the record turns AC with the folio.
+         Assert.Equal("L|Luisa|77", Db("select Acta_Estado||'|'||Acta_R13_Nombres||'|'||Acta_TGT_HDL from ActaEntrega where Acta_TGT_FGNR = 'VINV1'"));
+         Assert.Equal("AC", Db("select ValreRo_Estado from ValreRo where ValreRo_VIN = 'VINV1'"));
+      }
+   }
 }

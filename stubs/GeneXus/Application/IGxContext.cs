@@ -83,6 +83,12 @@ namespace GeneXus.Application
          Console.WriteLine(message);
       }
 
+      // The bytes of a file (a relative path is taken from the physical path) as Base64.
+      public string FileToBase64(string fileName)
+      {
+         return Convert.ToBase64String(File.ReadAllBytes(GxFile.Resolve(Path.IsPathRooted(fileName) ? fileName : Path.Combine(GetPhysicalPath(), fileName))));
+      }
+
       public virtual IGxSession GetSession()
       {
          return session ?? (session = HttpContext?.Session != null ? (IGxSession)new GxWebSession(HttpContext.Session) : new GxSession());
@@ -170,6 +176,10 @@ namespace GeneXus.Application
       {
          wjLoc = url;
       }
+      public void NewWindow(GeneXus.Utils.GXWindow window)
+      {
+         wjLoc = window.Url;
+      }
       // Ends the request: the redirect the page asked for, or the page it wrote.
       public void SendResponse()
       {
@@ -247,6 +257,10 @@ namespace GeneXus.Application
       }
       // Every event posts the whole page, which is drawn again: nothing more to refresh.
       public void DoAjaxRefresh()
+      {
+      }
+      // Styles of the original runtime do not exist; nothing is linked.
+      public void CloseStyles()
       {
       }
       public void DoAjaxLoad(int grid, GeneXus.WebControls.GXWebRow row)

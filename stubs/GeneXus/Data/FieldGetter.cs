@@ -69,6 +69,22 @@ namespace GeneXus.Data.NTier
             return DateTime.MinValue;
          return t.Year == 1753 && t.DayOfYear == 1 ? DateTime.MinValue : t;
       }
+      public DateTime getGXDateTime(int id, bool hasMilliseconds)
+      {
+         return getGXDateTime(id);
+      }
+      // An image kept by its address: the URI column as stored.
+      public string getMultimediaUri(int id)
+      {
+         return getVarchar(id);
+      }
+      // An image's stored bytes as a file (named after its URI's file name when it has one).
+      public string getMultimediaFile(int id, string uri)
+      {
+         string name = string.IsNullOrWhiteSpace(uri) ? "" : System.IO.Path.GetFileNameWithoutExtension(uri.Trim());
+         string ext = string.IsNullOrWhiteSpace(uri) ? "" : System.IO.Path.GetExtension(uri.Trim()).TrimStart('.');
+         return getBLOBFile(id, ext, name);
+      }
       // A blob reaches the code as a file: its bytes are written to the blob folder under the name
       // and extension stored beside it, in a folder of its own (a blank name gets a unique one); an
       // empty blob is "".

@@ -33,6 +33,11 @@ namespace GeneXus.Utils
          return !string.IsNullOrWhiteSpace(Source) && File.Exists(Resolve(GetAbsoluteName()));
       }
 
+      // The file holds no open handle between calls: nothing to close.
+      public void Close()
+      {
+      }
+
       public void Delete()
       {
          File.Delete(GetAbsoluteName());
@@ -47,7 +52,8 @@ namespace GeneXus.Utils
          if (string.IsNullOrEmpty(dir) || dir == path)
             return path;
          dir = Resolve(dir);
-         string name = Path.GetFileName(path);
+         // As on Windows, trailing blanks of a name (a path read from a fixed-length column) are dropped.
+         string name = Path.GetFileName(path).TrimEnd(' ');
          if (Directory.Exists(dir))
          {
             string match = Directory.EnumerateFileSystemEntries(dir)

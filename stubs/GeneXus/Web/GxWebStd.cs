@@ -82,8 +82,19 @@ namespace GeneXus.WebControls
       {
          if (!inForm)
          {
-            context.WriteHtmlText("<span id=\"span_" + A(name) + "\">" + H(combo.Description(value)) + "</span><input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\" />");
+            context.WriteHtmlText("<span id=\"span_" + A(name) + "\">" + H(combo.DescriptionOf(value)) + "</span><input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\" />");
             return;
+         }
+         // A disabled combo shows (and its hidden field posts) the first option when the value is
+         // none of them, as the page's own normalisation of the value does after drawing.
+         bool listed = enabled != 0;
+         foreach (KeyValuePair<string, string> item in combo.Items)
+            listed = listed || StringUtil.StrCmp(item.Key, value) == 0;
+         foreach (KeyValuePair<string, string> item in combo.Items)
+         {
+            if (!listed)
+               value = item.Key;
+            break;
          }
          context.WriteHtmlText("<select id=\"" + A(name) + "\" name=\"" + A(name) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
          foreach (KeyValuePair<string, string> item in combo.Items)
