@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 // Issue 16, actas on the web: R14 data (036), an acta's HDL (041) and the acta list (030) over HTTP
 // through the host.
@@ -42,7 +43,7 @@ namespace Tests
          b.Post(page + "UPD", "EENTER.", "ACTA_CEDT_HDL=200");
          Assert.Equal("200", Db("select Acta_CEDT_HDL from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
          Assert.Equal("Acta_CEDT_HDL|CHILE", Db("select AudReg||'|'||AudUsrCod from Auditoria where AudTabla = 'ActaEntrega' and AudClave = 'VIN001'"));
-         Assert.Equal("Asigna HDL CEDT", Db("select Acta_EventoMotivo from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN001'"));
+         Assert.Equal("1", Db("select count(*) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN001' and Acta_EventoMotivo = 'Asigna HDL CEDT'"));
          Assert.Contains("No se puede eliminar: hay Evento que lo usan", b.Get(page + "DLT"));
          b.Post(page + "DLT", "EENTER.");
          Assert.Equal("1", Db("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
@@ -87,5 +88,26 @@ namespace Tests
       }
 
       int Row(string vin) => int.Parse(System.Text.RegularExpressions.Regex.Match(b.Page, "name=\"ACTA_TGT_FGNR_(\\d{4})\" value=\"" + vin + "\"").Groups[1].Value);
+   
+      [Fact]
+      public void EnviarToAllMailsTheActaPdfToTheClientAndMarksItSent()
+      {
+         string pdf = System.IO.Path.Combine(site.Data.Dir, "pdf") + "/";
+         System.IO.Directory.CreateDirectory(pdf);
+         using (SmtpSink sink = new SmtpSink())
+         {
+            site.Data.Exec($"insert or replace into ERPParametros (tbCountry, ParCodigo, ParRutaImagenes, ParRutaPDFGraba, ParRutaPDFURL) values ('CL', 1, '{pdf}', '{pdf}', 'http://127.0.0.1/pdf/')");
+            site.Data.Exec("insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('VW', 'Volkswagen', 1)");
+            site.Data.Exec("insert or replace into MarcasPais (tbCountry, MarcaCodigo, CorreosCodigo) values ('CL', 'VW', 6)");
+            site.Data.Exec($"insert or replace into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('CL', 6, '127.0.0.1', {sink.Port}, 0, 0, 'Actas', 'actas@dealer.test', 0, 'Acta #FOLIO#', '<p>Hola #NOMBRE#</p>', '')");
+            site.Data.Exec("update ActaEntrega set Acta_RC13_Correo = 'cliente@x.test', Acta_Estado = 'E', Acta_Combustible = 0 where Acta_TGT_FGNR = 'VIN001'");
+            const string page = "consultaactaentrega.aspx?CL";
+            b.Get(page);
+            string row = Row("VIN001").ToString("0000");
+            Assert.Contains("Correo enviado", b.Post(page, "E'ENVIAR'." + row, "vTOP_" + row + "=T"));
+            Assert.Equal("8", Db("select Acta_Combustible from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
+            Assert.Contains(sink.Received, m => m.Rcpt.Contains("cliente@x.test") && m.Files.Any(f => f.StartsWith("Acta_VIN001.pdf=")));
+         }
+      }
    }
 }

@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
          {
             context.WriteHtmlText( "<div id=\"Grid1ContainerDiv\">") ;
             GxWebStd.gx_table_start( context, subGrid1_Internalname, subGrid1_Internalname, "", "Grid", 0, "", "", 1, 2, "", "", "", 0);
-            context.WriteHtmlText( "<tr><th>mgdisplay</th><th>Acta_TGT_FGNR</th><th>Acta_Folio</th><th>tbCountry</th><th>Acta_TGT_FABFAB</th><th>Acta_TGT_FZGKOMM</th><th>Acta_TGT_MODELL</th><th>Acta_TGT_MODBEZ</th><th>Acta_TGT_MJGI</th><th>Acta_RC13_Tratamiento</th><th>Acta_RC13_IdCliente</th><th>Acta_RC13_Nombres</th><th>Acta_RC13_Apellidos</th><th>Acta_Fecha</th><th>Acta_Hora</th><th>Acta_Estado</th><th>Acta_Ixvalio</th><th>Acta_Combustible</th><th>Acta_Cupones_Reclamado</th><th>Acta_CEDT_HDL</th><th>avActa_tgt_hdl</th><th>Acta_PlacaPatente</th><th>Acta_ErrorRobot</th><th>Acta_R13_Correo</th><th>mgimprime</th><th>mgenvio</th><th>avTop</th><th>mgestado</th><th>mgpdf</th><th>mgupdate</th><th>mgupdatehdl</th><th>mgws_ixvalio</th><th>mgcupon</th><th>mgmantencion</th><th>mgr14</th><th>mgcar</th><th>mglog</th><th>mgimagen</th></tr>") ;
+            context.WriteHtmlText( "<tr><th></th><th>FGNR</th><th>Folio</th><th>tbCountry</th><th>FABFAB</th><th>FZGKOMM</th><th>MODELL</th><th>MODBEZ</th><th>MJGI</th><th>Tratamiento</th><th>IdCliente</th><th>Nombres</th><th>Apellidos</th><th>Fecha</th><th>Hora</th><th>Estado</th><th>Ixvalio</th><th>Combustible</th><th>Cupones_Reclamado</th><th>CEDT_HDL</th><th>HDL TGT</th><th>PlacaPatente</th><th>ErrorRobot</th><th>Correo</th><th></th><th></th><th>Enviar a</th><th></th><th></th><th></th><th></th><th></th><th></th><th></th><th></th><th></th><th></th><th></th></tr>") ;
          }
       }
 

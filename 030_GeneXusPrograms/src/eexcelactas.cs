@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
          aP13_cFilePdf = "PublicTempStorage\\Acta_" + StringUtil.Trim( aP1_usrCod) + ".xls";
          GxFile file = new GxFile(context.GetPhysicalPath());
          file.Source = normal;
-         file.Copy("Acta_" + StringUtil.Trim( aP1_usrCod) + ".xls");
+         file.Copy(aP13_cFilePdf);
          ExitApp();
       }
 

@@ -22,7 +22,9 @@ namespace GeneXus.Utils
 
       public void Copy(string target)
       {
-         string to = Resolve(Path.Combine(Path.GetDirectoryName(GetAbsoluteName()), target));
+         // A relative target is taken from the folder the file was created with (the site's, for a
+         // page), as the mail session takes relative attachments.
+         string to = Resolve(Path.IsPathRooted(target) ? target : Path.Combine(baseDirectory ?? "", target.Replace('\\', '/')));
          string from = GetAbsoluteName();
          if (!string.Equals(from, to, StringComparison.Ordinal))
             File.Copy(from, to, true);
