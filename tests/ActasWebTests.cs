@@ -109,5 +109,16 @@ namespace Tests
             Assert.Contains(sink.Received, m => m.Rcpt.Contains("cliente@x.test") && m.Files.Any(f => f.StartsWith("Acta_VIN001.pdf=")));
          }
       }
+   
+      [Fact]
+      public void R14FillsTheActasBlankCustomerFieldsFromItsR14Row()
+      {
+         site.Data.Exec("update ActaEntrega set Acta_ErrorRobot = 'VALRERO', Acta_RC13_Correo = NULL, Acta_RC13_Nombres = 'Ya', Acta_RC13_Apellidos = NULL where Acta_TGT_FGNR = 'VIN002'");
+         site.Data.Exec("insert or replace into Datos_R14 (tbCountry, R14_Fab, R14_NroCom, R14_Chassis, R14_Titulo, R14_NNam, R14_VNam, R14_Han, R14_Email) values ('CL', 'F9', '9', 'VIN002', 'SEÑORA', 'Soto', 'Eva', '912345678', 'eva@x.test')");
+         const string page = "consultaactaentrega.aspx?CL";
+         b.Get(page);
+         b.Post(page, "E'R14'." + Row("VIN002").ToString("0000"));
+         Assert.Equal("W|Soto|Ya|912345678|eva@x.test", Db("select Acta_RC13_Tratamiento||'|'||Acta_RC13_Apellidos||'|'||Acta_RC13_Nombres||'|'||Acta_RC13_Celular||'|'||Acta_RC13_Correo from ActaEntrega where Acta_TGT_FGNR = 'VIN002'"));
+      }
    }
 }

@@ -123,3 +123,4 @@ namespace GeneXus.Attributes { static class Namespace { } }
 namespace GeneXus.Db.DataStore { static class Namespace { } }
 namespace GeneXus.Web.Notification { static class Namespace { } }
 namespace GeneXus.H2O.Model { static class Namespace { } }
+namespace GeneXus.Data.NTier.Loader { static class Namespace { } }
