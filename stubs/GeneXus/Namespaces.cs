@@ -100,6 +100,10 @@ namespace GeneXus.Orm { static class Namespace { } }
 namespace GeneXus.Report { static class Namespace { } }
 namespace GeneXus.Core.genexus.common { static class Namespace { } }
 namespace GeneXus.Data.Types { static class Namespace { } }
+namespace GeneXus.Builtin { static class Namespace { } }
+namespace GeneXus.Messages { static class Namespace { } }
+namespace GeneXus.Events { static class Namespace { } }
+namespace GeneXus.SD { static class Namespace { } }
 namespace GeneXus.Webserver { static class Namespace { } }
 namespace GeneXus.Midi { static class Namespace { } }
 namespace GeneXus.Http.GXService { static class Namespace { } }
@@ -107,6 +111,8 @@ namespace GeneXus.Properties { static class Namespace { } }
 namespace GeneXus.Sign { static class Namespace { } }
 namespace Artech.Exceptions { static class Namespace { } }
 namespace GxWebSocketWrapper { static class Namespace { } }
+namespace GeneXus.Http.Server.HttpOutputTextWriter { static class Namespace { } }
+namespace GxClasses.Helpers { static class Namespace { } }
 namespace GeneXus.Notifications.Ext { static class Namespace { } }
 namespace GeneXus.Notifications.Mail { static class Namespace { } }
 namespace GeneXus.Notifications.Messages { static class Namespace { } }
@@ -123,4 +129,16 @@ namespace GeneXus.Attributes { static class Namespace { } }
 namespace GeneXus.Db.DataStore { static class Namespace { } }
 namespace GeneXus.Web.Notification { static class Namespace { } }
 namespace GeneXus.H2O.Model { static class Namespace { } }
+namespace GeneXus.Webservices { static class Namespace { } }
+namespace GeneXus.WebPanels { static class Namespace { } }
+namespace GeneXus.Services.OAuth { static class Namespace { } }
+namespace GeneXus.Mail.Model { static class Namespace { } }
+namespace GeneXus.Data.GXNTier { static class Namespace { } }
+namespace GeneXus.Mail.Exchange { static class Namespace { } }
+namespace GeneXus.Services.OAuth.Model { static class Namespace { } }
+namespace com.genexus.util { static class Namespace { } }
+namespace com.genexus.db { static class Namespace { } }
+namespace Newtonsoft.Json { static class Namespace { } }
+namespace GeneXus.Webpanels { static class Namespace { } }
+namespace GeneXus.Db.DynamicSQL { static class Namespace { } }
 namespace GeneXus.Data.NTier.Loader { static class Namespace { } }

@@ -69,9 +69,10 @@ namespace GeneXus.Data.NTier
             return DateTime.MinValue;
          return t.Year == 1753 && t.DayOfYear == 1 ? DateTime.MinValue : t;
       }
-      // A blob reaches the code as a file: its bytes are written to the blob folder under the name
-      // and extension stored beside it, in a folder of its own (a blank name gets a unique one); an
-      // empty blob is "".
+      public DateTime getGXDateTime(int id, bool hasMilliseconds)
+      {
+         return getGXDateTime(id);
+      }
       // An image kept by its address: the URI column as stored.
       public string getMultimediaUri(int id)
       {
@@ -84,6 +85,9 @@ namespace GeneXus.Data.NTier
          string ext = string.IsNullOrWhiteSpace(uri) ? "" : System.IO.Path.GetExtension(uri.Trim()).TrimStart('.');
          return getBLOBFile(id, ext, name);
       }
+      // A blob reaches the code as a file: its bytes are written to the blob folder under the name
+      // and extension stored beside it, in a folder of its own (a blank name gets a unique one); an
+      // empty blob is "".
       public string getBLOBFile(int id, string extension, string name)
       {
          byte[] bytes = Value(id) as byte[];
