@@ -141,3 +141,4 @@ namespace com.genexus.db { static class Namespace { } }
 namespace Newtonsoft.Json { static class Namespace { } }
 namespace GeneXus.Webpanels { static class Namespace { } }
 namespace GeneXus.Db.DynamicSQL { static class Namespace { } }
+namespace GeneXus.Data.NTier.Loader { static class Namespace { } }
