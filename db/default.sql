@@ -256,6 +256,7 @@ CREATE TABLE [ActaEntrega] (
    [Acta_TVDescripcion] TEXT COLLATE NOCASE,
    [Acta_Usuario] TEXT COLLATE NOCASE,
    [Acta_RemitoS_Realizado] INTEGER,
+   [Mobile_Deviceid] TEXT COLLATE NOCASE,
    PRIMARY KEY ([Acta_TGT_FGNR])
 );
 CREATE TABLE [Datos_R14] (

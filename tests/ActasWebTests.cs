@@ -1,6 +1,6 @@
 using System.Linq;
 using Xunit;
-// Issue 16, actas on the web: R14 data (036), an acta's HDL (041) and the acta list (030) over HTTP
+// Issue 16, actas on the web: R14 data (036), an acta's HDL (041), the acta (067) and the acta list (030) over HTTP
 // through the host.
 namespace Tests
 {
@@ -47,6 +47,30 @@ namespace Tests
          Assert.Contains("No se puede eliminar: hay Evento que lo usan", b.Get(page + "DLT"));
          b.Post(page + "DLT", "EENTER.");
          Assert.Equal("1", Db("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
+      }
+   
+      [Fact]
+      public void ChangedActaFieldIsAuditedWithItsEventAndIxvalioLockedWithoutItsRight()
+      {
+         site.Data.Exec("insert or replace into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_KM) values ('VIN004', 'CL', 'E', 1004, 50)");
+         site.Data.Exec("insert or replace into ActaEntregaAccesorios (Acta_TGT_FGNR, AccCodigo, Acta_Acc_Nombre, Acta_Acc_Orden, AccTicket) values ('VIN004', 1, 'RADIO', 1, 1)");
+         try
+         {
+            const string page = "viewactaentrega.aspx?VIN004,CHILE,UPD";
+            b.Get(page);
+            Assert.Contains("name=\"ACTA_KM\" value=\"50\"", b.Page);
+            Assert.Contains("name=\"ACTA_ACC_NOMBRE_0001\" value=\"RADIO\"", b.Page);
+            Assert.Matches("name=\"ACTA_IXVALIO\"[^>]* readonly", b.Page);
+            b.Post(page, "EENTER.", "ACTA_KM=75");
+            Assert.Equal("75", Db("select Acta_KM from ActaEntrega where Acta_TGT_FGNR = 'VIN004'"));
+            Assert.Equal("Acta_KM|CHILE", Db("select AudReg||'|'||AudUsrCod from Auditoria where AudTabla = 'ActaEntrega' and AudClave = 'VIN004'"));
+            Assert.Equal("1", Db("select count(*) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN004' and Acta_EventoMotivo = 'Modifica Acta'"));
+         }
+         finally
+         {
+            // The acta list tests count the CL actas.
+            site.Data.Exec("delete from ActaEntrega where Acta_TGT_FGNR = 'VIN004'");
+         }
       }
    
       [Fact]

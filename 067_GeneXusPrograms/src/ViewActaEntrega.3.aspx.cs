@@ -10,6 +10,7 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Http;

@@ -47,7 +47,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
          }
          define_styles( ) ;
-         ((wwpbaseobjects.workwithplusmasterpage)Form.MasterPageObj).master_styles() ;
+         MasterPageObj.master_styles();
          context.CloseStyles();
          // json2.js is added only for browser types 1 and 5 at version "7.0".
          if ( (context.GetBrowserType() == 1 || context.GetBrowserType() == 5) && ( StringUtil.StrCmp(context.GetBrowserVersion(), "7.0") == 0 ) )

@@ -12,6 +12,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Configuration;

@@ -10,6 +10,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {

@@ -30,7 +30,7 @@ namespace GeneXus.Programs
 	/// IRequiresSessionState so that ASP.NET gives it a read/write session, which initialize reads
 	/// through context.GetSession().
 	/// </summary>
-	public class viewactaentrega : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class viewactaentrega : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
       /// <summary>
       /// Gives every field a non-null starting value and builds the data store. It must run before

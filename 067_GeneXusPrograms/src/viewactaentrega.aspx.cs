@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

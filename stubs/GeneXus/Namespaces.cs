@@ -142,3 +142,11 @@ namespace Newtonsoft.Json { static class Namespace { } }
 namespace GeneXus.Webpanels { static class Namespace { } }
 namespace GeneXus.Db.DynamicSQL { static class Namespace { } }
 namespace GeneXus.Data.NTier.Loader { static class Namespace { } }
+namespace GeneXus.Authorization { static class Namespace { } }
+namespace gxcloud { static class Namespace { } }
+namespace GeneXus.IO { static class Namespace { } }
+namespace GeneXus.Msg { static class Namespace { } }
+namespace GeneXus.Timer { static class Namespace { } }
+namespace GeneXus.ManagedFiles { static class Namespace { } }
+namespace GeneXus.Procedure.NTier { static class Namespace { } }
+namespace GeneXus.Web.Notifications { static class Namespace { } }

@@ -25,6 +25,21 @@ namespace GeneXus.Http
          ChangePostValue(name, "");
       }
 
+      // A posted image field: the stored file, or a link, as its cell posted it; unposted keeps both.
+      protected void getMultimediaValue(string name, ref string blob, ref string uri)
+      {
+         string posted = cgiGet(name);
+         if (!string.IsNullOrEmpty(posted))
+         {
+            blob = posted;
+            uri = posted;
+         }
+      }
+      protected void AddJavascriptSource(string file, string query, bool b1, bool b2)
+      {
+         context.AddJavascriptSource(file, query, b1, b2);
+      }
+
       static readonly Regex ModFlag = new Regex(@"^nIsMod_\d+_(\d{4})$", RegexOptions.IgnoreCase);
       static readonly Regex DelFlag = new Regex(@"^nRcdDeleted_\d+_(\d{4})$", RegexOptions.IgnoreCase);
 
