@@ -124,7 +124,7 @@ namespace GeneXus.WebControls
       internal static void RenderBitmap(IGxContext context, string name, string url, string link, string tooltip, string evt)
       {
          string e = EventName(evt);
-         string text = !string.IsNullOrEmpty(tooltip) ? tooltip : Regex.Replace(e.TrimStart('E').TrimEnd('.'), "_MPAGE$|'", "");
+         string text = !string.IsNullOrEmpty(tooltip) ? tooltip : Regex.Replace(e.TrimStart('E').TrimEnd('.'), @"_MPAGE$|'|\.\d{4}$", "");
          string inner = string.IsNullOrEmpty(url) ? H(text) : "<img src=\"" + A(url) + "\" alt=\"" + A(text) + "\" />";
          if (!string.IsNullOrEmpty(link))
             context.WriteHtmlText("<a id=\"" + A(name) + "\" href=\"" + A(link) + "\" title=\"" + A(tooltip) + "\">" + inner + "</a>");
