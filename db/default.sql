@@ -818,3 +818,9 @@ CREATE TABLE [StatsLog] (
 -- 026's names: the R14 rows, the cities.
 CREATE VIEW [R14] AS SELECT * FROM [Datos_R14];
 CREATE VIEW [Ciudades] AS SELECT [tbCountry], [CiudadId] AS [Codigo], [CiudadDescripcion] AS [Descripcion] FROM [Ciudad];
+-- issue 16
+-- Other names 030's eexcelactasnormal gives the actas, the users' brands, the users and the sellers.
+CREATE VIEW [ActaRecepcion] AS SELECT * FROM [ActaEntrega];
+CREATE VIEW [CP_GTS_USR_FAB] AS SELECT [tbCountry], [UsrCod] AS [USRCOD], [UsrFabFab] AS [USRFABFAB] FROM [ERPUsuarioMarcas];
+CREATE VIEW [CP_USUARIOS] AS SELECT [tbCountry], [UsrCod] AS [USRCOD], [UsrName] AS [USRNOM] FROM [ERPUsuario];
+CREATE VIEW [AGENTES] AS SELECT [tbCountry], [CODIGOAGENTE], [AgenteLocalId], [VendedorCodigo], [VendedorNombre] FROM [VendedoresVendedor];

@@ -1,5 +1,7 @@
+using System.Linq;
 using Xunit;
-// Issue 16, actas on the web: R14 data (036) and an acta's HDL (041) over HTTP through the host.
+// Issue 16, actas on the web: R14 data (036), an acta's HDL (041) and the acta list (030) over HTTP
+// through the host.
 namespace Tests
 {
    public class ActasWebTests : IClassFixture<Site>
@@ -13,6 +15,8 @@ namespace Tests
          b = new Browser(site);
          b.SignIn("CHILE", "<initial-password>");
          site.Data.Exec("insert or replace into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_CEDT_HDL) values ('VIN001', 'CL', 'E', 1001, 100), ('VIN002', 'CL', 'I', 0, 100)");
+         site.Data.Exec("update ActaEntrega set Acta_Fecha = date('now'), Acta_TGT_FABFAB = 'VW' where Acta_TGT_FGNR in ('VIN001', 'VIN002')");
+         site.Data.Exec("insert or replace into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_TGT_FABFAB, Acta_Fecha) values ('VIN003', 'CL', 'E', 1003, 'AU', date('now'))");
          site.Data.Exec("insert or replace into Datos_R14 (tbCountry, R14_Fab, R14_NroCom, R14_Chassis, R14_NNam, R14_Grupo) values ('CL', 'F1', '100', 'CH1', 'PEREZ', 5)");
       }
 
@@ -39,10 +43,82 @@ namespace Tests
          b.Post(page + "UPD", "EENTER.", "ACTA_CEDT_HDL=200");
          Assert.Equal("200", Db("select Acta_CEDT_HDL from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
          Assert.Equal("Acta_CEDT_HDL|CHILE", Db("select AudReg||'|'||AudUsrCod from Auditoria where AudTabla = 'ActaEntrega' and AudClave = 'VIN001'"));
-         Assert.Equal("Asigna HDL CEDT", Db("select Acta_EventoMotivo from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN001'"));
+         Assert.Equal("1", Db("select count(*) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN001' and Acta_EventoMotivo = 'Asigna HDL CEDT'"));
          Assert.Contains("No se puede eliminar: hay Evento que lo usan", b.Get(page + "DLT"));
          b.Post(page + "DLT", "EENTER.");
          Assert.Equal("1", Db("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
+      }
+   
+      [Fact]
+      public void ActaListVolverAndExportsAndEnviarRefusedOnAnIngresadaActa()
+      {
+         const string page = "consultaactaentrega.aspx?CL";
+         b.Get(page);
+         Assert.Equal(3, b.Rows);
+         int row = Row("VIN002");
+         Assert.Contains("Estado no lo Permite o Acta sin Folio", b.Post(page, "E'ENVIAR'." + row.ToString("0000")));
+         b.Get(page);
+         b.Post(page, "E'VOLVER'." + Row("VIN003").ToString("0000"));
+         Assert.Equal("A", Db("select Acta_Estado from ActaEntrega where Acta_TGT_FGNR = 'VIN003'"));
+         b.Get(page);
+         b.Post(page, "E'EXPORTAR EXCEL'.");
+         Assert.EndsWith("PublicTempStorage/ActaN_CHILE.xls", b.Location);
+         string xls = System.IO.File.ReadAllText(System.IO.Path.Combine(Repo.Root, "web", "PublicTempStorage", "ActaN_CHILE.xls"));
+         Assert.Contains("VIN001", xls);
+         Assert.Contains("VIN003", xls);
+      }
+
+      [Fact]
+      public void AProfileOtherThanADMListsOnlyItsBrands()
+      {
+         site.Data.Exec("insert or replace into ERPUsuarioMarcas (tbCountry, UsrCod, UsrFabFab) values ('CL', 'CHILE', 'AU')");
+         site.Data.Exec("update ERPUsuario set UsrPerfil = 'VEN' where UsrCod = 'CHILE'");
+         try
+         {
+            Browser v = new Browser(site);
+            v.SignIn("CHILE", "<initial-password>");
+            v.Get("consultaactaentrega.aspx?CL");
+            Assert.Equal(1, v.Rows);
+            Assert.Contains("value=\"VIN003\"", v.Page);
+         }
+         finally
+         {
+            site.Data.Exec("update ERPUsuario set UsrPerfil = 'ADM' where UsrCod = 'CHILE'");
+         }
+      }
+
+      int Row(string vin) => int.Parse(System.Text.RegularExpressions.Regex.Match(b.Page, "name=\"ACTA_TGT_FGNR_(\\d{4})\" value=\"" + vin + "\"").Groups[1].Value);
+   
+      [Fact]
+      public void EnviarToAllMailsTheActaPdfToTheClientAndMarksItSent()
+      {
+         string pdf = System.IO.Path.Combine(site.Data.Dir, "pdf") + "/";
+         System.IO.Directory.CreateDirectory(pdf);
+         using (SmtpSink sink = new SmtpSink())
+         {
+            site.Data.Exec($"insert or replace into ERPParametros (tbCountry, ParCodigo, ParRutaImagenes, ParRutaPDFGraba, ParRutaPDFURL) values ('CL', 1, '{pdf}', '{pdf}', 'http://127.0.0.1/pdf/')");
+            site.Data.Exec("insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('VW', 'Volkswagen', 1)");
+            site.Data.Exec("insert or replace into MarcasPais (tbCountry, MarcaCodigo, CorreosCodigo) values ('CL', 'VW', 6)");
+            site.Data.Exec($"insert or replace into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('CL', 6, '127.0.0.1', {sink.Port}, 0, 0, 'Actas', 'actas@dealer.test', 0, 'Acta #FOLIO#', '<p>Hola #NOMBRE#</p>', '')");
+            site.Data.Exec("update ActaEntrega set Acta_RC13_Correo = 'cliente@x.test', Acta_Estado = 'E', Acta_Combustible = 0 where Acta_TGT_FGNR = 'VIN001'");
+            const string page = "consultaactaentrega.aspx?CL";
+            b.Get(page);
+            string row = Row("VIN001").ToString("0000");
+            Assert.Contains("Correo enviado", b.Post(page, "E'ENVIAR'." + row, "vTOP_" + row + "=T"));
+            Assert.Equal("8", Db("select Acta_Combustible from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
+            Assert.Contains(sink.Received, m => m.Rcpt.Contains("cliente@x.test") && m.Files.Any(f => f.StartsWith("Acta_VIN001.pdf=")));
+         }
+      }
+   
+      [Fact]
+      public void R14FillsTheActasBlankCustomerFieldsFromItsR14Row()
+      {
+         site.Data.Exec("update ActaEntrega set Acta_ErrorRobot = 'VALRERO', Acta_RC13_Correo = NULL, Acta_RC13_Nombres = 'Ya', Acta_RC13_Apellidos = NULL where Acta_TGT_FGNR = 'VIN002'");
+         site.Data.Exec("insert or replace into Datos_R14 (tbCountry, R14_Fab, R14_NroCom, R14_Chassis, R14_Titulo, R14_NNam, R14_VNam, R14_Han, R14_Email) values ('CL', 'F9', '9', 'VIN002', 'SEÑORA', 'Soto', 'Eva', '912345678', 'eva@x.test')");
+         const string page = "consultaactaentrega.aspx?CL";
+         b.Get(page);
+         b.Post(page, "E'R14'." + Row("VIN002").ToString("0000"));
+         Assert.Equal("W|Soto|Ya|912345678|eva@x.test", Db("select Acta_RC13_Tratamiento||'|'||Acta_RC13_Apellidos||'|'||Acta_RC13_Nombres||'|'||Acta_RC13_Celular||'|'||Acta_RC13_Correo from ActaEntrega where Acta_TGT_FGNR = 'VIN002'"));
       }
    }
 }

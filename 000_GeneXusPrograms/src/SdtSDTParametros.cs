@@ -25,6 +25,7 @@ namespace GeneXus.Programs {
       public int gxTpr_Parwsbucport { get; set; }
 
       public short gxTpr_Parwsbucsecure { get; set; }
+      public string gxTpr_Parrutapdfurl { get; set; } = "";
    }
 
 }

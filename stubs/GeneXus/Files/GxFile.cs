@@ -22,7 +22,9 @@ namespace GeneXus.Utils
 
       public void Copy(string target)
       {
-         string to = Resolve(Path.Combine(Path.GetDirectoryName(GetAbsoluteName()), target));
+         // A relative target is taken from the folder the file was created with (the site's, for a
+         // page), as the mail session takes relative attachments.
+         string to = Resolve(Path.IsPathRooted(target) ? target : Path.Combine(baseDirectory ?? "", target.Replace('\\', '/')));
          string from = GetAbsoluteName();
          if (!string.Equals(from, to, StringComparison.Ordinal))
             File.Copy(from, to, true);
@@ -52,7 +54,8 @@ namespace GeneXus.Utils
          if (string.IsNullOrEmpty(dir) || dir == path)
             return path;
          dir = Resolve(dir);
-         string name = Path.GetFileName(path);
+         // As on Windows, trailing blanks of a name (a path read from a fixed-length column) are dropped.
+         string name = Path.GetFileName(path).TrimEnd(' ');
          if (Directory.Exists(dir))
          {
             string match = Directory.EnumerateFileSystemEntries(dir)

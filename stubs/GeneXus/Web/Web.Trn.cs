@@ -90,6 +90,16 @@ namespace GeneXus.WebControls
             context.WriteHtmlText("<input type=\"hidden\" name=\"" + a + "\" value=\"" + v + "\" />");
          FieldMessages(context, name);
       }
+      // A text area; read only when not enabled (it still posts its value).
+      public static void gx_html_textarea(IGxContext context, string name, string value, string s1, string tags, int n, int visible, int enabled,
+         params object[] rest)
+      {
+         if (visible == 0)
+            return;
+         string a = HttpUtility.HtmlAttributeEncode(name ?? "");
+         context.WriteHtmlText("<textarea id=\"" + a + "\" name=\"" + a + "\" rows=\"10\" cols=\"80\"" + (enabled == 0 ? " readonly" : "") + ">"
+            + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
+      }
       // A combo's list asked for on its own: nothing to open, the list is the whole answer.
       public static void gx_opencontrol_header(GxWebResponse response)
       {
@@ -111,9 +121,10 @@ namespace GeneXus.Application
    public partial class GxAjaxContext
    {
       // After its cells, a transaction line offers its removal: GXDEL_<line> (the line's
-      // nRcdDeleted_<level>_<line> then reads 1).
-      public void ajax_sending_grid_row(GeneXus.WebControls.GXWebRow row)
+      // nRcdDeleted_<level>_<line> then reads 1). A web panel's grid (no row given) has none.
+      public void ajax_sending_grid_row(object item)
       {
+         GeneXus.WebControls.GXWebRow row = item as GeneXus.WebControls.GXWebRow;
          int us = row?.LastControl.LastIndexOf('_') ?? -1;
          if (us >= 0)
             context.WriteHtmlText("<td><input type=\"checkbox\" name=\"GXDEL" + row.LastControl.Substring(us) + "\" value=\"1\" title=\"Quitar\" /></td>");
