@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System.Web.UI;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

@@ -8,6 +8,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 using GeneXus.Web.Security;
 using System.Web.UI;
