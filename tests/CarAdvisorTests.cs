@@ -80,6 +80,14 @@ namespace Tests
          Assert.Contains("No existe &#39;Carga Car Advisor&#39;.", b.Get("viewcaradvisor.aspx?CL,999,VIN501,CHILE,UPD"));
       }
 
+      [Fact]
+      public void TheBatchPageOpensAndRefusesAnUnknownCountry()
+      {
+         Assert.Contains("name=\"TBCOUNTRY\"", b.Get("cargacaradvisor.aspx"));
+         Assert.Contains("No existe &#39;Pais&#39;.", b.Post("cargacaradvisor.aspx", "EENTER.", "TBCOUNTRY=ZZ", "CARFOLIO=777", "CARFILENAME=a.csv"));
+         Assert.Equal("0", site.Data.Scalar("select count(*) || '' from CargaCarAdvisor where CarFolio = 777"));
+      }
+
       // The service's address (the parameter row), mail template 11 at the sink and the car-advisor
       // access object for the user.
       void Service(ActasTests.StubServer car, SmtpSink sink, string user)
