@@ -50,7 +50,7 @@ namespace Tests
       }
    
       [Fact]
-      public void ChangedActaFieldIsAuditedWithItsEventAndIxvalioLockedWithoutItsRight()
+      public void ChangedActaFieldIsAuditedWithItsEventAndIxvalioEditableOnlyWithItsRight()
       {
          site.Data.Exec("insert or replace into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_KM) values ('VIN004', 'CL', 'E', 1004, 50)");
          site.Data.Exec("insert or replace into ActaEntregaAccesorios (Acta_TGT_FGNR, AccCodigo, Acta_Acc_Nombre, Acta_Acc_Orden, AccTicket) values ('VIN004', 1, 'RADIO', 1, 1)");
@@ -61,6 +61,12 @@ namespace Tests
             Assert.Contains("name=\"ACTA_KM\" value=\"50\"", b.Page);
             Assert.Contains("name=\"ACTA_ACC_NOMBRE_0001\" value=\"RADIO\"", b.Page);
             Assert.Matches("name=\"ACTA_IXVALIO\"[^>]* readonly", b.Page);
+            // CHILE signs in with its first access type, ADM: the right counts only there.
+            site.Data.Exec("insert into ERPTipoAccesoObjetos (tbCountry, TipoAccCod, TipoAccObjCod, TipoAccObjNom, TipoAccObjEst, TipoAccObjOrd) values ('CL', 'ADM', 'IXVALIO', 'Ixvalio', 2, 99), ('CL', 'APP', 'IXVALIO', 'Ixvalio', 2, 99)");
+            site.Data.Exec("insert into ERPUsuarioTipoObjeto (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod, TipoAccObjUsuEst) values ('CL', 'CHILE', 'APP', 'IXVALIO', 'S')");
+            Assert.Matches("name=\"ACTA_IXVALIO\"[^>]* readonly", b.Get(page));
+            site.Data.Exec("insert into ERPUsuarioTipoObjeto (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod, TipoAccObjUsuEst) values ('CL', 'CHILE', 'ADM', 'IXVALIO', 'S')");
+            Assert.DoesNotMatch("name=\"ACTA_IXVALIO\"[^>]* readonly", b.Get(page));
             b.Post(page, "EENTER.", "ACTA_KM=75");
             Assert.Equal("75", Db("select Acta_KM from ActaEntrega where Acta_TGT_FGNR = 'VIN004'"));
             Assert.Equal("Acta_KM|CHILE", Db("select AudReg||'|'||AudUsrCod from Auditoria where AudTabla = 'ActaEntrega' and AudClave = 'VIN004'"));
@@ -70,6 +76,8 @@ namespace Tests
          {
             // The acta list tests count the CL actas.
             site.Data.Exec("delete from ActaEntrega where Acta_TGT_FGNR = 'VIN004'");
+            site.Data.Exec("delete from ERPUsuarioTipoObjeto where TipoAccObjCod = 'IXVALIO'");
+            site.Data.Exec("delete from ERPTipoAccesoObjetos where TipoAccObjCod = 'IXVALIO'");
          }
       }
    

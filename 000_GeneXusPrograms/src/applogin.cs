@@ -84,12 +84,16 @@ namespace GeneXus.Programs {
          AV8SdtAcceso.gxTpr_Usrcod = StringUtil.RTrim( A36UsrCod);
          AV8SdtAcceso.gxTpr_Usrname = StringUtil.RTrim( A59UsrName);
          AV8SdtAcceso.gxTpr_Usrperfil = StringUtil.RTrim( A62UsrPerfil);
-         // Empty: the pages then read the rights of every access type the user has.
-         AV8SdtAcceso.gxTpr_Tipoacccod = "";
-         AV5WebSession.Set("Acceso", AV8SdtAcceso.ToXml(false, true, "SdtAcceso", "ActaEntrega_WEB"));
          /* Using cursor T000C3 */
          pr_default.execute(1, new Object[] {DateTimeUtil.Today( context), A5tbCountry, A36UsrCod});
          new dpusuarioacceso(context ).execute( A5tbCountry, A36UsrCod, "", out  AV9SdtTipoAcceso) ;
+         // The user signs in with the first of its access types (the rights come ordered by type);
+         // pages that check rights match them against this type.
+         if ( AV9SdtTipoAcceso.Count > 0 )
+         {
+            AV8SdtAcceso.gxTpr_Tipoacccod = StringUtil.Upper( StringUtil.RTrim( ((SdtSdtTipoAcceso_SdtTipoAccesoItem)AV9SdtTipoAcceso.Item(1)).gxTpr_Tipoacccod));
+         }
+         AV5WebSession.Set("Acceso", AV8SdtAcceso.ToXml(false, true, "SdtAcceso", "ActaEntrega_WEB"));
          for ( int i = 0 ; i < MenuPages.Length ; i = (int)(i+2) )
          {
             if ( ( ( StringUtil.StrCmp(A62UsrPerfil, "ADM") == 0 ) || HasRight( MenuPages[i]) ) && ( Type.GetType( "GeneXus.Programs." + MenuPages[i+1]) != null ) )

@@ -9,8 +9,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data provider of a user's access rights: every object granted to the user (ERPUsuarioTipoObjeto
-   /// with state "S") with its access type and the names and state of both. An empty access type
-   /// gives the rights of every type.
+   /// with state "S") with its access type and the names and state of both, of every type: the
+   /// callers match each item's type themselves.
    /// </summary>
    public class dpusuarioacceso : GXProcedure
    {
@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
       protected override void ExecutePrivate( )
       {
          /* Using cursor P00DP2 */
-         pr_default.execute(0, new Object[] {AV5tbCountry, AV6UsrCod, StringUtil.RTrim( AV7TipoAccCod)});
+         pr_default.execute(0, new Object[] {AV5tbCountry, AV6UsrCod});
          while ( (pr_default.getStatus(0) != 101) )
          {
             Gxm1sdttipoacceso = new SdtSdtTipoAcceso_SdtTipoAccesoItem(context);
@@ -105,11 +105,10 @@ namespace GeneXus.Programs {
             Object[] prmP00DP2;
             prmP00DP2 = new Object[] {
             new ParDef("@tbCountry",GXType.NChar,3,0) ,
-            new ParDef("@UsrCod",GXType.NChar,30,0) ,
-            new ParDef("@TipoAccCod",GXType.NChar,20,0)
+            new ParDef("@UsrCod",GXType.NChar,30,0)
             };
             def= new CursorDef[] {
-                new CursorDef("P00DP2", "SELECT T1.[TipoAccCod], T2.[TipoAccNom], T1.[TipoAccObjCod], T3.[TipoAccObjNom], T3.[TipoAccObjEst] FROM (([ERPUsuarioTipoObjeto] T1 WITH (NOLOCK) INNER JOIN [ERPTipoAcceso] T2 WITH (NOLOCK) ON T2.[tbCountry] = T1.[tbCountry] AND T2.[TipoAccCod] = T1.[TipoAccCod]) INNER JOIN [ERPTipoAccesoObjetos] T3 WITH (NOLOCK) ON T3.[tbCountry] = T1.[tbCountry] AND T3.[TipoAccCod] = T1.[TipoAccCod] AND T3.[TipoAccObjCod] = T1.[TipoAccObjCod]) WHERE T1.[tbCountry] = @tbCountry AND T1.[UsrCod] = @UsrCod AND (@TipoAccCod = '' OR T1.[TipoAccCod] = @TipoAccCod) AND T1.[TipoAccObjUsuEst] = 'S' ORDER BY T1.[TipoAccCod], T3.[TipoAccObjOrd]", false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,100, GxCacheFrequency.OFF ,false,false )
+                new CursorDef("P00DP2", "SELECT T1.[TipoAccCod], T2.[TipoAccNom], T1.[TipoAccObjCod], T3.[TipoAccObjNom], T3.[TipoAccObjEst] FROM (([ERPUsuarioTipoObjeto] T1 WITH (NOLOCK) INNER JOIN [ERPTipoAcceso] T2 WITH (NOLOCK) ON T2.[tbCountry] = T1.[tbCountry] AND T2.[TipoAccCod] = T1.[TipoAccCod]) INNER JOIN [ERPTipoAccesoObjetos] T3 WITH (NOLOCK) ON T3.[tbCountry] = T1.[tbCountry] AND T3.[TipoAccCod] = T1.[TipoAccCod] AND T3.[TipoAccObjCod] = T1.[TipoAccObjCod]) WHERE T1.[tbCountry] = @tbCountry AND T1.[UsrCod] = @UsrCod AND T1.[TipoAccObjUsuEst] = 'S' ORDER BY T1.[TipoAccCod], T3.[TipoAccObjOrd]", false, GxErrorMask.GX_NOMASK, false, this,prmP00DP2,100, GxCacheFrequency.OFF ,false,false )
             };
          }
       }
