@@ -124,6 +124,26 @@ namespace Tests
          }
       }
 
+      // Issue 29: an image posted as an upload token takes the uploaded file, which the host serves.
+      [Fact]
+      public void AttachmentImagePostedAsUploadTokenIsServed()
+      {
+         using (TempData t = new TempData())
+         using (WebHost web = new WebHost())
+         using (HttpClient http = new HttpClient())
+         {
+            Seed(t, web);
+            byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xE0, 0x29, 0x00, 0xFF, 0xD9 };
+            ByteArrayContent bytes = new ByteArrayContent(jpeg);
+            bytes.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("image/jpeg");
+            string token = Regex.Match(Body(http.PostAsync(web.Url("rest/actaentregaanexos/gxobject"), bytes).Result), "gxupload:\\w+").Value;
+            string line = "rest/actaentregaanexos/" + Fgnr + ",1";
+            Assert.Equal(HttpStatusCode.Created, Send(web, "POST", line, "{\"ActaAnexoName\":\"Foto1\",\"ActaAnexoImagen\":\"" + token + "\"}").StatusCode);
+            string address = Regex.Match(Body(Send(web, "GET", line)), "\"ActaAnexoImagen_GXI\":\"([^\"]+)\"").Groups[1].Value.Replace("\\/", "/");
+            Assert.Equal(jpeg, http.GetByteArrayAsync(web.Url(address)).Result);
+         }
+      }
+
       [Fact]
       public void EventHookReturnsBothListsAsPosted()
       {

@@ -208,7 +208,10 @@ namespace GeneXus.Services
                else if (p.Type == typeof(System.IO.Stream))
                   parameters[i] = raw ?? new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(root?.Value ?? ""));
                else if (e != null)
+               {
                   parameters[i] = new DataContractJsonSerializer(p.Type, e.Name.LocalName).ReadObject(e.CreateReader());
+                  GeneXus.Utils.GxRestService.JoinUploads(parameters[i]);
+               }
                else if (p.Type == typeof(string))
                   parameters[i] = "";
                else if (p.Type.IsValueType || p.Type.GetConstructor(Type.EmptyTypes) != null)

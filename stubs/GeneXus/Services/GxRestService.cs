@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Web;
@@ -91,15 +92,43 @@ namespace GeneXus.Utils
 
       // A file posted to .../gxobject is kept in the folder of the setting UploadDir (by default
       // <DataDir>/uploads) under a new name, which the answer gives as "gxupload:<name>".
+      static string UploadDir => Settings.Path("UploadDir", Path.Combine(Settings.Path("DataDir", "data"), "uploads"));
+
       protected void UploadImpl(Stream stream)
       {
-         string dir = Settings.Path("UploadDir", Path.Combine(Settings.Path("DataDir", "data"), "uploads"));
+         string dir = UploadDir;
          Directory.CreateDirectory(dir);
          string name = Guid.NewGuid().ToString("N");
          using (FileStream file = File.Create(Path.Combine(dir, name)))
             stream.CopyTo(file);
          SetStatusCode(HttpStatusCode.Created);
          OperationContext.Current.OutgoingMessageProperties[GxRestBehavior.Reply] = new UploadReply { object_id = "gxupload:" + name };
+      }
+
+      // An image member of a posted entity (a data member with a companion <name>_GXI) given as
+      // "gxupload:<name>" takes that upload: a copy in the site's PublicTempStorage/multimedia, whose
+      // relative name the member keeps and whose address (GXDbFile) the _GXI member keeps. Other
+      // values, and a token of no kept upload, stay as posted.
+      internal static void JoinUploads(object entity)
+      {
+         Dictionary<string, PropertyInfo> members = new Dictionary<string, PropertyInfo>(StringComparer.OrdinalIgnoreCase);
+         foreach (PropertyInfo p in entity?.GetType().GetProperties() ?? new PropertyInfo[0])
+            if (p.GetCustomAttribute<DataMemberAttribute>() is DataMemberAttribute m)
+               members[m.Name ?? p.Name] = p;
+         foreach (KeyValuePair<string, PropertyInfo> m in members)
+         {
+            if (!members.TryGetValue(m.Key + "_GXI", out PropertyInfo gxi) || !(m.Value.GetValue(entity) is string upload)
+                || !upload.StartsWith("gxupload:", StringComparison.Ordinal))
+               continue;
+            upload = Path.Combine(UploadDir, Path.GetFileName(upload.Substring(9)));
+            if (!File.Exists(upload))
+               continue;
+            string kept = "PublicTempStorage/multimedia/" + Path.GetFileName(upload);
+            Directory.CreateDirectory(Path.Combine(HttpRuntime.AppDomainAppPath, "PublicTempStorage", "multimedia"));
+            File.Copy(upload, Path.Combine(HttpRuntime.AppDomainAppPath, kept), true);
+            m.Value.SetValue(entity, kept);
+            gxi.SetValue(entity, GXDbFile.GetUriFromFile("", "", kept));
+         }
       }
 
       [DataContract]
