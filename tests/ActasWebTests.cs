@@ -52,7 +52,7 @@ namespace Tests
       [Fact]
       public void ChangedActaFieldIsAuditedWithItsEventAndIxvalioEditableOnlyWithItsRight()
       {
-         site.Data.Exec("insert or replace into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_KM) values ('VIN004', 'CL', 'E', 1004, 50)");
+         site.Data.Exec("insert or replace into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_KM, Acta_Combustible, Acta_Cupones_Reclamado, Acta_TGT_FZGART, Acta_RC13_Tratamiento) values ('VIN004', 'CL', 'E', 1004, 50, 8, 1, 'PKW', 'M')");
          site.Data.Exec("insert or replace into ActaEntregaAccesorios (Acta_TGT_FGNR, AccCodigo, Acta_Acc_Nombre, Acta_Acc_Orden, AccTicket) values ('VIN004', 1, 'RADIO', 1, 1)");
          try
          {
@@ -68,8 +68,9 @@ namespace Tests
             site.Data.Exec("insert into ERPUsuarioTipoObjeto (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod, TipoAccObjUsuEst) values ('CL', 'CHILE', 'ADM', 'IXVALIO', 'S')");
             Assert.DoesNotMatch("name=\"ACTA_IXVALIO\"[^>]* readonly", b.Get(page));
             b.Post(page, "EENTER.", "ACTA_KM=75");
-            Assert.Equal("75", Db("select Acta_KM from ActaEntrega where Acta_TGT_FGNR = 'VIN004'"));
-            Assert.Equal("Acta_KM|CHILE", Db("select AudReg||'|'||AudUsrCod from Auditoria where AudTabla = 'ActaEntrega' and AudClave = 'VIN004'"));
+            // Fuel state, coupons and vehicle type are drawn, so the save keeps them.
+            Assert.Equal("75|8|1|PKW", Db("select Acta_KM||'|'||Acta_Combustible||'|'||Acta_Cupones_Reclamado||'|'||Acta_TGT_FZGART from ActaEntrega where Acta_TGT_FGNR = 'VIN004'"));
+            Assert.Equal("Acta_KM|CHILE", Db("select group_concat(AudReg||'|'||AudUsrCod) from Auditoria where AudTabla = 'ActaEntrega' and AudClave = 'VIN004'"));
             Assert.Equal("1", Db("select count(*) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN004' and Acta_EventoMotivo = 'Modifica Acta'"));
          }
          finally

@@ -45,11 +45,34 @@ namespace Tests
          b.Post(page, "EENTER.", "MARCACORREOGTIA=S", "CORREOSCODIGO=1", "MARCACCORREO_0001=ana@example.cl", "MARCACTIPO_0001=TO", "MARCACCORREO_0002=bob@example.cl", "MARCACTIPO_0002=CC", "MARCACREPORTE_0002=S");
          Assert.Equal("S|1", Db("select MarcaCorreoGtia||'|'||CorreosCodigo from MarcasPais where tbCountry = 'CL' and MarcaCodigo = 'VW'"));
          Assert.Equal("ana@example.cl:TO:N,bob@example.cl:CC:S", Db("select group_concat(MarcaCCorreo||':'||MarcaCTipo||':'||MarcaCReporte) from (select * from figMarcaEmailGenera where MarcaCodigo = 'VW' order by MarcaCCorreo)"));
-         Assert.Equal("N>S", Db("select AudVal_ant||'>'||AudVal_nvo from Auditoria where AudReg = 'MarcaCorreoGtia' and AudClave = 'VW'"));
+         // Stored without flags (NULL), its old value is empty.
+         Assert.Equal(">S", Db("select AudVal_ant||'>'||AudVal_nvo from Auditoria where AudReg = 'MarcaCorreoGtia' and AudClave = 'VW'"));
          // Shown again, the stored recipients stand on their lines with their removal boxes.
          Assert.Contains("name=\"MARCACCORREO_0002\" value=\"bob@example.cl\"", b.Get(page));
          b.Post(page, "EENTER.", "MARCACORREOGTIA=S", "CORREOSCODIGO=1", "MARCACREPORTE_0002=S", "GXDEL_0001=1");
          Assert.Equal("bob@example.cl", Db("select group_concat(MarcaCCorreo) from CorreoWsIxvalio where MarcaCodigo = 'VW'"));
+      }
+
+      [Fact]
+      public void FlagsChangedOnceAuditOnlyWhatChangedWithItsOldValue()
+      {
+         site.Data.Exec("insert or replace into MarcasPais (tbCountry, MarcaCodigo, CorreosCodigo, MarcaCorreoGtia, MarcaCorreoGtia2, MarcaCorreoGtia3, MarcaCorreoPDF, MarcaCorreoFoto, MarcaCorreoCedula) values ('CL', 'SK', 1, 'S', 'N', 'N', 'N', 'N', 'N')");
+         site.Data.Exec("insert or replace into MarcasCorreos (tbCountry, MarcaCodigo, MarcaCCorreo, MarcaCTipo, MarcaCReporte, MarcaCTgt, MarcaCWsIxvalio) values ('CL', 'SK', 'ana@example.cl', 'TO', 'N', 'N', 'N')");
+         try
+         {
+            const string page = "marcascorreos.aspx?CL,SK,CHILE,UPD";
+            b.Get(page);
+            // Garantía 1 stands ticked and posts as such; PDF is ticked now, and bob added on a new line.
+            b.Post(page, "EENTER.", "MARCACORREOGTIA=S", "MARCACORREOPDF=S", "MARCACCORREO_0002=bob@example.cl", "MARCACTIPO_0002=CC");
+            Assert.Equal("S|S", Db("select MarcaCorreoGtia||'|'||MarcaCorreoPDF from MarcasPais where tbCountry = 'CL' and MarcaCodigo = 'SK'"));
+            Assert.Equal("MarcaCCorreo:>bob@example.cl,MarcaCorreoPDF:N>S,MarcaCTipo:>CC", Db("select group_concat(AudReg||':'||AudVal_ant||'>'||AudVal_nvo) from (select * from Auditoria where AudClave like 'SK%' order by AudReg)"));
+         }
+         finally
+         {
+            // The brand list counts the country's brands.
+            site.Data.Exec("delete from MarcasPais where MarcaCodigo = 'SK'");
+            site.Data.Exec("delete from MarcasCorreos where MarcaCodigo = 'SK'");
+         }
       }
 
       [Fact]

@@ -8,80 +8,19 @@ using GeneXus.Metadata;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The page's entry, startup and drawing, which the other pieces call and none holds
-   /// (datos_r14.cs's first versions of these stay out of the build).
+   /// The page's request work, startup and drawing, which the other pieces call and none holds.
    /// </summary>
    public partial class datos_r14 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      public datos_r14( )
-      {
-         context = new GxContext(  );
-         DataStoreUtil.LoadDataStores( context);
-         dsDefault = context.GetDataStore("Default");
-         IsMain = true;
-         context.SetDefaultTheme("MACOCSS", false);
-      }
-
-      public datos_r14( IGxContext context )
-      {
-         this.context = context;
-         IsMain = false;
-         dsDefault = context.GetDataStore("Default");
-      }
-
-      public void execute( ref string aP0_tbcountry ,
-                           ref string aP1_R14_Fab ,
-                           ref string aP2_R14_NroCom ,
-                           ref string aP3_R14_Chassis ,
-                           ref string aP4_Gx_mode )
-      {
-         this.AV10tbcountry = aP0_tbcountry;
-         this.AV7R14_Fab = aP1_R14_Fab;
-         this.AV8R14_NroCom = aP2_R14_NroCom;
-         this.AV9R14_Chassis = aP3_R14_Chassis;
-         this.Gx_mode = aP4_Gx_mode;
-         entryPointCalled = true;
-         ExecutePrivate();
-         aP0_tbcountry=this.AV10tbcountry;
-         aP1_R14_Fab=this.AV7R14_Fab;
-         aP2_R14_NroCom=this.AV8R14_NroCom;
-         aP3_R14_Chassis=this.AV9R14_Chassis;
-         aP4_Gx_mode=this.Gx_mode;
-      }
-
+      /// <summary>
+      /// The request's work once datos_r14.cs's webExecute has initialized the page: the key and
+      /// mode come from the URL in GetSelfLink's order (country, fab, nrocom, chassis, mode) on a
+      /// page load (a post carries them in the form), then the master page draws this one.
+      /// </summary>
       protected override void ExecutePrivate( )
       {
-         isStatic = false;
-         webExecute();
-      }
-
-      protected override void createObjects( )
-      {
-      }
-
-      public override void webExecute( )
-      {
-         createObjects();
-         initialize();
          INITENV();
          INITTRN();
-         if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
-         {
-            MasterPageObj = (GeneXus.Http.GXMasterPage) ClassLoader.GetInstance("masterhomeapp", "GeneXus.Programs.masterhomeapp", new Object[] {context});
-            MasterPageObj.setDataArea(this,false);
-            ValidateSpaRequest();
-            MasterPageObj.webExecute();
-         }
-         cleanup();
-      }
-
-      /// <summary>
-      /// The key and mode come from the URL in GetSelfLink's order (country, fab, nrocom, chassis,
-      /// mode) on a page load; a post carries them in the form.
-      /// </summary>
-      protected void INITTRN( )
-      {
-         initialize_properties( ) ;
          gxfirstwebparm = GetFirstPar( "tbcountry");
          gxfirstwebparm_bkp = gxfirstwebparm;
          if ( ! entryPointCalled && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 ) )
@@ -109,6 +48,14 @@ namespace GeneXus.Programs {
          context.wbHandled = 0;
          wbErr = false;
          context.SetDefaultTheme("MACOCSS", false);
+         if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
+         {
+            MasterPageObj = (GeneXus.Http.GXMasterPage) ClassLoader.GetInstance("masterhomeapp", "GeneXus.Programs.masterhomeapp", new Object[] {context});
+            MasterPageObj.setDataArea(this,false);
+            ValidateSpaRequest();
+            MasterPageObj.webExecute();
+         }
+         cleanup();
       }
 
       protected void standaloneStartup( )

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
@@ -9,6 +10,37 @@ namespace GeneXus.Programs {
    public partial class datos_r14 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
+      /// The page's own context, which it closes at the end (IsMain). The fields keep their C#
+      /// defaults until initialize runs.
+      /// </summary>
+      public datos_r14( )
+      {
+         context = new GxContext( );
+         IsMain = true;
+      }
+
+      /// <summary>
+      /// This constructor adopts the caller's context by reference instead of building one.
+      /// Anything the caller has already placed in that context is shared with this screen.
+      /// </summary>
+      public datos_r14( IGxContext context )
+      {
+         this.context = context;
+      }
+
+      /// <summary>
+      /// Entry point for serving the page. Setup runs first, then the request work.
+      /// </summary>
+      public override void webExecute( )
+      {
+         // initialize must run before ExecutePrivate. If they are swapped, every reference field
+         // here is still null when the request is processed, including the T001N* arrays, the data
+         // stores and pr_default.
+         initialize( ) ;
+         ExecutePrivate();
+      }
+
+      /// <summary>
       /// Checks the environment for the request. When GxWebError already holds a nonzero code it
       /// returns at once, so nothing placed after the check can rely on running in that case.
       /// </summary>
@@ -18,6 +50,14 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
+      }
+
+      /// <summary>
+      /// Per-transaction setup; it only forwards to initialize_properties.
+      /// </summary>
+      protected void INITTRN( )
+      {
+         initialize_properties( ) ;
       }
 
       /// <summary>
@@ -607,45 +647,7 @@ namespace GeneXus.Programs {
       /// This set carries tbCountry only, like T001N4 and T001N6.
       /// </summary>
       private string[] T001N14_A5tbCountry ;
-#if DATOS_R14_FIRST_PIECE // constructors, entry and members that datos_r14.3.cs, Datos_r14.7.cs and datos_r14.9.cs hold
-      /// <summary>
-      /// This constructor leaves the inherited context unassigned. Every field keeps its C# default
-      /// (0, false, null or DateTime.MinValue) until initialize runs.
-      /// </summary>
-      public datos_r14( )
-      {
-      }
-
-      /// <summary>
-      /// This constructor adopts the caller's context by reference instead of building one.
-      /// Anything the caller has already placed in that context is shared with this screen.
-      /// </summary>
-      public datos_r14( IGxContext context )
-      {
-         this.context = context;
-      }
-
-      /// <summary>
-      /// Entry point for serving the page. Setup runs first, then the request work.
-      /// </summary>
-      public void webExecute( )
-      {
-         // initialize must run before executePrivate. If they are swapped, every reference field
-         // here is still null when the request is processed, including the T001N* arrays, the data
-         // stores and pr_default.
-         initialize( ) ;
-         executePrivate();
-      }
-
-
-      /// <summary>
-      /// Per-transaction setup; it only forwards to initialize_properties.
-      /// </summary>
-      protected void INITTRN( )
-      {
-         initialize_properties( ) ;
-      }
-
+#if DATOS_R14_FIRST_PIECE // members that datos_r14.3.cs (the fields) and Datos_r14.7.cs (initialize_properties) also declare
       /// <summary>
       /// Static with an empty body, so it reads and writes no instance state. The call from INITTRN
       /// leaves the screen as it was.

@@ -44,6 +44,13 @@ namespace GeneXus.Programs
                Z854MarcaCorreoFoto = cgiGet( "Z854MarcaCorreoFoto") ;
                Z853MarcaCorreoCedula = cgiGet( "Z853MarcaCorreoCedula") ;
                Z881MarcaMantencion = cgiGet( "Z881MarcaMantencion") ;
+               O21MarcaCodigo = cgiGet( "O21MarcaCodigo") ;
+               O850MarcaCorreoGtia = cgiGet( "O850MarcaCorreoGtia") ;
+               O851MarcaCorreoGtia2 = cgiGet( "O851MarcaCorreoGtia2") ;
+               O877MarcaCorreoGtia3 = cgiGet( "O877MarcaCorreoGtia3") ;
+               O852MarcaCorreoPDF = cgiGet( "O852MarcaCorreoPDF") ;
+               O854MarcaCorreoFoto = cgiGet( "O854MarcaCorreoFoto") ;
+               O853MarcaCorreoCedula = cgiGet( "O853MarcaCorreoCedula") ;
                IsConfirmed = (short)(Math.Round(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."), 18, MidpointRounding.ToEven));
                IsModified = (short)(Math.Round(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."), 18, MidpointRounding.ToEven));
                Gx_mode = cgiGet( "Mode") ;
@@ -210,6 +217,10 @@ namespace GeneXus.Programs
          n856MarcaCTgt = false;
          A857MarcaCWsIxvalio = "N";
          n857MarcaCWsIxvalio = false;
+         O572MarcaCTipo = A572MarcaCTipo;
+         O855MarcaCReporte = A855MarcaCReporte;
+         O856MarcaCTgt = A856MarcaCTgt;
+         O857MarcaCWsIxvalio = A857MarcaCWsIxvalio;
          Z572MarcaCTipo = "";
          Z855MarcaCReporte = "";
          Z856MarcaCTgt = "";
@@ -219,6 +230,7 @@ namespace GeneXus.Programs
       protected void InitAll0U43( )
       {
          A571MarcaCCorreo = "";
+         O571MarcaCCorreo = A571MarcaCCorreo;
          InitializeNonKey0U43( ) ;
       }
 
@@ -390,6 +402,13 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "Z854MarcaCorreoFoto", StringUtil.RTrim( Z854MarcaCorreoFoto));
          GxWebStd.gx_hidden_field( context, "Z853MarcaCorreoCedula", StringUtil.RTrim( Z853MarcaCorreoCedula));
          GxWebStd.gx_hidden_field( context, "Z881MarcaMantencion", StringUtil.RTrim( Z881MarcaMantencion));
+         GxWebStd.gx_hidden_field( context, "O21MarcaCodigo", StringUtil.RTrim( O21MarcaCodigo));
+         GxWebStd.gx_hidden_field( context, "O850MarcaCorreoGtia", StringUtil.RTrim( O850MarcaCorreoGtia));
+         GxWebStd.gx_hidden_field( context, "O851MarcaCorreoGtia2", StringUtil.RTrim( O851MarcaCorreoGtia2));
+         GxWebStd.gx_hidden_field( context, "O877MarcaCorreoGtia3", StringUtil.RTrim( O877MarcaCorreoGtia3));
+         GxWebStd.gx_hidden_field( context, "O852MarcaCorreoPDF", StringUtil.RTrim( O852MarcaCorreoPDF));
+         GxWebStd.gx_hidden_field( context, "O854MarcaCorreoFoto", StringUtil.RTrim( O854MarcaCorreoFoto));
+         GxWebStd.gx_hidden_field( context, "O853MarcaCorreoCedula", StringUtil.RTrim( O853MarcaCorreoCedula));
          GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
