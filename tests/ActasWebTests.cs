@@ -101,10 +101,10 @@ namespace Tests
       }
 
       [Fact]
-      public void AProfileOtherThanADMListsOnlyItsBrands()
+      public void AProfileOtherThanADMListsAndExportsOnlyItsBrands()
       {
          site.Data.Exec("insert or replace into ERPUsuarioMarcas (tbCountry, UsrCod, UsrFabFab) values ('CL', 'CHILE', 'AU')");
-         site.Data.Exec("update ERPUsuario set UsrPerfil = 'VEN' where UsrCod = 'CHILE'");
+         site.Data.Exec("update ERPUsuario set UsrPerfil = 'CON' where UsrCod = 'CHILE'");
          try
          {
             Browser v = new Browser(site);
@@ -112,6 +112,9 @@ namespace Tests
             v.Get("consultaactaentrega.aspx?CL");
             Assert.Equal(1, v.Rows);
             Assert.Contains("value=\"VIN003\"", v.Page);
+            v.Post("consultaactaentrega.aspx?CL", "E'EXPORTAR EXCEL'.");
+            string xls = System.IO.File.ReadAllText(System.IO.Path.Combine(Repo.Root, "web", "PublicTempStorage", "ActaN_CHILE.xls"));
+            Assert.Equal(new[] { "VIN003" }, System.Text.RegularExpressions.Regex.Matches(xls, "VIN00\\d").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value));
          }
          finally
          {

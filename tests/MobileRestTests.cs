@@ -130,8 +130,8 @@ namespace Tests
          using (TempData t = new TempData())
          using (WebHost web = new WebHost())
          {
-            string events = "\"GxPendingEvents\":[{\"EventId\":\"e1\",\"EventBC\":\"ActaEntregaAnexos\",\"EventAction\":1}]";
-            string results = "\"EventResults\":[{\"EventId\":\"e1\",\"EventStatus\":0}]";
+            string events = "\"GxPendingEvents\":[{\"EventId\":\"e1\",\"EventBC\":\"ActaEntregaAnexos\",\"EventAction\":1,\"EventData\":\"\"}]";
+            string results = "\"EventResults\":[{\"EventId\":\"e1\",\"EventStatus\":0,\"EventErrors\":\"\"}]";
             HttpResponseMessage r = Send(web, "POST", "rest/gxbeforeeventreplicator", "{" + events + ",\"GxSyncroInfo\":{\"SyncTimestamp\":\"x\"}," + results + "}");
             Assert.Equal(HttpStatusCode.OK, r.StatusCode);
             Assert.Equal("{" + events + "," + results + "}", Body(r));

@@ -4,12 +4,28 @@ using System.IO;
 using Mono.Data.Sqlite;
 using GeneXus.Configuration;
 // Stand-in for the runtime library: one data store as a SQLite file <DataDir>/<name>.db. A file that
-// does not exist yet is created from <SchemaDir>/<name>.sql. Statements commit as they run.
+// does not exist yet is created from <SchemaDir>/<name>.sql. Statements commit as they run. Text
+// compares as on SQL Server, ignoring case and trailing blanks: the schema's text columns are NOCASE,
+// and each connection takes NOCASE as below.
 namespace GeneXus.Data
 {
    public class GxDataStore : IGxDataStore
    {
       SqliteConnection connection;
+      static GxDataStore()
+      {
+         SqliteFunction.RegisterFunction(typeof(NoCaseNoTrailingBlanks));
+      }
+      // Replaces SQLite's NOCASE on the connections opened here: 'AU' = 'au        ' (a fixed-length
+      // value read with its blanks and written back into SQL).
+      [SqliteFunction(Name = "NOCASE", FuncType = FunctionType.Collation)]
+      sealed class NoCaseNoTrailingBlanks : SqliteFunction
+      {
+         public override int Compare(string a, string b)
+         {
+            return string.CompareOrdinal(a.TrimEnd(' ').ToLowerInvariant(), b.TrimEnd(' ').ToLowerInvariant());
+         }
+      }
       public GxDataStore(string name)
       {
          Name = name;
