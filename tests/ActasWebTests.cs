@@ -136,8 +136,11 @@ namespace Tests
             const string page = "consultaactaentrega.aspx?CL";
             b.Get(page);
             string row = Row("VIN001").ToString("0000");
-            Assert.Contains("Correo enviado", b.Post(page, "E'ENVIAR'." + row, "vTOP_" + row + "=T"));
+            // The row's "Enviar a" is a choice: Todos picked in its drawn select.
+            string todos = System.Text.RegularExpressions.Regex.Match(b.Page, "<select id=\"vTOP_" + row + "\" name=\"vTOP_" + row + "\">(?:(?!</select>).)*<option value=\"([^\"]*)\">Todos</option>").Groups[1].Value;
+            Assert.Contains("Correo enviado", b.Post(page, "E'ENVIAR'." + row, "vTOP_" + row + "=" + todos));
             Assert.Equal("8", Db("select Acta_Combustible from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
+            Assert.Equal("1", Db("select count(*) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN001' and Acta_EventoMotivo like 'ReEnvia Acta [T]%'"));
             Assert.Contains(sink.Received, m => m.Rcpt.Contains("cliente@x.test") && m.Files.Any(f => f.StartsWith("Acta_VIN001.pdf=")));
          }
       }

@@ -36,7 +36,8 @@ namespace Tests
    }
 
    // A person with a browser: cookies kept, redirects seen, the last page's form posted with an event
-   // (fields as the page wrote them: inputs and the selected option of enabled combos).
+   // as a browser posts it (enabled fields as the page wrote them: inputs, ticked boxes, text areas,
+   // the selected option of a combo or else its first).
    public sealed class Browser
    {
       readonly HttpClient http;
@@ -70,19 +71,45 @@ namespace Tests
       List<KeyValuePair<string, string>> Form(string evt, string[] fields)
       {
          List<KeyValuePair<string, string>> form = new List<KeyValuePair<string, string>>();
-         foreach (Match m in Regex.Matches(Page, "<input type=\"(?:hidden|text|password)\"[^>]* name=\"([^\"]*)\" value=\"([^\"]*)\""))
-            form.Add(Pair(m.Groups[1].Value, m.Groups[2].Value));
-         foreach (Match m in Regex.Matches(Page, "<select id=\"[^\"]*\" name=\"([^\"]*)\">(.*?)</select>"))
-            form.Add(Pair(m.Groups[1].Value, Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected").Groups[1].Value));
+         foreach (Match m in Regex.Matches(Page, "<input\\b((?:\"[^\"]*\"|[^>\"])*)>|<(select|textarea)\\b((?:\"[^\"]*\"|[^>\"])*)>(.*?)</\\2>", RegexOptions.Singleline))
+         {
+            string tag = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[3].Value, name = Attr(tag, "name");
+            if (name == null || Flag(tag, "disabled"))
+               continue;
+            if (m.Groups[2].Value == "textarea")
+               form.Add(Pair(name, m.Groups[4].Value));
+            else if (m.Groups[2].Value == "select")
+            {
+               // The selected option, else the first.
+               MatchCollection options = Regex.Matches(m.Groups[4].Value, "<option\\b([^>]*)>");
+               Match chosen = options.Cast<Match>().FirstOrDefault(o => Flag(o.Groups[1].Value, "selected")) ?? options.Cast<Match>().FirstOrDefault();
+               if (chosen != null)
+                  form.Add(Pair(name, Attr(chosen.Groups[1].Value, "value") ?? ""));
+            }
+            else
+            {
+               string type = (Attr(tag, "type") ?? "text").ToLowerInvariant();
+               if (type == "hidden" || type == "text" || type == "password" || (type == "checkbox" || type == "radio") && Flag(tag, "checked"))
+                  form.Add(Pair(name, Attr(tag, "value") ?? (type == "checkbox" || type == "radio" ? "on" : "")));
+            }
+         }
+         // A field given as NAME=value is typed or chosen; one given as NAME alone is left out (a box unticked).
          foreach (string f in fields)
          {
-            string name = f.Substring(0, f.IndexOf('='));
+            string name = f.Contains("=") ? f.Substring(0, f.IndexOf('=')) : f;
             form.RemoveAll(p => p.Key == name);
-            form.Add(Pair(name, f.Substring(name.Length + 1)));
+            if (name != f)
+               form.Add(Pair(name, f.Substring(name.Length + 1)));
          }
          form.Add(Pair("_EventName", evt));
          return form;
       }
+      static string Attr(string tag, string name)
+      {
+         Match m = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
+         return m.Success ? m.Groups[1].Value : null;
+      }
+      static bool Flag(string tag, string name) => Regex.IsMatch(Regex.Replace(tag, "\"[^\"]*\"", "\"\""), "\\s" + name + "(?![\\w=-])");
       static KeyValuePair<string, string> Pair(string k, string v) => new KeyValuePair<string, string>(k, HttpUtility.HtmlDecode(v));
       string Send(HttpResponseMessage r)
       {

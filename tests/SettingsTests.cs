@@ -58,10 +58,12 @@ namespace Tests
          Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", header.Concat(new[] { "CORREOSLINEAUSER_0001=ana@example.cl", "CORREOSLINEAPARA_0001=TO", "CORREOSLINEAUSER_0002=jefe@example.cl", "CORREOSLINEAPARA_0002=CC" }).ToArray()));
          Assert.Equal("Actas|smtp.example.cl|25|Hola|1", Db("select CorreosDescripcion||'|'||CorreosServidor||'|'||CorreosPort||'|'||CorreosBody||'|'||CorreosEstado from ERPCorreos where tbCountry = 'CL' and CorreosCodigo = 1"));
          Assert.Equal("ana@example.cl:TO,jefe@example.cl:CC", Db("select group_concat(CorreosLineaUser||':'||CorreosLineaPara) from (select * from ERPCorreosPara order by CorreosLineaUser)"));
-         // A changed password is audited without its values; a malformed sender is refused.
+         // A changed password is audited without its values; the untouched blank lines stay unsaved;
+         // a malformed sender is refused.
          b.Get(key + "UPD");
-         b.Post(key + "UPD", "EENTER.", "CORREOSPASSWORD=dos", "CORREOSBODY=Hola");
+         Assert.DoesNotContain("El registro ya existe", b.Post(key + "UPD", "EENTER.", "CORREOSPASSWORD=dos"));
          Assert.Equal("dos", Db("select CorreosPassword from ERPCorreos"));
+         Assert.Equal("2", Db("select count(*) from ERPCorreosPara"));
          Assert.Equal("********|********", Db("select AudVal_ant||'|'||AudVal_nvo from Auditoria where AudTabla = 'ERPCorreos' and AudReg = 'CorreosPassword' and AudTipoAud = 'UPD'"));
          // A malformed recipient is refused on its line: nothing is saved and the line is shown as typed.
          b.Get(key + "UPD");

@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 // Transaction pages over HTTP through the host, as a person uses them: 015 agentecorreos (a dealer's
 // mail flags, audited) and 035 cupones (a coupon with its accessory lines); each mode, each refusal.
@@ -28,7 +30,7 @@ namespace Tests
          Assert.Equal("2", Db("select count(*) from Auditoria where AudTabla = 'AGENTECorreos' and AudTipoAud = 'INS' and AudVal_nvo = 'S' and AudClave = '100-1'"));
          // Update: the guarantee flag cleared, the photo flag set; each change audited with its old value.
          b.Get(key + "UPD");
-         b.Post(key + "UPD", "EENTER.", "AGENTECORREOPDF=S", "AGENTECORREOFOTO=S");
+         b.Post(key + "UPD", "EENTER.", "AGENTECORREOGTIA", "AGENTECORREOFOTO=S");
          Assert.Equal("N|S|S", Db("select AgenteCorreoGtia||'|'||AgenteCorreoPDF||'|'||AgenteCorreoFoto from AGENTECorreos where CODIGOAGENTE = 100 and AgenteCorreoId = 1"));
          Assert.Equal("AgenteCorreoFoto,AgenteCorreoGtia", Db("select group_concat(AudReg) from (select AudReg from Auditoria where AudTipoAud = 'UPD' and AudVal_ant <> AudVal_nvo order by AudReg)"));
          // Display: read only, no Confirm.
@@ -64,7 +66,9 @@ namespace Tests
             + "insert or replace into AccesoriosCuponMarcas (tbCountry, AccCupCodigo, AccCupMarcaCodigo) values ('CL', 'PISADERA', 'V')");
          const string ins = "cupones.aspx?CL,,INS", upd = "cupones.aspx?CL,CUP1,UPD";
          Assert.DoesNotContain("GRIDCUPONES_ACCESORIOS", b.Get(ins));
+         // The grid is not drawn in insert: no line is posted, none is refused.
          b.Post(ins, "EENTER.", "CUPONES_ID=CUP1", "CUPONES_DESCRIPCION=Cupon uno", "CUPONES_FECHADESDE=01/01/2026", "CUPONES_FECHAHASTA=31/12/2026", "CUPONES_MARCACODIGO=V");
+         Assert.Equal(new[] { "Los datos han sido agregados" }, Regex.Matches(b.Page, "class=\"gx-message\">([^<]*)").Cast<Match>().Select(m => m.Groups[1].Value));
          Assert.Equal("IN|2026-01-01|V", Db("select Cupones_Estado||'|'||Cupones_FechaDesde||'|'||Cupones_MarcaCodigo from Cupones where Cupones_ID = 'CUP1'"));
          // Two accessory lines typed into the blank grid rows and saved with the header.
          b.Get(upd);

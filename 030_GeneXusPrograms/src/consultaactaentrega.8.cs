@@ -359,13 +359,13 @@ namespace GeneXus.Programs {
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)name,StringUtil.RTrim( value),StringUtil.RTrim( value),"","'"+""+"'"+",false,"+"''","","","","","",(short)0,"Attribute","","Attribute","","",(short)-1,(short)0,(short)0,"text","",(short)length,"chr",(short)17,"px",(short)length,(short)0,(short)0,(short)100,(short)1,(short)-1,(short)-1,(bool)true,"","start",(bool)true,""});
       }
 
-      private void SendCombo( GXCombobox combo , string name , string value )
+      private void SendCombo( GXCombobox combo , string name , string value , short enabled = 0 )
       {
          if ( Grid1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td>") ;
          }
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)combo,(String)name,value,(short)1,"",(short)0,"'"+""+"'"+",false,"+"''","char","",(short)-1,(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","","","",true,(short)1});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)combo,(String)name,value,(short)1,"",(short)0,"'"+""+"'"+",false,"+"''","char","",(short)-1,enabled,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","","","",true,(short)1});
          combo.CurrentValue = value;
       }
 
@@ -407,7 +407,7 @@ namespace GeneXus.Programs {
             SendEdit( edtActa_R13_Correo_Internalname, A373Acta_R13_Correo, 60);
             SendBitmap( edtavImgimprime_Internalname, AV44ImgImprime, AV95Imgimprime_GXI, "", "Imprimir", edtavImgimprime_Visible, "E\\'IMPRIMIR\\'."+sGXsfl_100_idx);
             SendBitmap( edtavImgenvio_Internalname, AV26ImgEnvio, AV97Imgenvio_GXI, "", "Enviar", edtavImgenvio_Visible, "E\\'ENVIAR\\'."+sGXsfl_100_idx);
-            SendCombo( cmbavTop, cmbavTop_Internalname, StringUtil.RTrim( AV75Top));
+            SendCombo( cmbavTop, cmbavTop_Internalname, StringUtil.RTrim( AV75Top), 1);
             SendBitmap( edtavImgestado_Internalname, AV33ImgEstado, AV98Imgestado_GXI, "", "Volver", edtavImgestado_Visible, "E\\'VOLVER\\'."+sGXsfl_100_idx);
             SendBitmap( edtavImgpdf_Internalname, AV20ImgPdf, AV96Imgpdf_GXI, "", "Rehacer PDF", edtavImgpdf_Visible, "E\\'REPDF\\'."+sGXsfl_100_idx);
             SendBitmap( edtavImgupdate_Internalname, AV7ImgUpdate, AV93Imgupdate_GXI, "", "Modificar", edtavImgupdate_Visible, "E\\'MODIFICAR\\'."+sGXsfl_100_idx);

@@ -150,8 +150,11 @@ namespace GeneXus.Application
       public void AddJavascriptSource(string file, string query, bool b1, bool b2)
       {
       }
+      // A hidden field given while output is off (a grid the page does not show) is not written.
       public void AddHiddenField(string name, string value)
       {
+         if (!OutputEnabled)
+            return;
          if (!hiddenFields.ContainsKey(name))
             hiddenOrder.Add(name);
          hiddenFields[name] = value ?? "";

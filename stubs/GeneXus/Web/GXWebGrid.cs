@@ -96,7 +96,9 @@ namespace GeneXus.WebControls
                GxWebStd.RenderEdit(context, (string)p[0], (string)p[1], string.IsNullOrEmpty((string)p[2]) ? (string)p[1] : (string)p[2], "", 0, "text", false);
                break;
             case "combobox":
-               GxWebStd.RenderCombo(context, (GXCombobox)p[0], (string)p[1], (string)p[2], 0);
+               // Shown as text unless the row asks for it enabled (its 11th value).
+               bool enabled = p.Length > 10 && System.Convert.ToInt32(p[10]) != 0;
+               GxWebStd.RenderCombo(context, (GXCombobox)p[0], (string)p[1], (string)p[2], enabled ? 1 : 0, enabled);
                break;
             case "bitmap":
                GxWebStd.RenderBitmap(context, (string)p[0], (string)p[1], (string)p[2], (string)p[9], (string)p[20]);

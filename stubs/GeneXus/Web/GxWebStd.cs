@@ -86,17 +86,17 @@ namespace GeneXus.WebControls
             return;
          }
          // A disabled combo shows (and its hidden field posts) the first option when the value is
-         // none of them, as the page's own normalisation of the value does after drawing.
-         bool listed = enabled != 0;
-         foreach (KeyValuePair<string, string> item in combo.Items)
-            listed = listed || StringUtil.StrCmp(item.Key, value) == 0;
-         foreach (KeyValuePair<string, string> item in combo.Items)
+         // none of them, as the page's own normalisation of the value does after drawing. An enabled
+         // one shows such a value as an option of its own, so that left untouched it posts its value.
+         bool listed = combo.Items.Exists(item => StringUtil.StrCmp(item.Key, value) == 0);
+         if (!listed && enabled == 0 && combo.Items.Count > 0)
          {
-            if (!listed)
-               value = item.Key;
-            break;
+            value = combo.Items[0].Key;
+            listed = true;
          }
          context.WriteHtmlText("<select id=\"" + A(name) + "\" name=\"" + A(name) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
+         if (!listed)
+            context.WriteHtmlText("<option value=\"" + A(value) + "\" selected>" + H(value) + "</option>");
          foreach (KeyValuePair<string, string> item in combo.Items)
             context.WriteHtmlText("<option value=\"" + A(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + H(item.Value) + "</option>");
          context.WriteHtmlText("</select>");
