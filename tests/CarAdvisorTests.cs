@@ -74,7 +74,7 @@ namespace Tests
          string page = "viewcaradvisor.aspx?CL,501,VIN501,CHILE,UPD";
          Assert.Contains("value=\"CUPRA\"", b.Get(page));
          b.Post(page, "EENTER.", "CARDET_DEALERNR=2002");
-         Assert.Equal(HttpStatusCode.OK, b.Status);
+         Assert.Equal(HttpStatusCode.Found, b.Status);
          Assert.Equal("2002|1001|1|1", site.Data.Scalar("select CarDet_dealerNr || '|' || CarDet_AGENT || '|' || CarDet_Estado || '|' || CarDet_annualService from CargaCarAdvisorDetalle where CarDet_vin = 'VIN501'"));
          Assert.Equal("CarDet_dealerNr|1001|2002|CHILE|501-VIN501", site.Data.Scalar("select AudReg || '|' || AudVal_ant || '|' || AudVal_nvo || '|' || AudUsrCod || '|' || AudClave from Auditoria where AudTabla = 'CargaCarAdvisorDetalle'"));
          Assert.Contains("No existe &#39;Carga Car Advisor&#39;.", b.Get("viewcaradvisor.aspx?CL,999,VIN501,CHILE,UPD"));

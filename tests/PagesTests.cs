@@ -88,6 +88,8 @@ namespace Tests
       {
          Status = r.StatusCode;
          Location = r.Headers.Location?.OriginalString;
+         // The next request, a link followed or this page's form posted, names this page as its Referer.
+         http.DefaultRequestHeaders.Referrer = r.RequestMessage.RequestUri;
          return Page = r.Content.ReadAsStringAsync().Result;
       }
       public string SignIn(string user, string password)

@@ -54,6 +54,18 @@ namespace Tests
       }
 
       [Fact]
+      public void ErpUsuarioChangedFromTheListGoesBackToIt()
+      {
+         site.Data.Exec("insert or replace into ERPUsuario (tbCountry, UsrCod, UsrName, UsrEst, UsrPerfil, UsrEMail, UsrXPss, UsrxClave) values ('CL', 'RITA', 'Rita', 0, 'CON', 'rita@uno.cl', '', '')");
+         const string upd = "erpusuario.aspx?CL,RITA,CHILE,UPD";
+         Assert.Contains(upd, b.Get("mantenedorusuarios.aspx?CL"));
+         b.Get(upd);
+         b.Post(upd, "EENTER.", "USRNAME=Rita Rojas");
+         Assert.Equal("mantenedorusuarios.aspx?CL", b.Location);
+         Assert.Equal("Rita Rojas", Db("select UsrName from ERPUsuario where UsrCod = 'RITA'"));
+      }
+
+      [Fact]
       public void MobileTipoAccesoSavesItsObjectsAndKeepsThemAllWhileAUserUsesOne()
       {
          const string ins = "mobiletipoacceso.aspx?,INS", upd = "mobiletipoacceso.aspx?T1,UPD", dlt = "mobiletipoacceso.aspx?T1,DLT";

@@ -16,6 +16,8 @@ using GeneXus.Utils;
 // No browser script exists: every button posts the form with its event name as `_EventName`. A button
 // that also selects a value (a menu entry) posts `event|field=value&...`; those fields then read as
 // posted.
+// A page that returns to its caller (nUserReturn) sends the browser back to the page that opened it:
+// the Referer of its first request, which its form carries across its own posts as `_Caller`.
 namespace GeneXus.Http
 {
    public abstract partial class GXHttpHandler : IHttpHandler
@@ -38,6 +40,8 @@ namespace GeneXus.Http
          try
          {
             webExecute();
+            if (context.nUserReturn == 1 && !context.WillRedirect())
+               context.wjLoc = Caller;
             context.SendResponse();
          }
          finally
@@ -140,6 +144,19 @@ namespace GeneXus.Http
       }
       protected void dyncall(string method)
       {
+      }
+
+      // The page that opened this one, relative to it; a page of another site is none.
+      string Caller
+      {
+         get
+         {
+            HttpRequest request = context.HttpContext.Request;
+            if (request.HttpMethod == "POST")
+               return request.Unvalidated.Form["_Caller"] ?? "";
+            Uri referrer = request.UrlReferrer;
+            return referrer != null && referrer.Authority == request.Url.Authority ? request.Url.MakeRelativeUri(referrer).ToString() : "";
+         }
       }
 
       // Posted fields.
@@ -311,6 +328,7 @@ namespace GeneXus.Http
       // The hidden fields the page gave during the request go into the form here, before it closes.
       protected void SendState()
       {
+         context.AddHiddenField("_Caller", Caller);
          context.WriteHiddenFields();
       }
 
