@@ -27,13 +27,13 @@ namespace Tests
       {
          const string ins = "agente.aspx?CL,0,CHILE,INS", upd = "agente.aspx?CL,101,CHILE,UPD";
          b.Get(ins);
-         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "CODIGOAGENTE=101", "RZAGENTE=Dealer Norte", "AGENTECORREO=norte@dealer.cl",
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "CODIGOAGENTE=101", "RZAGENTE=Dealer Norte", "AGENTECORREO=norte@dealer.cl", "RUTAGENTE=7654321",
             "AGENTELOCALID_0001=L01", "AGENTEDIRDEST_0001=Calle 1", "AGENTELOCALID_0002=L02", "AGENTEDIRDEST_0002=Calle 2"));
          Assert.Equal("Dealer Norte|N|L01,L02", Db("select RZAGENTE||'|'||AgenteVentaAcc||'|'||(select group_concat(AgenteLocalId) from AGENTELocales where CODIGOAGENTE = 101) from AGENTE where CODIGOAGENTE = 101"));
-         // Renamed, a branch's address changed: each change audited with its old value.
+         // Renamed, RUT and state changed, a branch's address changed: each change audited with its old value.
          b.Get(upd);
-         b.Post(upd, "EENTER.", "RZAGENTE=Dealer Sur", "AGENTEDIRDEST_0002=Calle 22");
-         Assert.Equal("AgenteDirDest:Calle 2>Calle 22,RZAGENTE:Dealer Norte>Dealer Sur", Db("select group_concat(AudReg||':'||AudVal_ant||'>'||AudVal_nvo) from (select * from Auditoria where AudTipoAud = 'UPD' and AudClase = 'Agente' order by AudReg)"));
+         b.Post(upd, "EENTER.", "RZAGENTE=Dealer Sur", "RUTAGENTE=12345678", "AGENTEESTADO=1", "AGENTEDIRDEST_0002=Calle 22");
+         Assert.Equal("AgenteDirDest:Calle 2>Calle 22,AgenteEstado:0>1,RUTAGENTE:7654321>  12345678,RZAGENTE:Dealer Norte>Dealer Sur", Db("select group_concat(AudReg||':'||AudVal_ant||'>'||AudVal_nvo) from (select * from Auditoria where AudTipoAud = 'UPD' and AudClase = 'Agente' order by AudReg)"));
          // A malformed e-mail is refused and nothing is written.
          b.Get(upd);
          Assert.Contains("El valor de Correo no coincide con el patr", b.Post(upd, "EENTER.", "AGENTECORREO=norte@"));

@@ -78,11 +78,12 @@ namespace GeneXus.Utils
       {
          return "\r\n";
       }
-      // The number right-aligned in a field of the given length, rounded to the given decimals.
+      // The number right-aligned in a field of the given length, rounded to the given decimals;
+      // length 0 gives the number's text unpadded.
       public static string Str(decimal value, int length, int decimals)
       {
          string text = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, CultureInfo.InvariantCulture);
-         return text.Length > length ? new string('*', length) : text.PadLeft(length);
+         return length == 0 ? text : text.Length > length ? new string('*', length) : text.PadLeft(length);
       }
          public static string LTrim(string s)
       {
