@@ -76,6 +76,16 @@ namespace Tests
       }
 
       [Fact]
+      public void MailFlagSavedKeepsTheMaintenanceFlag()
+      {
+         site.Data.Exec("update MarcasPais set MarcaMantencion = 'S' where tbCountry = 'CL' and MarcaCodigo = 'AU'");
+         const string page = "marcascorreos.aspx?CL,AU,CHILE,UPD";
+         b.Get(page);
+         b.Post(page, "EENTER.", "MARCACORREOFOTO=S", "CORREOSCODIGO=1");
+         Assert.Equal("S|S", Db("select MarcaCorreoFoto||'|'||MarcaMantencion from MarcasPais where tbCountry = 'CL' and MarcaCodigo = 'AU'"));
+      }
+
+      [Fact]
       public void MalformedAddressAndADeleteWhileAModelUsesTheBrandAreRefused()
       {
          const string page = "marcascorreos.aspx?CL,AU,CHILE,";

@@ -116,6 +116,16 @@ namespace Tests
       }
 
       [Fact]
+      public void ParametrosChangedOnARowWithItsLoginHtmlSavedAndKeepIt()
+      {
+         site.Data.Exec("insert or replace into ERPParametros (tbCountry, ParCodigo, ParDescripcion, ParHTMLLogin) values ('CL', 2, 'Chile', '<p>Bienvenido</p>')");
+         const string upd = "erpparametros.aspx?CL,2,CHILE,UPD";
+         b.Get(upd);
+         b.Post(upd, "EENTER.", "PARDESCRIPCION=Chile norte");
+         Assert.Equal("Chile norte|<p>Bienvenido</p>", Db("select ParDescripcion||'|'||ParHTMLLogin from ERPParametros where tbCountry = 'CL' and ParCodigo = 2"));
+      }
+
+      [Fact]
       public void ServiceRowSavedUnderItsParameterRowWithThePasswordAuditedHidden()
       {
          site.Data.Exec("insert or ignore into ERPParametros (tbCountry, ParCodigo) values ('CL', 1); delete from ERPParametrosCAR where ParCodigo = 1 and ParWSCarID = 3");

@@ -1194,6 +1194,8 @@ namespace GeneXus.Programs {
          DrawEdit( "Ruta", edtParR14Ruta_Internalname, StringUtil.RTrim( A690ParR14Ruta), 80, edtParR14Ruta_Enabled) ;
          DrawEdit( "Extensión", edtParR14Ext_Internalname, StringUtil.RTrim( A692ParR14Ext), 10, edtParR14Ext_Enabled) ;
          context.WriteHtmlText( "</table></fieldset>") ;
+         /* The stored ParHTMLLogin, which CheckOptimisticConcurrency1J16 compares with the row; the form's hiddens leave it out. */
+         GxWebStd.gx_hidden_field( context, "Z46ParHTMLLogin", Z46ParHTMLLogin);
          context.WriteHtmlText( "</fieldset>") ;
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          ClassString = "BtnEnter";

@@ -88,6 +88,8 @@ namespace GeneXus.Programs
                n854MarcaCorreoFoto = false;
                A853MarcaCorreoCedula = StringUtil.StrCmp(cgiGet( chkMarcaCorreoCedula_Internalname), "S")==0 ? "S" : "N";
                n853MarcaCorreoCedula = false;
+               A881MarcaMantencion = cgiGet( "MARCAMANTENCION") ;
+               n881MarcaMantencion = false;
                standaloneNotModal( ) ;
             }
             else
@@ -416,6 +418,7 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "vMARCACODIGO", StringUtil.RTrim( AV7MarcaCodigo));
          GxWebStd.gx_hidden_field( context, "vUSRCOD", StringUtil.RTrim( AV12UsrCod));
          GxWebStd.gx_hidden_field( context, "vGXBSCREEN", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gx_BScreen), 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "MARCAMANTENCION", StringUtil.RTrim( A881MarcaMantencion));
       }
 
       public override void RenderHtmlCloseForm( )
