@@ -123,6 +123,28 @@ namespace Tests
          }
       }
 
+      [Fact]
+      public void ActaListPagesByItsNextButtonKeepingTheChosenEstado()
+      {
+         for (int i = 1; i <= 20; i++)
+            site.Data.Exec($"insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Estado, Acta_Folio, Acta_TGT_FABFAB, Acta_Fecha) values ('VINPG{i:00}', 'CL', 'P', {2000 + i}, 'VW', date('now'))");
+         try
+         {
+            const string page = "consultaactaentrega.aspx?CL", next = "EGRID1PAGING.|GRID1PAGING=NEXT";
+            b.Get(page);
+            b.Post(page, "E'REFRESCAR'.", "vACTA_ESTADO=P");
+            Assert.Equal(15, b.Rows);
+            Assert.Contains("value=\"" + next + "\"", b.Page);
+            b.Post(page, next);
+            Assert.Equal(5, b.Rows);
+            Assert.Contains("value=\"VINPG20\"", b.Page);
+         }
+         finally
+         {
+            site.Data.Exec("delete from ActaEntrega where Acta_TGT_FGNR like 'VINPG%'");
+         }
+      }
+
       int Row(string vin) => int.Parse(System.Text.RegularExpressions.Regex.Match(b.Page, "name=\"ACTA_TGT_FGNR_(\\d{4})\" value=\"" + vin + "\"").Groups[1].Value);
    
       [Fact]

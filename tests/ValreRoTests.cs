@@ -205,6 +205,26 @@ namespace Tests
          Assert.Equal("0", Db("select count(*) from ValreRo where ValreRo_VIN = 'VINT1'"));
       }
       [Fact]
+      public void MantenedorValreRoPagesKeepingItsFilter()
+      {
+         for (int i = 1; i <= 45; i++)
+            site.Data.Exec($"insert into ValreRo (tbCountry, ValreRo_VIN, ValreRo_Estado, ValreRo_Fecha) values ('CL', 'VINP{i:000}', 'IN', '2026-12-01')");
+         try
+         {
+            const string list = "mantenedorvalrero.aspx?CL", next = "ESUBFILE1PAGING.|SUBFILE1PAGING=NEXT";
+            b.Get(list);
+            b.Post(list, "EREFRESH.", "vVALRERO_VIN=VINP");
+            b.Post(list, next);
+            b.Post(list, next);
+            Assert.Equal(5, b.Rows);
+            Assert.Contains("value=\"VINP045\"", b.Page);
+         }
+         finally
+         {
+            site.Data.Exec("delete from ValreRo where ValreRo_VIN like 'VINP%'");
+         }
+      }
+      [Fact]
       public void MantenedorValreRoFiltersAndRunsPdfActaAndRefusals()
       {
          const string list = "mantenedorvalrero.aspx?CL";

@@ -73,6 +73,17 @@ namespace GeneXus.Programs {
 
       protected void SendCloseFormHiddens( )
       {
+         GxWebStd.gx_hidden_field( context, "GXH_vACTA_FOLIO", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV28Acta_Folio), 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vACTA_TGT_FGNR", StringUtil.RTrim( AV16Acta_TGT_FGNR));
+         GxWebStd.gx_hidden_field( context, "GXH_vACTA_FECHA", context.localUtil.Format(AV19Acta_Fecha, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vACTA_ESTADO", StringUtil.RTrim( AV18Acta_Estado));
+         GxWebStd.gx_hidden_field( context, "GXH_vSINACTA", StringUtil.Trim( StringUtil.Str( (decimal)(AV77SinActa), 1, 0)));
+         GxWebStd.gx_hidden_field( context, "GXH_vMARCACODIGO", StringUtil.RTrim( AV13MarcaCodigo));
+         GxWebStd.gx_hidden_field( context, "GXH_vHDL", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV48HDL), 6, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vHACTA_FECHA", context.localUtil.Format(AV47Hacta_Fecha, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vACTA_COMBUSTIBLE", StringUtil.Trim( StringUtil.Str( (decimal)(AV46acta_combustible), 2, 0)));
+         GxWebStd.gx_hidden_field( context, "GXH_vSINAAK", StringUtil.Trim( StringUtil.Str( (decimal)(AV76SinIxvalio), 1, 0)));
+         GxWebStd.gx_hidden_field( context, "GXH_vVALRERO", StringUtil.RTrim( AV83valrero));
          send_integrity_footer_hashes( ) ;
          GxWebStd.gx_hidden_field( context, "nRC_GXsfl_100", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_100), 8, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GRID1_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nFirstRecordOnPage), 15, 0, ".", "")));
@@ -337,6 +348,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<div id=\"Grid1ContainerDiv\">") ;
             GxWebStd.gx_table_start( context, subGrid1_Internalname, subGrid1_Internalname, "", "Grid", 0, "", "", 1, 2, "", "", "", 0);
             context.WriteHtmlText( "<tr><th></th><th>FGNR</th><th>Folio</th><th>tbCountry</th><th>FABFAB</th><th>FZGKOMM</th><th>MODELL</th><th>MODBEZ</th><th>MJGI</th><th>Tratamiento</th><th>IdCliente</th><th>Nombres</th><th>Apellidos</th><th>Fecha</th><th>Hora</th><th>Estado</th><th>Ixvalio</th><th>Combustible</th><th>Cupones_Reclamado</th><th>CEDT_HDL</th><th>HDL TGT</th><th>PlacaPatente</th><th>ErrorRobot</th><th>Correo</th><th></th><th></th><th>Enviar a</th><th></th><th></th><th></th><th></th><th></th><th></th><th></th><th></th><th></th><th></th><th></th></tr>") ;
+            Grid1Container.AddObjectProperty("GridName", "Grid1");
          }
       }
 

@@ -144,6 +144,13 @@ namespace GeneXus.Programs {
 
       protected void SendCloseFormHiddens( )
       {
+         GxWebStd.gx_hidden_field( context, "GXH_vVALRERO_VIN", StringUtil.RTrim( AV14ValreRo_VIN));
+         GxWebStd.gx_hidden_field( context, "GXH_vIVALRERO_FECHA", context.localUtil.Format(AV35iValreRo_Fecha, "99/99/99"));
+         GxWebStd.gx_hidden_field( context, "GXH_vVALRERO_TIPO", StringUtil.RTrim( AV37ValreRo_Tipo));
+         GxWebStd.gx_hidden_field( context, "GXH_vVALRERO_USER_FIRST_NAME", StringUtil.RTrim( AV25ValreRo_user_First_Name));
+         GxWebStd.gx_hidden_field( context, "GXH_vVALRERO_USER_ID_CARD", StringUtil.RTrim( AV27ValreRo_user_id_card));
+         GxWebStd.gx_hidden_field( context, "GXH_vTVALRERO_FECHA", context.localUtil.Format(AV36tValreRo_Fecha, "99/99/99"));
+         GxWebStd.gx_hidden_field( context, "GXH_vVALRERO_USER_LAST_NAME", StringUtil.RTrim( AV26ValreRo_user_Last_Name));
          send_integrity_footer_hashes( ) ;
          GxWebStd.gx_hidden_field( context, "nRC_GXsfl_80", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_80), 8, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vTBCOUNTRY", StringUtil.RTrim( AV16TBCOUNTRY));
