@@ -74,7 +74,7 @@ namespace Tests
          site.Data.Exec("insert or replace into AGENTE (tbCountry, CODIGOAGENTE, RZAGENTE, AgenteEstado) values ('CL', 103, 'Dealer V', 0);"
             + "insert or replace into AGENTELocales (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest, AgenteLocalEstado) values ('CL', 103, 'L01', 'Calle 1', 0)");
          const string ins = "vendedores.aspx?CL,103,L01,0,CHILE,INS", upd = "vendedores.aspx?CL,103,L01,7,CHILE,UPD";
-         Assert.Contains("<option value=\"L01\">L01</option>", b.Get(ins));
+         Assert.Contains("<option value=\"L01\" selected>L01</option>", b.Get(ins));
          Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", "AGENTELOCALID=L01", "VENDEDORCODIGO=7", "VENDEDORNOMBRE=juan"));
          Assert.Equal("JUAN|0", Db("select VendedorNombre||'|'||VendoedorEstado from VendedoresVendedor where CODIGOAGENTE = 103 and VendedorCodigo = 7"));
          b.Get(upd);

@@ -55,22 +55,23 @@ namespace Tests
          Assert.Contains("Debe Ingresar Servidor", b.Post(ins, "EENTER.", header.Concat(new[] { "CORREOSSERVIDOR=" }).ToArray()));
          Assert.Equal("0", Db("select count(*) from ERPCorreos"));
          b.Get(ins);
-         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", header.Concat(new[] { "CORREOSLINEAUSER_0001=ana@example.cl", "CORREOSLINEAPARA_0001=TO", "CORREOSLINEAUSER_0002=jefe@example.cl", "CORREOSLINEAPARA_0002=CC" }).ToArray()));
+         Assert.Contains("Los datos han sido agregados", b.Post(ins, "EENTER.", header.Concat(new[] { "CORREOSLINEAUSER_0001=ana@example.cl", "CORREOSLINEAPARA_0001=TO", "CORREOSLINEAUSER_0002=jefe@example.cl", "CORREOSLINEAPARA_0002=CC", "CORREOSLINEAUSER_0003=sola@example.cl" }).ToArray()));
          Assert.Equal("Actas|smtp.example.cl|25|Hola|1", Db("select CorreosDescripcion||'|'||CorreosServidor||'|'||CorreosPort||'|'||CorreosBody||'|'||CorreosEstado from ERPCorreos where tbCountry = 'CL' and CorreosCodigo = 1"));
-         Assert.Equal("ana@example.cl:TO,jefe@example.cl:CC", Db("select group_concat(CorreosLineaUser||':'||CorreosLineaPara) from (select * from ERPCorreosPara order by CorreosLineaUser)"));
+         // A line with only its address typed goes with the type its combo shows (Para).
+         Assert.Equal("ana@example.cl:TO,jefe@example.cl:CC,sola@example.cl:TO", Db("select group_concat(CorreosLineaUser||':'||CorreosLineaPara) from (select * from ERPCorreosPara order by CorreosLineaUser)"));
          // A changed password is audited without its values; the untouched blank lines stay unsaved;
          // a malformed sender is refused.
          b.Get(key + "UPD");
          Assert.DoesNotContain("El registro ya existe", b.Post(key + "UPD", "EENTER.", "CORREOSPASSWORD=dos"));
          Assert.Equal("dos", Db("select CorreosPassword from ERPCorreos"));
-         Assert.Equal("2", Db("select count(*) from ERPCorreosPara"));
+         Assert.Equal("3", Db("select count(*) from ERPCorreosPara"));
          Assert.Equal("********|********", Db("select AudVal_ant||'|'||AudVal_nvo from Auditoria where AudTabla = 'ERPCorreos' and AudReg = 'CorreosPassword' and AudTipoAud = 'UPD'"));
          // A malformed recipient is refused on its line: nothing is saved and the line is shown as typed.
          b.Get(key + "UPD");
-         string page = b.Post(key + "UPD", "EENTER.", "CORREOSLINEAUSER_0003=sin arroba", "CORREOSLINEAPARA_0003=BCC", "CORREOSBODY=Hola");
+         string page = b.Post(key + "UPD", "EENTER.", "CORREOSLINEAUSER_0004=sin arroba", "CORREOSLINEAPARA_0004=BCC", "CORREOSBODY=Hola");
          Assert.Contains("Error : Ingreso Correo Destinatarios", page);
          Assert.Contains("value=\"sin arroba\"", page);
-         Assert.Equal("2", Db("select count(*) from ERPCorreosPara"));
+         Assert.Equal("3", Db("select count(*) from ERPCorreosPara"));
          b.Get(key + "UPD");
          Assert.Contains("Error : Ingreso Correo De quien Envia", b.Post(key + "UPD", "EENTER.", "CORREOSDEMAIL=no reply", "CORREOSBODY=Hola"));
          Assert.Equal("no-reply@example.cl", Db("select CorreosDeMail from ERPCorreos"));

@@ -85,18 +85,11 @@ namespace GeneXus.WebControls
             context.WriteHtmlText("<span id=\"span_" + A(name) + "\">" + H(combo.DescriptionOf(value)) + "</span><input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\" />");
             return;
          }
-         // A disabled combo shows (and its hidden field posts) the first option when the value is
-         // none of them, as the page's own normalisation of the value does after drawing. An enabled
-         // one shows such a value as an option of its own, so that left untouched it posts its value.
-         bool listed = combo.Items.Exists(item => StringUtil.StrCmp(item.Key, value) == 0);
-         if (!listed && enabled == 0 && combo.Items.Count > 0)
-         {
-            value = combo.Items[0].Key;
-            listed = true;
-         }
+         // A combo shows (and a disabled one's hidden field posts) the first option when the value is
+         // none of them, as a browser shows such a select and the page's own normalisation of the
+         // value (getValidValue) brings it.
+         value = combo.getValidValue(value);
          context.WriteHtmlText("<select id=\"" + A(name) + "\" name=\"" + A(name) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
-         if (!listed)
-            context.WriteHtmlText("<option value=\"" + A(value) + "\" selected>" + H(value) + "</option>");
          foreach (KeyValuePair<string, string> item in combo.Items)
             context.WriteHtmlText("<option value=\"" + A(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + H(item.Value) + "</option>");
          context.WriteHtmlText("</select>");

@@ -39,8 +39,9 @@ namespace GeneXus.WebControls
                GxWebStd.gx_checkbox_ctrl(context, (string)p[0], (string)p[1], "", "", 1, System.Convert.ToInt32(p[5]), (string)p[6], "", "", "", "", "", "");
                break;
          }
+         // A combo's original is the value it shows (the first option for a value none of them).
          if (type == "edit" || type == "combobox")
-            context.AddHiddenField("GXORIG_" + p[type == "edit" ? 0 : 1], (string)p[2]);
+            context.AddHiddenField("GXORIG_" + p[type == "edit" ? 0 : 1], type == "edit" ? (string)p[2] : ((GXCombobox)p[0]).getValidValue((string)p[2]));
          // A box posts its checked value, or nothing when cleared.
          if (type == "checkbox")
             context.AddHiddenField("GXORIG_" + p[0], ((string)p[1] ?? "").TrimEnd() == ((string)p[6] ?? "").TrimEnd() ? (string)p[6] : "");
