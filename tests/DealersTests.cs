@@ -80,7 +80,7 @@ namespace Tests
          b.Get(upd);
          b.Post(upd, "EENTER.", "VENDEDORNOMBRE=pedro", "VENDOEDORESTADO=1");
          Assert.Equal("PEDRO|1", Db("select VendedorNombre||'|'||VendoedorEstado from VendedoresVendedor where CODIGOAGENTE = 103 and VendedorCodigo = 7"));
-         Assert.Equal("VendedorNombre:JUAN>PEDRO,VendoedorEstado", Db("select group_concat(AudReg||coalesce(':'||nullif(AudVal_ant,'')||'>'||AudVal_nvo,'')) from (select * from Auditoria where AudTabla = 'VendedoresVendedor' and AudTipoAud = 'UPD' order by AudReg)"));
+         Assert.Equal("VendedorNombre:JUAN>PEDRO,VendoedorEstado:0>1", Db("select group_concat(AudReg||':'||AudVal_ant||'>'||AudVal_nvo) from (select * from Auditoria where AudTabla = 'VendedoresVendedor' and AudTipoAud = 'UPD' order by AudReg)"));
          const string unknown = "vendedores.aspx?CL,999,L01,0,CHILE,INS";
          b.Get(unknown);
          Assert.Contains("No existe &#39;Agente&#39;.", b.Post(unknown, "EENTER.", "AGENTELOCALID=L01", "VENDEDORCODIGO=8", "VENDEDORNOMBRE=x"));
