@@ -88,6 +88,17 @@ namespace Tests
          Assert.Equal("0", site.Data.Scalar("select count(*) || '' from CargaCarAdvisor where CarFolio = 777"));
       }
 
+      [Fact]
+      public void TheBatchPageShowsAnExistingBatchAndSavesItsFileNameKeepingItsJson()
+      {
+         site.Data.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, CarFileName, UsrCod, CarFechaUpload, CarEstado, CarJsonEnviado, CarJsonRespuesta) values ('CL', 778, 'viejo.csv', 'CHILE', '2024-01-05', 2, '[{\"vin\":\"V778\"}]', '{\"ok\":1}')");
+         b.Get("cargacaradvisor.aspx");
+         Assert.Contains("value=\"viejo.csv\"", b.Post("cargacaradvisor.aspx", "EENTER.", "CARFOLIO=778"));
+         b.Post("cargacaradvisor.aspx", "EENTER.", "CARFILENAME=nuevo.csv");
+         Assert.DoesNotContain("modificado", b.Page);
+         Assert.Equal("nuevo.csv|2024-01-05|2|[{\"vin\":\"V778\"}]|{\"ok\":1}", site.Data.Scalar("select CarFileName || '|' || date(CarFechaUpload) || '|' || CarEstado || '|' || CarJsonEnviado || '|' || CarJsonRespuesta from CargaCarAdvisor where CarFolio = 778"));
+      }
+
       // The service's address (the parameter row), mail template 11 at the sink and the car-advisor
       // access object for the user.
       void Service(ActasTests.StubServer car, SmtpSink sink, string user)

@@ -58,22 +58,40 @@ namespace GeneXus.Programs {
          cleanup();
       }
 
-      /// <summary>Reads the posted batch values and dispatches the posted event.</summary>
+      /// <summary>Reads the posted batch values with the old ones drawn (Z, O) and dispatches the posted event.</summary>
       protected void standaloneStartup( )
       {
          standaloneNotModal( ) ;
          standaloneModal( ) ;
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
+            Z5tbCountry = cgiGet( "Z5tbCountry");
+            Z839CarFolio = (long)(context.localUtil.CToN( cgiGet( "Z839CarFolio"), ",", "."));
+            Z840CarFileName = cgiGet( "Z840CarFileName");
+            Z841CarFechaUpload = context.localUtil.CToD( cgiGet( "Z841CarFechaUpload"), 0);
+            Z842CarHoraUpload = cgiGet( "Z842CarHoraUpload");
+            Z843CarFechaSend = context.localUtil.CToD( cgiGet( "Z843CarFechaSend"), 0);
+            Z844CarHoraSend = cgiGet( "Z844CarHoraSend");
+            Z838CarEstado = (short)(context.localUtil.CToN( cgiGet( "Z838CarEstado"), ",", "."));
+            Z36UsrCod = cgiGet( "Z36UsrCod");
+            O894CarSuma = (int)(context.localUtil.CToN( cgiGet( "O894CarSuma"), ",", "."));
             A5tbCountry = cgiGet( edttbCountry_Internalname);
             A839CarFolio = (long)(context.localUtil.CToN( cgiGet( edtCarFolio_Internalname), ",", "."));
             A840CarFileName = cgiGet( edtCarFileName_Internalname);
             A36UsrCod = cgiGet( edtUsrCod_Internalname);
             n36UsrCod = String.IsNullOrEmpty(StringUtil.RTrim( A36UsrCod));
+            A841CarFechaUpload = context.localUtil.CToD( cgiGet( edtCarFechaUpload_Internalname), 2);
+            n841CarFechaUpload = (DateTime.MinValue==A841CarFechaUpload);
             A842CarHoraUpload = cgiGet( edtCarHoraUpload_Internalname);
+            n842CarHoraUpload = String.IsNullOrEmpty(StringUtil.RTrim( A842CarHoraUpload));
+            A843CarFechaSend = context.localUtil.CToD( cgiGet( edtCarFechaSend_Internalname), 2);
+            n843CarFechaSend = (DateTime.MinValue==A843CarFechaSend);
             A844CarHoraSend = cgiGet( edtCarHoraSend_Internalname);
+            n844CarHoraSend = String.IsNullOrEmpty(StringUtil.RTrim( A844CarHoraSend));
             A868CarJsonEnviado = cgiGet( edtCarJsonEnviado_Internalname);
+            n868CarJsonEnviado = String.IsNullOrEmpty(StringUtil.RTrim( A868CarJsonEnviado));
             A869CarJsonRespuesta = cgiGet( edtCarJsonRespuesta_Internalname);
+            n869CarJsonRespuesta = String.IsNullOrEmpty(StringUtil.RTrim( A869CarJsonRespuesta));
             A838CarEstado = (short)(NumberUtil.Val( cgiGet( cmbCarEstado_Internalname), "."));
             Gx_mode = cgiGet( "Mode");
             nRC_GXsfl_101 = 0;
@@ -87,7 +105,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Dispatches a posted event from the hidden "_EventName" field: ENTER confirms the batch
-      /// (insert, or update when its key exists); the rest are only marked handled.
+      /// the form shows (update, with the values posted) or inserts a new key; an existing key other
+      /// than the one drawn (Z) is loaded and shown. The rest are only marked handled.
       /// </summary>
       protected void Process( )
       {
@@ -101,15 +120,18 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(sEvtType, "E") == 0 && StringUtil.StrCmp(sEvt, "ENTER.") == 0 )
             {
                context.wbHandled = 1;
-               getEqualNoModal( ) ;
-               Gx_mode = (RcdFound83 == 1 ? "UPD" : "INS");
-               if ( RcdFound83 == 1 )
+               if ( IsUpd( ) && ( StringUtil.StrCmp(A5tbCountry, Z5tbCountry) == 0 ) && ( A839CarFolio == Z839CarFolio ) )
                {
                   Update1F83( ) ;
                }
                else
                {
-                  Insert1F83( ) ;
+                  getEqualNoModal( ) ;
+                  Gx_mode = (RcdFound83 == 1 ? "UPD" : "INS");
+                  if ( RcdFound83 == 0 )
+                  {
+                     Insert1F83( ) ;
+                  }
                }
             }
             context.wbHandled = 1;
@@ -148,6 +170,8 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<tr><td colspan=\"2\">") ;
          GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "", "Confirmar", bttBtn_enter_Jsonclick, 5, "Confirmar", "", StyleString, "BtnEnter", bttBtn_enter_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"EENTER."+"'");
          context.WriteHtmlText( "</td></tr></table>") ;
+         GxWebStd.gx_hidden_field( context, edtCarJsonEnviado_Internalname, A868CarJsonEnviado);
+         GxWebStd.gx_hidden_field( context, edtCarJsonRespuesta_Internalname, A869CarJsonRespuesta);
          GxWebStd.gx_label_ctrl( context, lblTitledetalle_Internalname, "Detalle", "", "", "", "", "", "TextBlock");
          context.WriteHtmlText( "<table class=\"Grid\" id=\"Gridcargacaradvisor_detalle\"><tr><th>vin</th><th>modelcode</th><th>brand</th><th>dealerNr</th><th>Estado</th></tr>") ;
          nGXsfl_101_idx = 0;
@@ -206,7 +230,7 @@ namespace GeneXus.Programs {
          context.AddJavascriptSource("cargacaradvisor.js", "?20259101729293", false, true);
       }
 
-      /// <summary>Loads the batch by its key (cursor T001F11) with its row count.</summary>
+      /// <summary>Loads the batch by its key (cursor T001F11) with its row count; its Z and O values are the ones loaded.</summary>
       protected void Load1F83( )
       {
          pr_default.execute(7, new Object[] {A5tbCountry, A839CarFolio});
@@ -232,6 +256,8 @@ namespace GeneXus.Programs {
             n36UsrCod = T001F11_n36UsrCod[0];
             A894CarSuma = T001F11_A894CarSuma[0];
             n894CarSuma = T001F11_n894CarSuma[0];
+            O894CarSuma = A894CarSuma;
+            ZM1F83( -9) ;
          }
          pr_default.close(7);
       }
