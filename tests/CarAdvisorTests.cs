@@ -81,6 +81,18 @@ namespace Tests
       }
 
       [Fact]
+      public void TheRowPageKeepsItsTitleWhenItsRowWasChangedMeanwhile()
+      {
+         site.Data.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, CarEstado) values ('CL', 502, 1)");
+         site.Data.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_dealerNr, CarDet_Estado) values ('CL', 502, 'VIN502', '1001', 1)");
+         string page = "viewcaradvisor.aspx?CL,502,VIN502,CHILE,UPD";
+         b.Get(page);
+         site.Data.Exec("update CargaCarAdvisorDetalle set CarDet_dealerNr = '3003' where CarDet_vin = 'VIN502'");
+         Assert.Contains("modificado por otro usuario", b.Post(page, "EENTER.", "CARDET_DEALERNR=2002"));
+         Assert.Contains("CarAdvisor desde Integracion", b.Page);
+      }
+
+      [Fact]
       public void TheBatchPageOpensAndRefusesAnUnknownCountry()
       {
          Assert.Contains("name=\"TBCOUNTRY\"", b.Get("cargacaradvisor.aspx"));

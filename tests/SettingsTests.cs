@@ -86,6 +86,15 @@ namespace Tests
       }
 
       [Fact]
+      public void MailTemplateRefusedKeepsItsBodyAndFooterEditable()
+      {
+         const string ins = "erpcorreos.aspx?CL,0,CHILE,INS";
+         b.Get(ins);
+         Assert.Contains("Debe Ingresar Servidor", b.Post(ins, "EENTER.", "CORREOSCODIGO=9", "CORREOSBODY=Hola"));
+         Assert.DoesNotMatch("name=\"CORREOS(BODY|PIE)\"[^>]*readonly", b.Page);
+      }
+
+      [Fact]
       public void ParametrosSavedWhereTheR14ImportReadsThemAndKeptWhileServiceRowsUseThem()
       {
          string dir = Path.Combine(site.Data.Dir, "r14");

@@ -301,9 +301,12 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</table>") ;
          DrawTab( tblTblcuerpo_Internalname, tblTblcuerpo_Visible) ;
          DrawText( "Cuerpo", "CORREOSBODY", A82CorreosBody, Correosbody_Enabled) ;
+         /* Whether the editor is enabled is a field the post reads back. */
+         GxWebStd.gx_hidden_field( context, "CORREOSBODY_Enabled", StringUtil.BoolToStr( Correosbody_Enabled));
          context.WriteHtmlText( "</table>") ;
          DrawTab( tblTblpie_Internalname, tblTblpie_Visible) ;
          DrawText( "Pie", "CORREOSPIE", A83CorreosPie, Correospie_Enabled) ;
+         GxWebStd.gx_hidden_field( context, "CORREOSPIE_Enabled", StringUtil.BoolToStr( Correospie_Enabled));
          context.WriteHtmlText( "</table>") ;
          DrawTab( tblTbldestinatarios_Internalname, tblTbldestinatarios_Visible) ;
          context.WriteHtmlText( "<tr><td>") ;

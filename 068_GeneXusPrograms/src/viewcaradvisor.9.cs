@@ -123,6 +123,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_table_start( context, tblTablemain2_Internalname, tblTablemain2_Internalname, "", "Table", 0, "", "", 0, 0, "", "", "", 0);
          context.WriteHtmlText( "<tr><td colspan=\"2\" class=\"Titulo\">") ;
          context.SendWebValue( AV8titulo) ;
+         /* The title is also a field the post reads back. */
+         GxWebStd.gx_hidden_field( context, edtavTitulo_Internalname, AV8titulo);
          context.WriteHtmlText( "</td></tr>") ;
          DrawLabel( lblTextblocktbcountry2_Internalname, "País") ;
          Edit( edttbCountry_Internalname, A5tbCountry, edttbCountry_Enabled) ;
