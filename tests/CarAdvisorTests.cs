@@ -81,11 +81,34 @@ namespace Tests
       }
 
       [Fact]
+      public void TheRowPageKeepsItsTitleWhenItsRowWasChangedMeanwhile()
+      {
+         site.Data.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, CarEstado) values ('CL', 502, 1)");
+         site.Data.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_dealerNr, CarDet_Estado) values ('CL', 502, 'VIN502', '1001', 1)");
+         string page = "viewcaradvisor.aspx?CL,502,VIN502,CHILE,UPD";
+         b.Get(page);
+         site.Data.Exec("update CargaCarAdvisorDetalle set CarDet_dealerNr = '3003' where CarDet_vin = 'VIN502'");
+         Assert.Contains("modificado por otro usuario", b.Post(page, "EENTER.", "CARDET_DEALERNR=2002"));
+         Assert.Contains("CarAdvisor desde Integracion", b.Page);
+      }
+
+      [Fact]
       public void TheBatchPageOpensAndRefusesAnUnknownCountry()
       {
          Assert.Contains("name=\"TBCOUNTRY\"", b.Get("cargacaradvisor.aspx"));
          Assert.Contains("No existe &#39;Pais&#39;.", b.Post("cargacaradvisor.aspx", "EENTER.", "TBCOUNTRY=ZZ", "CARFOLIO=777", "CARFILENAME=a.csv"));
          Assert.Equal("0", site.Data.Scalar("select count(*) || '' from CargaCarAdvisor where CarFolio = 777"));
+      }
+
+      [Fact]
+      public void TheBatchPageShowsAnExistingBatchAndSavesItsFileNameKeepingItsJson()
+      {
+         site.Data.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, CarFileName, UsrCod, CarFechaUpload, CarEstado, CarJsonEnviado, CarJsonRespuesta) values ('CL', 778, 'viejo.csv', 'CHILE', '2024-01-05', 2, '[{\"vin\":\"V778\"}]', '{\"ok\":1}')");
+         b.Get("cargacaradvisor.aspx");
+         Assert.Contains("value=\"viejo.csv\"", b.Post("cargacaradvisor.aspx", "EENTER.", "CARFOLIO=778"));
+         b.Post("cargacaradvisor.aspx", "EENTER.", "CARFILENAME=nuevo.csv");
+         Assert.DoesNotContain("modificado", b.Page);
+         Assert.Equal("nuevo.csv|2024-01-05|2|[{\"vin\":\"V778\"}]|{\"ok\":1}", site.Data.Scalar("select CarFileName || '|' || date(CarFechaUpload) || '|' || CarEstado || '|' || CarJsonEnviado || '|' || CarJsonRespuesta from CargaCarAdvisor where CarFolio = 778"));
       }
 
       // The service's address (the parameter row), mail template 11 at the sink and the car-advisor
