@@ -101,13 +101,21 @@ namespace Tests
       }
 
       [Fact]
+      public void TheBatchPageAddsANewBatchAndClearsTheFormForTheNext()
+      {
+         b.Get("cargacaradvisor.aspx");
+         Assert.Contains("Los datos han sido agregados", b.Post("cargacaradvisor.aspx", "EENTER.", "CARFOLIO=900", "CARFILENAME=a.csv", "USRCOD=CHILE"));
+         Assert.Contains("name=\"CARFOLIO\" value=\"0\"", b.Page);
+         Assert.Equal("a.csv|CHILE", site.Data.Scalar("select CarFileName || '|' || UsrCod from CargaCarAdvisor where tbCountry = 'CL' and CarFolio = 900"));
+      }
+
+      [Fact]
       public void TheBatchPageShowsAnExistingBatchAndSavesItsFileNameKeepingItsJson()
       {
          site.Data.Exec("insert into CargaCarAdvisor (tbCountry, CarFolio, CarFileName, UsrCod, CarFechaUpload, CarEstado, CarJsonEnviado, CarJsonRespuesta) values ('CL', 778, 'viejo.csv', 'CHILE', '2024-01-05', 2, '[{\"vin\":\"V778\"}]', '{\"ok\":1}')");
          b.Get("cargacaradvisor.aspx");
          Assert.Contains("value=\"viejo.csv\"", b.Post("cargacaradvisor.aspx", "EENTER.", "CARFOLIO=778"));
-         b.Post("cargacaradvisor.aspx", "EENTER.", "CARFILENAME=nuevo.csv");
-         Assert.DoesNotContain("modificado", b.Page);
+         Assert.Contains("Los datos han sido actualizados", b.Post("cargacaradvisor.aspx", "EENTER.", "CARFILENAME=nuevo.csv"));
          Assert.Equal("nuevo.csv|2024-01-05|2|[{\"vin\":\"V778\"}]|{\"ok\":1}", site.Data.Scalar("select CarFileName || '|' || date(CarFechaUpload) || '|' || CarEstado || '|' || CarJsonEnviado || '|' || CarJsonRespuesta from CargaCarAdvisor where CarFolio = 778"));
       }
 

@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Dispatches a posted event from the hidden "_EventName" field: ENTER confirms the batch
       /// the form shows (update, with the values posted) or inserts a new key; an existing key other
-      /// than the one drawn (Z) is loaded and shown. The rest are only marked handled.
+      /// than the one drawn (Z) is loaded and shown; AfterTrn follows. The rest are only marked handled.
       /// </summary>
       protected void Process( )
       {
@@ -133,9 +133,30 @@ namespace GeneXus.Programs {
                      Insert1F83( ) ;
                   }
                }
+               AfterTrn( ) ;
             }
             context.wbHandled = 1;
          }
+      }
+
+      /// <summary>After a confirmed batch: shows its end message and, on an insert, clears the form for a new batch.</summary>
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( endTrnMsgTxt)) )
+            {
+               GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+            }
+            trnEnded = 0;
+            if ( IsIns( ) )
+            {
+               InitAll1F83( ) ;
+               standaloneNotModal( ) ;
+               standaloneModal( ) ;
+            }
+         }
+         endTrnMsgTxt = "";
       }
 
       protected void Draw( )
