@@ -470,11 +470,11 @@ namespace GeneXus.Programs
 
 		protected void ZM0914( short GX_JID )
 		{
-			// JID 35 or 0 refreshes the compared-against values. In insert mode they come from the
-			// T00093 cursor row, otherwise from the current attributes.
+			// JID 35 or 0 refreshes the compared-against values. Outside insert mode they come from
+			// the T00093 cursor row, in insert mode from the current attributes.
 			if ( ( GX_JID == 35 ) || ( GX_JID == 0 ) )
 			{
-				if ( IsIns( ) )
+				if ( ! IsIns( ) )
 				{
 					Z650AgenteLocalEstado = T00093_A650AgenteLocalEstado[0];
 					Z897AgenteKvpsService = T00093_A897AgenteKvpsService[0];
