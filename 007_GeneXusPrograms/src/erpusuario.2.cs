@@ -399,11 +399,11 @@ namespace GeneXus.Programs
 				GX_FocusControl = edttbCountry_Internalname;
 				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			}
-			// The response is "[[],101]" when the country exists and "[[]]" when it does not.
+			// The response is "[[]]" when the country exists and "[[],101]" when it does not.
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[") ;
 			AddString( "]") ;
-			if ( (pr_default.getStatus(6) != 101) )
+			if ( (pr_default.getStatus(6) == 101) )
 			{
 				AddString( ",") ;
 				AddString( "101") ;
