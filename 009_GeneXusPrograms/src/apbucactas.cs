@@ -161,8 +161,8 @@ namespace GeneXus.Programs {
          // record whose server date falls on or after three days before today. With opc = 0 it
          // takes today's records only, and a positive opc moves the start into the future.
          AV31Acta_ServerFecha = DateTimeUtil.DAdd( Gx_date, (int)(AV30opc));
-         // A single payload instance is reused for every record. Each record overwrites the fields
-         // assigned to it before it is sent.
+         // A fresh payload instance is also created for each record inside the loop, so no field
+         // value carries over from the previous record.
          AV35SDTtmpData = new SdtSDTtmpData(context);
          /* Using cursor P002X3 */
          pr_default.execute(1, new Object[] {AV20tbcountry, AV31Acta_ServerFecha});
@@ -244,6 +244,7 @@ namespace GeneXus.Programs {
             // The lookups below use the country, HDL, agent and seller values just read for this
             // record. They must stay after these assignments.
             AV9acta_Tgt_fgnr = A18Acta_TGT_FGNR;
+            AV35SDTtmpData = new SdtSDTtmpData(context);
             AV35SDTtmpData.gxTpr_Tmparchivoid = AV21tmpArchivoID;
             // The folio is a long but the payload field is an int. The unchecked cast keeps only
             // the low 32 bits, so a folio above 2,147,483,647 would reach the service with a
