@@ -168,6 +168,10 @@ namespace GeneXus.Programs {
                   // The extension is swapped to mark the file done, e.g. C:\IN\A.CSV becomes
                   // C:\IN\A.R14, so a later "*.csv" scan skips it.
                   AV17archivo = StringUtil.StringReplace( StringUtil.Upper( AV17archivo), ".CSV", ".R14");
+                  if ( StringUtil.StrCmp(AV17archivo, StringUtil.Upper( AV15auxFile.GetAbsoluteName())) == 0 )
+                  {
+                     AV17archivo = AV17archivo + ".R14";
+                  }
                   // The file is copied to the new name and the old one is deleted, in that order,
                   // so the original is removed only after the copy call.
                   AV15auxFile.Copy(AV17archivo);
