@@ -738,6 +738,7 @@ namespace GeneXus.Programs
 							if ( IsPlainFileName( "Acta_"+StringUtil.Trim( AV20Acta_TGT_FGNR)+"_Mantencion.pdf") )
 							{
 								AV67WebSession.Set("Mant", "1");
+								new dpparametros(context ).execute(  AV63tbCountry,  AV56parCodigo, out  AV61sdtParametros) ;
 								AV77ruta = StringUtil.Trim( AV61sdtParametros.gxTpr_Parrutapdfgraba)+"Acta_"+StringUtil.Trim( AV20Acta_TGT_FGNR)+"_Mantencion.pdf";
 								AV73httpClient.ToFile(StringUtil.Trim( AV77ruta));
 								AV67WebSession.Set("MantFile", AV77ruta);
@@ -955,6 +956,7 @@ namespace GeneXus.Programs
 							if (true) break;
 						}
 						pr_default.close(9);
+						AV86CorreoVIN = AV20Acta_TGT_FGNR;
 						if ( StringUtil.StrCmp(AV89Op, "C") == 0 )
 						{
 							n979CorreoEstado = false;
