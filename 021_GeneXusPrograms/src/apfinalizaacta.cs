@@ -840,9 +840,10 @@ namespace GeneXus.Programs {
             else
             {
                AV16WebSession.Set("Mant", "1");
-               // The target folder comes from AV38sdtParametros, which is loaded only further down
-               // by dpparametros. At this point it holds whatever value it had before, so the
-               // folder may be empty.
+               // The target folder comes from parameter set 1 for the country, loaded here by
+               // dpparametros.
+               AV37parCodigo = 1;
+               new dpparametros(context ).execute(  AV35tbCountry,  AV37parCodigo, out  AV38sdtParametros) ;
                AV79ruta = StringUtil.Trim( AV38sdtParametros.gxTpr_Parrutapdfgraba) + "Acta_" + StringUtil.Trim( AV17Acta_TGT_FGNR) + "_Mantencion.pdf";
                AV75httpClient.ToFile(StringUtil.Trim( AV79ruta));
                AV16WebSession.Set("MantFile", AV79ruta);
