@@ -222,8 +222,10 @@ namespace GeneXus.Programs {
                AV37fin = "MES";
                AV10iActa_Hora = "TODO";
                AV8Acta_Hora = "TODO";
+               AV52Op = "D";
                /* Execute user subroutine: 'CORREO' */
                S111 ();
+               AV52Op = "N";
                if ( returnInSub )
                {
                   cleanup();
@@ -531,7 +533,7 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(AV12tbcountry, "CO") == 0 )
             {
                // Dealer and branch come from S122. If no agent matches the row's user, these
-               // columns repeat the values from the last row that did match.
+               // columns are left empty.
                AV14i = context.FileIOInstance.dfwptxt( AV24RZAGENTE, 0);
                AV14i = context.FileIOInstance.dfwptxt( AV25AgenteDirDest, 0);
                AV14i = context.FileIOInstance.dfwptxt( AV13Trato, 0);
@@ -684,13 +686,17 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// DATOSAGENTE: looks up the agent for the row's user code and country. When several rows
-      /// match, the last one read wins. When none match, the agent fields keep their previous
-      /// values.
+      /// match, the last one read wins. When none match, the agent fields are left empty.
       /// </summary>
       protected void S122( )
       {
          /* 'DATOSAGENTE' Routine */
          returnInSub = false;
+         AV28CodigoAgente = 0;
+         AV32AgenteLocalId = "";
+         AV25AgenteDirDest = "";
+         AV24RZAGENTE = "";
+         AV30MUsrName = "";
          /* Using cursor P001N5 */
          pr_default.execute(3, new Object[] {AV12tbcountry, AV20MUsrCod});
          while ( (pr_default.getStatus(3) != 101) )
@@ -745,12 +751,13 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// DATOSVENDEDOR: takes the first seller that matches country, agent, local id and seller
-      /// code. When none match, AV26VendedorNombre keeps the value from the row before.
+      /// code. When none match, AV26VendedorNombre is left empty.
       /// </summary>
       protected void S142( )
       {
          /* 'DATOSVENDEDOR' Routine */
          returnInSub = false;
+         AV26VendedorNombre = "";
          /* Using cursor P001N7 */
          pr_default.execute(5, new Object[] {AV12tbcountry, AV28CodigoAgente, AV32AgenteLocalId, AV22VendedorCodigo});
          while ( (pr_default.getStatus(5) != 101) )
