@@ -1044,13 +1044,16 @@ namespace GeneXus.Programs {
                AV37jsCarItem.gxTpr_Order.gxTpr_Crossordertype = A831CarDet_crossOrderType;
                AV37jsCarItem.gxTpr_Order.gxTpr_Annualservice = A832CarDet_annualService;
                AV37jsCarItem.gxTpr_Order.gxTpr_Iacs = A833CarDet_iacs;
-               // WE1 puts "CL" in front of the event id and also saves the prefixed id. Running
-               // WE1 again on the same row adds the prefix again, for example "CLCL12304567".
+               // WE1 puts "CL" in front of the event id and also saves the prefixed id. An id
+               // that already starts with "CL" is sent and kept as it is.
                if ( StringUtil.StrCmp(AV50Modo, "WE1") == 0 )
                {
-                  AV37jsCarItem.gxTpr_Order.gxTpr_Customereventid = "CL" + A834CarDet_customerEventId;
-                  A834CarDet_customerEventId = "CL" + A834CarDet_customerEventId;
-                  n834CarDet_customerEventId = false;
+                  if ( ! StringUtil.Trim( A834CarDet_customerEventId).StartsWith("CL") )
+                  {
+                     A834CarDet_customerEventId = "CL" + A834CarDet_customerEventId;
+                     n834CarDet_customerEventId = false;
+                  }
+                  AV37jsCarItem.gxTpr_Order.gxTpr_Customereventid = A834CarDet_customerEventId;
                }
                else
                {
