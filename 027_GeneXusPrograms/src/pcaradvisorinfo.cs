@@ -15,7 +15,7 @@ namespace GeneXus.Programs
          context = new GxContext( ) ;
          GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
          dsFinanzas = context.GetDataStore("Finanzas");
-         dsSytaVia = context.GetDataStore("ReportStore");
+         dsSytaVia = context.GetDataStore("SytaVia");
          dsDefault = context.GetDataStore("Default");
          IsMain = true ;
          context.SetDefaultTheme("MACOCSS", false);
@@ -30,7 +30,7 @@ namespace GeneXus.Programs
          this.context = context;
          IsMain = false ;
          dsFinanzas = context.GetDataStore("Finanzas");
-         dsSytaVia = context.GetDataStore("ReportStore");
+         dsSytaVia = context.GetDataStore("SytaVia");
          dsDefault = context.GetDataStore("Default");
       }
 
