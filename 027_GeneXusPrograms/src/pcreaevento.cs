@@ -61,11 +61,10 @@ namespace GeneXus.Programs
 
 		protected override void ExecutePrivate( )
 		{
-			// Default line number when no earlier event exists for this record, date, time and
-			// user.
+			// Default line number when no earlier event exists for this record, date and time.
 			AV11Acta_EventoLinea = 1;
 			/* Using cursor P001M2 */
-			pr_default.execute(0, new Object[] {AV8Acta_TGT_FGNR, Gx_date, Gx_time, AV10Acta_EventoUsuario});
+			pr_default.execute(0, new Object[] {AV8Acta_TGT_FGNR, Gx_date, Gx_time});
 			// P001M2 returns at most one row, the highest line for the key, because of TOP 1 with
 			// Acta_EventoLinea DESC; the loop body runs once at most.
 			while ( (pr_default.getStatus(0) != 101) )
@@ -207,8 +206,7 @@ namespace GeneXus.Programs
 				 prmP001M2 = new Object[] {
 				new ParDef("@AV8Acta_TGT_FGNR",GXType.NVarChar,17,0) ,
 				new ParDef("@Gx_date",GXType.Date,8,0) ,
-				new ParDef("@Gx_time",GXType.NVarChar,8,0) ,
-				new ParDef("@AV10Acta_EventoUsuario",GXType.NVarChar,30,0)
+				new ParDef("@Gx_time",GXType.NVarChar,8,0)
 				} ;
 				 Object[] prmP001M3;
 				 prmP001M3 = new Object[] {
@@ -220,7 +218,7 @@ namespace GeneXus.Programs
 				new ParDef("@Acta_EventoMotivo",GXType.NVarChar,80,0){Nullable=true}
 				} ;
 				 def= new CursorDef[] {
-					new CursorDef("P001M2", "SELECT TOP 1 [Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoUsuario], [Acta_EventoLinea] FROM [ActaEntregaEvento] WITH (NOLOCK) WHERE ([Acta_TGT_FGNR] = @AV8Acta_TGT_FGNR and [Acta_EventoFecha] = @Gx_date and [Acta_EventoHora] = @Gx_time) AND ([Acta_EventoUsuario] = @AV10Acta_EventoUsuario) ORDER BY [Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001M2,1, GxCacheFrequency.OFF ,false,true )
+					new CursorDef("P001M2", "SELECT TOP 1 [Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoUsuario], [Acta_EventoLinea] FROM [ActaEntregaEvento] WITH (NOLOCK) WHERE ([Acta_TGT_FGNR] = @AV8Acta_TGT_FGNR and [Acta_EventoFecha] = @Gx_date and [Acta_EventoHora] = @Gx_time) ORDER BY [Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001M2,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P001M3", "INSERT INTO [ActaEntregaEvento]([Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea], [Acta_EventoUsuario], [Acta_EventoMotivo]) VALUES(@Acta_TGT_FGNR, @Acta_EventoFecha, @Acta_EventoHora, @Acta_EventoLinea, @Acta_EventoUsuario, @Acta_EventoMotivo)", GxErrorMask.GX_NOMASK,prmP001M3)
 				 };
 			}
