@@ -604,14 +604,14 @@ namespace GeneXus.Programs {
                   if ( AV33file.Exists() )
                   {
                      AV39nombre = AV17WEBSESSION.Get("MantName");
+                     AV53Ext = System.IO.Path.GetExtension( AV17WEBSESSION.Get("MantFile")).TrimStart('.');
                      if ( String.IsNullOrEmpty(StringUtil.RTrim( AV39nombre)) )
                      {
                         AV27filpdf = "PublicTempStorage\\Acta_" + StringUtil.Trim( AV35acta_FolioStr) + "_Mantencion" + ".pdf";
                      }
                      else
                      {
-                        // AV53Ext is not read from the session in this branch; it keeps whatever
-                        // extension an earlier guarantee block last loaded, or empty.
+                        // AV53Ext holds the extension of the maintenance source file's path.
                         AV27filpdf = "PublicTempStorage\\Acta_" + StringUtil.Trim( AV35acta_FolioStr) + "_" + StringUtil.Trim( AV39nombre) + "." + StringUtil.Trim( AV53Ext);
                      }
                      AV36filecopia.Source = AV27filpdf;
