@@ -580,8 +580,8 @@ namespace GeneXus.Programs {
 							else
 							{
 								// No extension key is read for the maintenance file. The extension
-								// used here is whatever AV53Ext last held from the warranty steps
-								// above, or empty if none of them ran.
+								// used here is taken from the maintenance source file itself.
+								AV53Ext = StringUtil.Trim( System.IO.Path.GetExtension( AV33file.Source)).TrimStart('.');
 								AV27filpdf = "PublicTempStorage\\Acta_" + StringUtil.Trim( AV35acta_FolioStr) + "_" + StringUtil.Trim( AV39nombre) + "." + StringUtil.Trim( AV53Ext);
 							}
 							AV36filecopia.Source = AV27filpdf;
