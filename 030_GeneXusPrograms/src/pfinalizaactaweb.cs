@@ -398,6 +398,7 @@ namespace GeneXus.Programs
                if (true) break;
             }
             pr_default.close(4);
+            AV59valido = 1;
             // The coupon PDF goes to PublicTempStorage with the country and the trimmed VIN in its
             // name. For example, CL and "ABC123" give PublicTempStorage\CL_ABC123_CUPON.pdf.
             if ( AV59valido == 1 )
