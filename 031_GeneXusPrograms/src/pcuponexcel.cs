@@ -61,8 +61,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// All eight parameters are ref and are copied back after the run. Only AV11Cupones_ID can
-      /// come back changed, since the detail loop overwrites it.
+      /// All eight parameters are ref and are copied back after the run. The detail loop reuses
+      /// AV11Cupones_ID but restores the caller's value once it ends.
       /// </summary>
       public void execute( ref string aP0_tbCountry ,
                            ref string aP1_Acta_TGT_FGNR ,
@@ -273,6 +273,7 @@ namespace GeneXus.Programs {
          // matches as a prefix.
          lV10Acta_TGT_FGNR = StringUtil.PadR( StringUtil.RTrim( AV10Acta_TGT_FGNR), 17, "%");
          lV10Acta_TGT_FGNR = StringUtil.PadR( StringUtil.RTrim( AV10Acta_TGT_FGNR), 17, "%");
+         string filtroCupones_ID = AV11Cupones_ID;
          /* Using cursor P002K4 */
          pr_default.execute(2, new Object[] {AV9tbCountry, AV12Acta_Fecha, lV11Cupones_ID, lV10Acta_TGT_FGNR, lV10Acta_TGT_FGNR, AV13Hacta_Fecha, AV8HDL, AV8HDL});
          while ( (pr_default.getStatus(2) != 101) )
@@ -322,8 +323,8 @@ namespace GeneXus.Programs {
             AV20columna = (short)(AV20columna+1);
             AV22epplus.cells((int)(AV21fila), (int)(AV20columna), A796Acta_Cupones_ID);
             // Overwrites the coupon filter variable with the current row's coupon so that S111
-            // looks up this row's description. From here on it no longer holds the caller's filter
-            // value.
+            // looks up this row's description. The caller's filter value is restored after the
+            // loop.
             AV11Cupones_ID = A796Acta_Cupones_ID;
             // Fills AV19Cupones_Descripcion for the current row. This must run before the
             // description column is written.
@@ -349,6 +350,7 @@ namespace GeneXus.Programs {
             pr_default.readNext(2);
          }
          pr_default.close(2);
+         AV11Cupones_ID = filtroCupones_ID;
          // The second sheet records the filters and the export date beside their labels: the
          // labels go in column 1 and the values in column 2.
          AV22epplus.createsheet("Datos Filtros");
@@ -367,8 +369,7 @@ namespace GeneXus.Programs {
          AV22epplus.cells(4, 2, context.localUtil.Format( AV12Acta_Fecha, "99/99/9999"));
          AV22epplus.cells(5, 2, context.localUtil.Format( AV13Hacta_Fecha, "99/99/9999"));
          AV22epplus.cells(6, 2, AV10Acta_TGT_FGNR);
-         // This shows the current value of AV11Cupones_ID, which the detail loop has replaced with
-         // the coupon of the last exported row whenever any row was read.
+         // This shows the coupon filter the caller passed in, restored after the detail loop.
          AV22epplus.cells(7, 2, AV11Cupones_ID);
          AV32fecha = Gx_date;
          // The export date comes from Gx_date, which is set once in initialize.
