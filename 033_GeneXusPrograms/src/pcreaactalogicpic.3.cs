@@ -179,8 +179,6 @@ namespace GeneXus.Programs {
                 AV33Acta_TVDescripcion = AV38TVDescripcion;
                 AV19Acta_TGT_Fecha = Gx_date;
                 AV25Acta_TGT_Hora = Gx_time;
-                AV10Acta_CEDT_NroFactura = 0;
-                AV8Acta_CEDT_FchFactura = DateTime.MinValue;
                 // An invoice flag of "J" marks the record with state "I". In that case a fixed
                 // invoice number of 999 and a date of 31 December 9999 are set in place of real
                 // values.
