@@ -157,6 +157,7 @@ namespace GeneXus.Programs {
          // A status of 101 is treated as no row, and then the count values are reset to zero.
          if ( (pr_default.getStatus(4) != 101) )
          {
+            A791Cupones_Cantidad = T001B7_A791Cupones_Cantidad[0];
             A40000GXC1 = T001B7_A40000GXC1[0];
             n40000GXC1 = T001B7_n40000GXC1[0];
          }
