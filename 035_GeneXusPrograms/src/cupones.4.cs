@@ -248,7 +248,7 @@ namespace GeneXus.Programs
 		{
 			if ( ( GX_JID == 25 ) || ( GX_JID == 0 ) )
 			{
-				if ( IsIns( ) )
+				if ( ! IsIns( ) )
 				{
 					Z779AccCupDescuento = T001B3_A779AccCupDescuento[0];
 					Z784AccCupDetEstado = T001B3_A784AccCupDetEstado[0];
