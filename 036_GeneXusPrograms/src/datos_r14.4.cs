@@ -216,7 +216,7 @@ namespace GeneXus.Programs
 				   // test. Any field added to the row needs a comparison here or in an earlier
 				   // group, plus a log block below. Otherwise a change to that field goes
 				   // unreported.
-				   if ( ! Gx_longc && ( ( StringUtil.StrCmp(Z961R14_Han2, T001N2_A961R14_Han2[0]) != 0 ) || ( StringUtil.StrCmp(Z962R14_Pri2, T001N2_A962R14_Pri2[0]) != 0 ) || ( StringUtil.StrCmp(Z963R14_Email2, T001N2_A963R14_Email2[0]) != 0 ) || ( DateTimeUtil.ResetTime ( Z964R14_CargaFecha ) != DateTimeUtil.ResetTime ( T001N2_A964R14_CargaFecha[0] ) ) || ( StringUtil.StrCmp(Z965R14_CargaHora, T001N2_A965R14_CargaHora[0]) != 0 ) ) )
+				   if ( Gx_longc || ( ( StringUtil.StrCmp(Z961R14_Han2, T001N2_A961R14_Han2[0]) != 0 ) || ( StringUtil.StrCmp(Z962R14_Pri2, T001N2_A962R14_Pri2[0]) != 0 ) || ( StringUtil.StrCmp(Z963R14_Email2, T001N2_A963R14_Email2[0]) != 0 ) || ( DateTimeUtil.ResetTime ( Z964R14_CargaFecha ) != DateTimeUtil.ResetTime ( T001N2_A964R14_CargaFecha[0] ) ) || ( StringUtil.StrCmp(Z965R14_CargaHora, T001N2_A965R14_CargaHora[0]) != 0 ) ) )
 				   {
 					   // Each field that differs is logged by name, followed by its loaded value
 					   // and its stored value. All fields are rechecked here, not just those in
