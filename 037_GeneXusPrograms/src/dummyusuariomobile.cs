@@ -44,12 +44,12 @@ namespace GeneXus.Programs
          MasterPageObj.setDataArea(this,false);
          ValidateSpaRequest();
          MasterPageObj.webExecute();
-         if ( ( GxWebError != 0 ) || ! ( context.isAjaxRequest( ) ) )
+         if ( ( GxWebError == 0 ) && context.isAjaxRequest( ) )
          {
             enableOutput();
             if ( ! context.isAjaxRequest( ) )
             {
-               // Full page loads get no-store so the browser doesn't cache the user's record.
+               // Non-background requests get no-store so the browser doesn't cache the user's record.
                context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
             }
             if ( ! context.WillRedirect( ) )
