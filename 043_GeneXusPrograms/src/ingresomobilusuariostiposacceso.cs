@@ -196,6 +196,11 @@ namespace GeneXus.Programs {
                A495MTipoAccObjEst = P00139_A495MTipoAccObjEst[0];
                n495MTipoAccObjEst = P00139_n495MTipoAccObjEst[0];
                A38MTipoAccCod = P00139_A38MTipoAccCod[0];
+               if ( StringUtil.StrCmp(A38MTipoAccCod, AV13MTipoAccCod) != 0 )
+               {
+                  pr_default.readNext(7);
+                  continue;
+               }
                W38MTipoAccCod = A38MTipoAccCod;
                W39MTipoAccObjCod = A39MTipoAccObjCod;
                A37MUsrCod = AV8UsrCod;
