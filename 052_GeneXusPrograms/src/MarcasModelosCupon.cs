@@ -187,7 +187,7 @@ namespace GeneXus.Programs
                AssignAttri("", false, "Gx_mode", Gx_mode);
             }
          }
-         if ( ! ( toggleJsOutput ) )
+         if ( toggleJsOutput )
          {
             if ( context.isSpaRequest( ) )
             {
