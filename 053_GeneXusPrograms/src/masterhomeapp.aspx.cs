@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
          context.wbHandled = 0;
          wbErr = false;
          STRUP0A0( ) ;
-         if ( ( ! context.WillRedirect( ) ) && ( context.nUserReturn != 1 ) )
+         if ( ( GxWebError == 0 ) && ( ! context.WillRedirect( ) ) && ( context.nUserReturn != 1 ) )
          {
             if ( context.isSpaRequest( ) )
             {
@@ -304,7 +304,7 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
-            if ( ( ! context.WillRedirect( ) ) && ( context.nUserReturn != 1 ) && ! wbErr )
+            if ( ( GxWebError == 0 ) && ( ! context.WillRedirect( ) ) && ( context.nUserReturn != 1 ) && ! wbErr )
             {
                sEvt = cgiGet( "_EventName");
                EvtGridId = cgiGet( "_EventGridId");
@@ -384,7 +384,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void WE0A2( )
       {
-         if ( ! GxWebStd.gx_redirect( context) )
+         if ( ( GxWebError == 0 ) && ! GxWebStd.gx_redirect( context) )
          {
             Rfr0gs = true;
             Refresh( ) ;
