@@ -220,7 +220,7 @@ namespace GeneXus.Programs
             // Raises the branch error only when country and agent are both filled in and the
             // branch is non-empty. A missing parent key or an empty branch is not reported as a
             // missing branch here, and the empty branch is caught by the check below.
-            if ( ! ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A5tbCountry)) || A26CODIGOAGENTE == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A27AgenteLocalId)) ) )
+            if ( ! ( ( String.IsNullOrEmpty(StringUtil.RTrim( A5tbCountry)) || A26CODIGOAGENTE == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A27AgenteLocalId)) ) )
             {
                GX_msglist.addItem("No existe 'Sucursales'.", "ForeignKeyNotFound", 1, "AGENTELOCALID");
                AnyError = 1;
