@@ -155,14 +155,16 @@ namespace GeneXus.Programs {
 					// The folio is appended even when the call fails, so the message can hold a
 					// folio for an unsent code. For example, folios 120 and 7 give "120;7;".
 					Gx_msg += StringUtil.Trim( StringUtil.Str( AV11acta_folio, 10, 0))+";";
-					// The code and text are overwritten on every call, so only the last called
-					// item's error reaches the caller. An earlier failure is hidden by a later
-					// success.
-					AV14ErrorCode = context.GetSoapErr();
-					AV20emsg = context.GetSoapErrMsg();
+					// The code and text are set only when a call fails, so the last failing
+					// item's error reaches the caller even if a later call succeeds.
+					if ( context.GetSoapErr() != 0 )
+					{
+						AV14ErrorCode = context.GetSoapErr();
+						AV20emsg = context.GetSoapErrMsg();
+					}
 					// The row is set back to 6 only when the call succeeds, which lets P003I2
 					// match it again.
-					if ( AV14ErrorCode == 0 )
+					if ( context.GetSoapErr() == 0 )
 					{
 						n383Acta_Combustible = false;
 						/* Using cursor P003I4 */
