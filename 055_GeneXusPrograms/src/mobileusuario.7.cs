@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
          MasterPageObj.setDataArea(this,false);
          ValidateSpaRequest();
          MasterPageObj.webExecute();
-         if ( ( GxWebError != 0 ) || ! context.isAjaxRequest( ) )
+         if ( ( GxWebError == 0 ) && context.isAjaxRequest( ) )
          {
             enableOutput();
             if ( ! context.isAjaxRequest( ) )
