@@ -30,7 +30,8 @@ namespace Tests
          using (TempData t = new TempData())
          {
             Create(t);
-            t.Exec("insert into MobileTipoAccesoObjetos (MTipoAccCod, MTipoAccObjCod, MTipoAccObjNom, MTipoAccObjEst) values ('VEN', 'ACTAS', 'Actas', 0), ('VEN', 'FOTOS', 'Fotos', 0)");
+            t.Exec("insert into MobileTipoAccesoObjetos (MTipoAccCod, MTipoAccObjCod, MTipoAccObjNom, MTipoAccObjEst) values ('VEN', 'ACTAS', 'Actas', 0), ('VEN', 'FOTOS', 'Fotos', 0), ('ADM', 'CARGA', 'Carga', 0)");
+            // Only the granted type's objects are flagged, not another type's.
             new pingresomobilusuariostiposacceso().execute("U1", "VEN", 0);
             Assert.Equal("0|ACTAS:S FOTOS:S", t.Scalar("select (select MUsrTipAccEst from MobileUsuarioTipo where MUsrCod = 'U1' and MTipoAccCod = 'VEN') || '|' || group_concat(MTipoAccObjCod || ':' || MTipoAccObjUsuEst, ' ') from MobileUsuarioTipoObjeto where MUsrCod = 'U1' and MTipoAccCod = 'VEN'"));
             // The type is there: each object's insert finds its key taken (status 1) and updates the flag.
