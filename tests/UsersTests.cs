@@ -47,6 +47,8 @@ namespace Tests
          b.Get(key + "DLT");
          b.Post(key + "DLT", "EENTER.");
          Assert.Equal("0|0", Db("select (select count(*) from ERPUsuario where UsrCod = 'JUAN')||'|'||(select count(*) from ERPUsuarioMarcas)"));
+         // The country check answers 101 only for an unknown country.
+         Assert.Equal("[[],101]", b.Get("erpusuario.aspx?gxajaxExecAct_gxLoad_19,ZZ"));
          // Without a session the page sends to the sign-in.
          Browser visitor = new Browser(site);
          visitor.Get(key + "UPD");
