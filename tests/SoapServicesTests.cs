@@ -23,7 +23,7 @@ namespace Tests
       static void Seed(TempData t, SmtpSink sink, int mantencion, int ixvalio, int caradvisor)
       {
          Repo.Launch("pcreaseguridad", out string output);
-         string pdf = Path.Combine(t.Dir, "pdf") + "/";
+         string pdf = Directory.CreateDirectory(Path.Combine(t.Dir, "pdf")).FullName + "/";
          t.Exec("insert into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('V', 'Volkswagen', 0);"
             + "insert into MarcasPais (tbCountry, MarcaCodigo, MarcaMantencion, MarcaCodigoIxvaLio, CorreosCodigo, MarcaCorreoPDF) values ('CL', 'V', 'S', 'VWX', 1, 'S'), ('CO', 'V', 'N', 'VWC', 1, 'S');"
             + "insert into MarcasCorreos (tbCountry, MarcaCodigo, MarcaCCorreo, MarcaCTipo) values ('CL', 'V', 'marca@brand.test', 'TO');"
@@ -78,7 +78,9 @@ namespace Tests
                Assert.Contains("\"CommissionNumber\":\"K100\"", File.ReadAllText(Path.Combine(t.Dir, "ix.jsonl")).Replace("\\\"", "\""));
                Assert.Contains("\"model\": \"GOLF\"", File.ReadAllText(Path.Combine(t.Dir, "mant.jsonl")));
                Assert.Equal(new[] { "cliente@cliente.test", "vendedor@dealer.test" }, sink.Received[0].Rcpt);
-               Assert.StartsWith($"Acta_{VinCl}.pdf=%PDF", sink.Received[0].Files.Single());
+               Assert.StartsWith($"Acta_{VinCl}.pdf=%PDF", sink.Received[0].Files[0]);
+               // The maintenance plan, saved in the PDF folder, goes along.
+               Assert.Contains("_Plan.pdf=%PDF", sink.Received[0].Files[1]);
                Assert.Equal(new[] { "marca@brand.test" }, sink.Received[1].Rcpt);
 
                Soap(host, "apfinalizaacta", "pFinalizaActa.Execute", $"<Acta_folio>0</Acta_folio><Acta_tgt_fgnr>{VinCo}</Acta_tgt_fgnr>");
@@ -88,8 +90,6 @@ namespace Tests
                Assert.Contains("Sin Parametros", Events(t, VinCo));
             }
          }
-         // 021 writes the maintenance PDF before it has read the folder, into the host's folder.
-         File.Delete(Path.Combine(Environment.CurrentDirectory, $"Acta_{VinCl}_Mantencion.pdf"));
       }
 
       [Fact]
@@ -123,9 +123,13 @@ namespace Tests
             {
                Assert.Contains("name=\"pEnviaActaValreRo\"", new WebClient().DownloadString(host.Url("apenviaactavalrero.aspx?wsdl")));
                string parms = "<Acta_folio>555</Acta_folio><Acta_tgt_fgnr>WVWZZZ1KZAW000002</Acta_tgt_fgnr><Musremail>vendedor@dealer.test</Musremail><Usrcod>CHILE</Usrcod><Op>C</Op>";
+               t.Exec("insert into CorreoValreRo (tbCountry, CorreoVIN, CorreoFolioActa, CorreoEstado) values ('CL', 'WVWZZZ1KZAW000002', 0, 'IN')");
                Assert.Contains(">Acta Enviada</Gx_msg>", Soap(host, "apenviaactavalrero", "pEnviaActaValreRo.Execute", parms));
                Assert.Equal(8L, t.Scalar("select Acta_Combustible from ActaEntrega where Acta_Folio = 555"));
                Assert.Equal("Mantencion Generada|Acta Enviada", Events(t, "WVWZZZ1KZAW000002"));
+               // The plan is saved in the PDF folder; the mail (Op C) marks its stored mail sent.
+               Assert.True(File.Exists(Path.Combine(t.Dir, "pdf", "Acta_WVWZZZ1KZAW000002_Mantencion.pdf")));
+               Assert.Equal("AC", t.Scalar("select CorreoEstado from CorreoValreRo"));
                Assert.Equal(new[] { "ana@cliente.test", "marca@brand.test" }, sink.Single().Rcpt);
                // A blank VIN does nothing; an acta without the customer's mail is not sent.
                Assert.Contains("<Gx_msg xmlns=\"ActaEntrega\"/>", Soap(host, "apenviaactavalrero", "pEnviaActaValreRo.Execute", parms.Replace("WVWZZZ1KZAW000002", "")));
@@ -134,8 +138,6 @@ namespace Tests
                Assert.Single(sink.Received);
             }
          }
-         // 019 writes the maintenance PDF before it has read the folder, into the host's folder.
-         File.Delete(Path.Combine(Environment.CurrentDirectory, "Acta_WVWZZZ1KZAW000002_Mantencion.pdf"));
       }
 
       static GxContext Ctx()
