@@ -135,15 +135,19 @@ namespace Tests
          using (SmtpSink sink = new SmtpSink())
          {
             ReportData(t, sink, "CO");
+            // A later row whose user has no agent gets none of the row before's.
+            t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_Fecha, Acta_Hora, Acta_TGT_FABFAB, Acta_Usuario) values ('VIN04', 'CO', 57, date('now','localtime'), '09:30:00', 'XX', 'U9')");
             string dir = Path.Combine(t.Dir, "csv") + "/";
             Assert.Equal(0, Repo.Launch("apgeneraactacsv CO " + dir + " M", out string output));
             string file = Path.Combine(dir, "Acta_" + DateTime.Today.ToString("yyyyMMdd") + "_110000.csv");
             string[] lines = File.ReadAllLines(file);
-            Assert.Equal(new[] { "", "", "" }, new[] { lines[0], lines[3], lines.Length == 4 ? "" : "more" });
+            Assert.Equal(new[] { "", "", "" }, new[] { lines[0], lines[4], lines.Length == 5 ? "" : "more" });
             Assert.StartsWith("\"Folio\";\"Fecha\";\"Hora\";\"Concesionario\"", lines[1]);
             Assert.Equal("55;" + DateTime.Today.ToString("yyyy-MM-dd") + ";\"08:30:00\";\"Dealer SA\";\"Calle 1\";\"Señora\"", string.Join(";", lines[2].Split(';').Take(6)));
             Assert.Contains(";\"Pedro\";", lines[2]);
             Assert.EndsWith(";12;\"\";\"\";\"\";0;\"\";;\"\";\"NO\";\"SI\";\"NO\";\"NO\";\"\";\"\";\"Juan App\"", lines[2]);
+            Assert.StartsWith("57;" + DateTime.Today.ToString("yyyy-MM-dd") + ";\"09:30:00\";\"\";\"\";\"\";", lines[3]);
+            Assert.DoesNotMatch("Pedro|Juan App", lines[3]);
             // Only AU had rows: its report recipient gets them; VW gets no mail.
             SmtpSink.Mail m = sink.Single();
             Assert.Equal(new[] { "rep@audi.test" }, m.Rcpt);
