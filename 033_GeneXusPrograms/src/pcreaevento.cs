@@ -101,11 +101,10 @@ public class pcreaevento : GXProcedure
 
 	protected override void ExecutePrivate( )
 	{
-		// This is the default line when no earlier event exists for this record, user, date and
-		// time.
+		// This is the default line when no earlier event exists for this record, date and time.
 		AV11Acta_EventoLinea = 1;
 		/* Using cursor P001M2 */
-		pr_default.execute(0, new Object[] {AV8Acta_TGT_FGNR, Gx_date, Gx_time, AV10Acta_EventoUsuario});
+		pr_default.execute(0, new Object[] {AV8Acta_TGT_FGNR, Gx_date, Gx_time});
 		while ( (pr_default.getStatus(0) != 101) )
 		{
 			A18Acta_TGT_FGNR = P001M2_A18Acta_TGT_FGNR[0];
@@ -115,7 +114,7 @@ public class pcreaevento : GXProcedure
 			n696Acta_EventoUsuario = P001M2_n696Acta_EventoUsuario[0];
 			A741Acta_EventoLinea = P001M2_A741Acta_EventoLinea[0];
 			// The cursor orders by line descending and takes the top row, so this is the highest
-			// line the same user logged for this record at this exact date and time, plus one.
+			// line logged for this record at this exact date and time, plus one.
 			// Example: existing lines 1 and 2 give 3. With no matching row the line stays 1.
 			AV11Acta_EventoLinea = (short)(A741Acta_EventoLinea+1);
 			/* Exiting from a For First loop. */
@@ -212,7 +211,7 @@ public class pcreaevento__default : DataStoreHelperBase, IDataStoreHelper
 			 // select reads WITH (NOLOCK), so two callers at the same second can read the same
 			 // maximum line.
 			 def = new CursorDef[] {
-				new CursorDef("P001M2", "SELECT TOP 1 [Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoUsuario], [Acta_EventoLinea] FROM [ActaEntregaEvento] WITH (NOLOCK) WHERE ([Acta_TGT_FGNR] = @AV8Acta_TGT_FGNR and [Acta_EventoFecha] = @Gx_date and [Acta_EventoHora] = @Gx_time) AND ([Acta_EventoUsuario] = @AV10Acta_EventoUsuario) ORDER BY [Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@AV8Acta_TGT_FGNR", GXType.NChar, 17, 0) ,new ParDef("@Gx_date", GXType.Date, 8, 0) ,new ParDef("@Gx_time", GXType.NChar, 8, 0) ,new ParDef("@AV10Acta_EventoUsuario", GXType.NChar, 30, 0)}, 1, GxCacheFrequency.OFF, false, true )
+				new CursorDef("P001M2", "SELECT TOP 1 [Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoUsuario], [Acta_EventoLinea] FROM [ActaEntregaEvento] WITH (NOLOCK) WHERE ([Acta_TGT_FGNR] = @AV8Acta_TGT_FGNR and [Acta_EventoFecha] = @Gx_date and [Acta_EventoHora] = @Gx_time) ORDER BY [Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@AV8Acta_TGT_FGNR", GXType.NChar, 17, 0) ,new ParDef("@Gx_date", GXType.Date, 8, 0) ,new ParDef("@Gx_time", GXType.NChar, 8, 0)}, 1, GxCacheFrequency.OFF, false, true )
 				,new CursorDef("P001M3", "INSERT INTO [ActaEntregaEvento]([Acta_TGT_FGNR], [Acta_EventoFecha], [Acta_EventoHora], [Acta_EventoLinea], [Acta_EventoUsuario], [Acta_EventoMotivo]) VALUES(@Acta_TGT_FGNR, @Acta_EventoFecha, @Acta_EventoHora, @Acta_EventoLinea, @Acta_EventoUsuario, @Acta_EventoMotivo)", GxErrorMask.GX_NOMASK,new Object[] {new ParDef("@Acta_TGT_FGNR", GXType.NChar, 17, 0) ,new ParDef("@Acta_EventoFecha", GXType.Date, 8, 0) ,new ParDef("@Acta_EventoHora", GXType.NChar, 8, 0) ,new ParDef("@Acta_EventoLinea", GXType.Int16, 4, 0) ,new ParDef("@Acta_EventoUsuario", GXType.NChar, 30, 0){Nullable=true} ,new ParDef("@Acta_EventoMotivo", GXType.NChar, 80, 0){Nullable=true}})
 			};
 		}
