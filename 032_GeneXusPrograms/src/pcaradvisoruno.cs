@@ -277,9 +277,12 @@ namespace GeneXus.Programs {
                AV23jsCarItem.gxTpr_Order.gxTpr_Iacs = A833CarDet_iacs;
                if ( StringUtil.StrCmp(AV29Modo, "WEB") == 0 )
                {
-                  AV23jsCarItem.gxTpr_Order.gxTpr_Customereventid = "CL" + A834CarDet_customerEventId;
-                  A834CarDet_customerEventId = "CL" + A834CarDet_customerEventId;
-                  n834CarDet_customerEventId = false;
+                  if ( StringUtil.StrCmp(StringUtil.Substring( A834CarDet_customerEventId, 1, 2), "CL") != 0 )
+                  {
+                     A834CarDet_customerEventId = "CL" + A834CarDet_customerEventId;
+                     n834CarDet_customerEventId = false;
+                  }
+                  AV23jsCarItem.gxTpr_Order.gxTpr_Customereventid = A834CarDet_customerEventId;
                }
                else
                {
