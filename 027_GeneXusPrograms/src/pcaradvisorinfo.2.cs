@@ -1913,9 +1913,9 @@ namespace GeneXus.Programs {
                AV37jsCarItem.gxTpr_Order.gxTpr_Crossordertype = A831CarDet_crossOrderType;
                AV37jsCarItem.gxTpr_Order.gxTpr_Annualservice = A832CarDet_annualService;
                AV37jsCarItem.gxTpr_Order.gxTpr_Iacs = A833CarDet_iacs;
-               // WEB adds the "CL" prefix only in the payload. Unlike WE1, the stored event id is
-               // left unchanged.
-               if ( StringUtil.StrCmp(AV50Modo, "WEB") == 0 )
+               // WEB adds the "CL" prefix only in the payload, to an id not starting with it.
+               // Unlike WE1, the stored event id is left unchanged.
+               if ( ( StringUtil.StrCmp(AV50Modo, "WEB") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A834CarDet_customerEventId, 1, 2), "CL") != 0 ) )
                {
                   AV37jsCarItem.gxTpr_Order.gxTpr_Customereventid = "CL" + A834CarDet_customerEventId;
                }
