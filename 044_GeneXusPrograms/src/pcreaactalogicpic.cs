@@ -182,12 +182,8 @@ namespace GeneXus.Programs {
 				AV33Acta_TVDescripcion = AV38TVDescripcion;
 				AV19Acta_TGT_Fecha = Gx_date;
 				AV25Acta_TGT_Hora = Gx_time;
-				// Any invoice number found in the Chilean branch above is discarded here, so the
-				// state decision below only ever sees zero and depends solely on the invoice flag.
-				AV10Acta_CEDT_NroFactura = 0;
-				AV8Acta_CEDT_FchFactura = DateTime.MinValue;
-				// With the number forced to zero, the state is "S" whenever the invoice flag is
-				// not "J", and "I" only when it is "J".
+				// The state is "S" when no invoice number was found and the invoice flag is not
+				// "J", else "I".
 				if ( ( 0 == AV10Acta_CEDT_NroFactura ) && ( StringUtil.StrCmp(A126FAKTKZ, "J") != 0 ) )
 				{
 					AV11Acta_Estado = "S";
