@@ -780,6 +780,7 @@ namespace GeneXus.Programs {
                break;
             }
             pr_default.close(5);
+            AV69valido = 1;
             if ( AV69valido == 1 )
             {
                // The coupon path has the form
