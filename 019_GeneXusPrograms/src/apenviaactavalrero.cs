@@ -690,6 +690,7 @@ namespace GeneXus.Programs
 							if (true) break;
 						}
 						pr_default.close(3);
+						AV65valido = 1;
 						if ( AV65valido == 1 )
 						{
 							AV37cFilePdf = "PublicTempStorage\\"+AV63tbCountry+"_"+StringUtil.Trim( AV20Acta_TGT_FGNR)+"_CUPON.pdf";
