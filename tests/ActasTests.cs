@@ -231,6 +231,8 @@ namespace Tests
                t.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_Estado, CarDet_customerEventId, CarDet_brand, CarDet_firstName, CarDet_phone) values ('CL', 7, 'VIN1', 1, 'E1', 'V', 'Ana', '5551'), ('CO', 9, 'VIN9', 1, 'E9', 'S', 'Luis', '5559')");
                new pcaradvisoruno(ctx).execute("CL", 7, "VIN1", "ADM", "WEB", out string msg);
                Assert.Equal("Enviado Satisfactoriamente", msg);
+               // Sent again, the id keeps its one "CL".
+               new pcaradvisoruno(ctx).execute("CL", 7, "VIN1", "ADM", "WEB", out msg);
                Assert.Equal("0|CLE1", t.Scalar("select CarDet_Estado||'|'||CarDet_customerEventId from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
                Assert.Contains("\"status\":\"OK\"", (string)t.Scalar("select CarDet_Respuesta from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
                Assert.Contains("\"Firstname\":\"Ana", (string)t.Scalar("select CarDet_Envio from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
@@ -239,7 +241,7 @@ namespace Tests
                Assert.Equal("Envio Satisfactoriamente", msg);
                string[] requests = File.ReadAllLines(log);
                Assert.Contains("\"path\": \"/car/deliveries\", \"token\": \"\", \"basic\": true", requests[0]);
-               Assert.Contains("\"path\": \"/co/upload\", \"token\": \"TK\"", requests[1]);
+               Assert.Contains("\"path\": \"/co/upload\", \"token\": \"TK\"", requests[2]);
                Assert.Equal("0", t.Scalar("select CarDet_Estado from CargaCarAdvisorDetalle where CarDet_vin = 'VIN9'").ToString());
             }
          }
