@@ -358,8 +358,9 @@ namespace Tests
             GxContext ctx = Ctx();
             new pcreaevento(ctx).execute("VIN1", "UNO", "Crea Acta");
             new pcreaevento(ctx).execute("VIN1", "UNO", "Otra");
-            // Two events in the same second take lines 1 and 2 (the key would refuse a second line 1).
-            Assert.Equal("Crea Acta|Otra", t.Scalar("select group_concat(Acta_EventoMotivo, '|') from (select * from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN1' and Acta_EventoUsuario = 'UNO' order by Acta_EventoHora, Acta_EventoLinea)"));
+            new pcreaevento(ctx).execute("VIN1", "DOS", "Tercera");
+            // Events in the same second take lines 1, 2, 3, whoever logs them (the key would refuse a second line 1).
+            Assert.Equal("Crea Acta|Otra|Tercera", t.Scalar("select group_concat(Acta_EventoMotivo, '|') from (select * from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN1' order by Acta_EventoHora, Acta_EventoLinea)"));
          }
       }
    }
