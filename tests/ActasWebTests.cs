@@ -158,7 +158,8 @@ namespace Tests
             site.Data.Exec("insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('VW', 'Volkswagen', 1)");
             site.Data.Exec("insert or replace into MarcasPais (tbCountry, MarcaCodigo, CorreosCodigo) values ('CL', 'VW', 6)");
             site.Data.Exec($"insert or replace into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('CL', 6, '127.0.0.1', {sink.Port}, 0, 0, 'Actas', 'actas@dealer.test', 0, 'Acta #FOLIO#', '<p>Hola #NOMBRE#</p>', '')");
-            site.Data.Exec("update ActaEntrega set Acta_RC13_Correo = 'cliente@x.test', Acta_Estado = 'E', Acta_Combustible = 0 where Acta_TGT_FGNR = 'VIN001'");
+            site.Data.Exec("insert or replace into Cupones (tbCountry, Cupones_ID, Cupones_Descripcion) values ('CL', 'CW1', 'Cupon VW')");
+            site.Data.Exec("update ActaEntrega set Acta_RC13_Correo = 'cliente@x.test', Acta_Estado = 'E', Acta_Combustible = 0, Acta_Cupones_ID = 'CW1' where Acta_TGT_FGNR = 'VIN001'");
             const string page = "consultaactaentrega.aspx?CL";
             b.Get(page);
             string row = Row("VIN001").ToString("0000");
@@ -167,7 +168,8 @@ namespace Tests
             Assert.Contains("Correo enviado", b.Post(page, "E'ENVIAR'." + row, "vTOP_" + row + "=" + todos));
             Assert.Equal("8", Db("select Acta_Combustible from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
             Assert.Equal("1", Db("select count(*) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN001' and Acta_EventoMotivo like 'ReEnvia Acta [T]%'"));
-            Assert.Contains(sink.Received, m => m.Rcpt.Contains("cliente@x.test") && m.Files.Any(f => f.StartsWith("Acta_VIN001.pdf=")));
+            // The acta's coupon goes along as its PDF.
+            Assert.Contains(sink.Received, m => m.Rcpt.Contains("cliente@x.test") && m.Files.Any(f => f.StartsWith("Acta_VIN001.pdf=")) && m.Files.Any(f => f.StartsWith("CL_VIN001_CUPON.pdf=%PDF")));
          }
       }
    
