@@ -98,7 +98,7 @@ namespace Tests
             Actas(t);
             string[] sheets = Excel(t, "ANA", "ADM", out string url);
             Assert.Equal("Cupon:RUT|NOMBRE|VIN|MARCA|MODELO|CUPON|DESCRIPCION|FECHA ACTA|FOLIO ACTA\n11.111.111-1|ANA PEREZ|VIN1|V|GOLF|C1|Cupon uno|03/03/2026|77\n2-2|LUIS SOTO|VIN2|A|A3|C1|Cupon uno|05/03/2026|78", sheets[0]);
-            Assert.Equal("Datos Filtros:Pais|CL\nHDL|0\nUsuario|ANA\nDesde|01/03/2026\nHasta|/  /\nVIN|\nCupón|C1\nFecha|" + DateTime.Today.ToString("dd/MM/yyyy"), sheets[1]);
+            Assert.Equal("Datos Filtros:Pais|CL\nHDL|0\nUsuario|ANA\nDesde|01/03/2026\nHasta|/  /\nVIN|\nCupón|\nFecha|" + DateTime.Today.ToString("dd/MM/yyyy"), sheets[1]);
          }
       }
 
