@@ -30,6 +30,11 @@ namespace Tests
          b.Post(page, "EENTER.", "R14_NNAM=GONZALEZ");
          Assert.Equal("GONZALEZ", Db("select R14_NNam from Datos_R14 where R14_Chassis = 'CH1'"));
          Assert.Equal("Actualizacion|Datos_R14|CH1", Db("select AudReg||'|'||AudTabla||'|'||AudClave from Auditoria where AudTabla = 'Datos_R14'"));
+         // A row another user changed since the page was drawn is not overwritten.
+         b.Get(page);
+         site.Data.Exec("update Datos_R14 set R14_Grupo = 6 where R14_Chassis = 'CH1'");
+         Assert.Contains("Datos_R14 fue modificado por otro usuario", b.Post(page, "EENTER.", "R14_NNAM=SOTO"));
+         Assert.Equal("GONZALEZ|6", Db("select R14_NNam||'|'||R14_Grupo from Datos_R14 where R14_Chassis = 'CH1'"));
          b.Get("datos_r14.aspx?CL,,,,INS");
          Assert.Contains("No existe &#39;Pais&#39;.", b.Post("datos_r14.aspx?CL,,,,INS", "EENTER.", "TBCOUNTRY=XX", "R14_FAB=F2", "R14_NROCOM=7", "R14_CHASSIS=CH9"));
          Assert.Equal("0", Db("select count(*) from Datos_R14 where R14_Chassis = 'CH9'"));
