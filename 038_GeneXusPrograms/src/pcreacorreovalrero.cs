@@ -54,11 +54,12 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Returns the collection passed in, which this procedure does not change.
+		/// Runs on a new, empty collection and returns it; this procedure does not change it.
 		/// </summary>
 		public GXBaseCollection<SdtSdtCorreo_SdtCorreoItem> executeUdp( ref string aP0_tbCountry ,
 		                                                                ref string aP1_path )
 		{
+			this.aP2_sdtCorreo = new GXBaseCollection<SdtSdtCorreo_SdtCorreoItem>();
 			execute(ref aP0_tbCountry, ref aP1_path, ref aP2_sdtCorreo);
 			return AV14sdtCorreo ;
 		}
