@@ -135,15 +135,19 @@ namespace Tests
          using (SmtpSink sink = new SmtpSink())
          {
             ReportData(t, sink, "CO");
+            // A later row whose user has no agent gets none of the row before's.
+            t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_Fecha, Acta_Hora, Acta_TGT_FABFAB, Acta_Usuario) values ('VIN04', 'CO', 57, date('now','localtime'), '09:30:00', 'XX', 'U9')");
             string dir = Path.Combine(t.Dir, "csv") + "/";
             Assert.Equal(0, Repo.Launch("apgeneraactacsv CO " + dir + " M", out string output));
             string file = Path.Combine(dir, "Acta_" + DateTime.Today.ToString("yyyyMMdd") + "_110000.csv");
             string[] lines = File.ReadAllLines(file);
-            Assert.Equal(new[] { "", "", "" }, new[] { lines[0], lines[3], lines.Length == 4 ? "" : "more" });
+            Assert.Equal(new[] { "", "", "" }, new[] { lines[0], lines[4], lines.Length == 5 ? "" : "more" });
             Assert.StartsWith("\"Folio\";\"Fecha\";\"Hora\";\"Concesionario\"", lines[1]);
             Assert.Equal("55;" + DateTime.Today.ToString("yyyy-MM-dd") + ";\"08:30:00\";\"Dealer SA\";\"Calle 1\";\"Señora\"", string.Join(";", lines[2].Split(';').Take(6)));
             Assert.Contains(";\"Pedro\";", lines[2]);
             Assert.EndsWith(";12;\"\";\"\";\"\";0;\"\";;\"\";\"NO\";\"SI\";\"NO\";\"NO\";\"\";\"\";\"Juan App\"", lines[2]);
+            Assert.StartsWith("57;" + DateTime.Today.ToString("yyyy-MM-dd") + ";\"09:30:00\";\"\";\"\";\"\";", lines[3]);
+            Assert.DoesNotMatch("Pedro|Juan App", lines[3]);
             // Only AU had rows: its report recipient gets them; VW gets no mail.
             SmtpSink.Mail m = sink.Single();
             Assert.Equal(new[] { "rep@audi.test" }, m.Rcpt);
@@ -202,12 +206,12 @@ namespace Tests
                t.Exec("insert into VendedoresVendedor (tbCountry, CODIGOAGENTE, AgenteLocalId, VendedorCodigo, VendedorNombre) values ('CL', 100, '12', 7, 'Pedro')");
                t.Exec("insert into Comuna (tbCountry, ComunaId, ComunaDescripcion, CiudadId, RegionId) values ('CL', '13101', 'Providencia', 'SANTIAGO', 'RM')");
                t.Exec("insert into TipoVenta (tbCountry, TVCodigo, TVDescripcion) values ('CL', 'PKW', 'Pasajeros')");
-               // Newest first: 102 without VIN (tomorrow), 103 (today); 101 of yesterday is left out with opc 0.
+               // Newest first: 102 without VIN (tomorrow), 103 (today, no title: none of 102's carries over); 101 of yesterday is left out with opc 0.
                t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_ServerFecha, Acta_Fecha, Acta_TGT_HDL, Acta_TGT_AGENT, Acta_RC13_Vendedor, Acta_RC13_ComunaId, Acta_TGT_FZGART, Acta_RC13_Nombres, Acta_RC13_Tratamiento) values "
-                  + "('VIN101', 'CL', 101, date('now','localtime','-1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Eva', 'M'), ('', 'CL', 102, date('now','localtime','+1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Sin', 'M'), ('VIN103', 'CL', 103, date('now','localtime'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Ana', 'W')");
+                  + "('VIN101', 'CL', 101, date('now','localtime','-1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Eva', 'M'), ('', 'CL', 102, date('now','localtime','+1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Sin', 'W'), ('VIN103', 'CL', 103, date('now','localtime'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Ana', '')");
                Assert.Equal(0, Repo.Launch("apbucactas 0", out output));
                Assert.Equal(new[] { "Error WS BUC Registro 102 sin VIN", "Copio 103" }, output.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0));
-               Assert.Equal("VIN103|AV. CENTRAL 1|SEÑORA|SANTIAGO|RM|Pedro|Pasajeros|ACTA DE ENTREGA", string.Join("|", new[] { "Tmpvin", "Tmpdatade", "Tmpgenero", "Tmpciudad", "Tmpregion", "Tmpvendedor", "Tmpventadescripcion", "Tmpevento" }.Select(k => System.Text.RegularExpressions.Regex.Match(File.ReadAllText(records), "\"" + k + "\": \"([^\"]*)\"").Groups[1].Value.Trim())));
+               Assert.Equal("VIN103|AV. CENTRAL 1||SANTIAGO|RM|Pedro|Pasajeros|ACTA DE ENTREGA", string.Join("|", new[] { "Tmpvin", "Tmpdatade", "Tmpgenero", "Tmpciudad", "Tmpregion", "Tmpvendedor", "Tmpventadescripcion", "Tmpevento" }.Select(k => System.Text.RegularExpressions.Regex.Match(File.ReadAllText(records), "\"" + k + "\": \"([^\"]*)\"").Groups[1].Value.Trim())));
                Assert.Single(File.ReadAllLines(records));
             }
          }
@@ -227,6 +231,8 @@ namespace Tests
                t.Exec("insert into CargaCarAdvisorDetalle (tbCountry, CarFolio, CarDet_vin, CarDet_Estado, CarDet_customerEventId, CarDet_brand, CarDet_firstName, CarDet_phone) values ('CL', 7, 'VIN1', 1, 'E1', 'V', 'Ana', '5551'), ('CO', 9, 'VIN9', 1, 'E9', 'S', 'Luis', '5559')");
                new pcaradvisoruno(ctx).execute("CL", 7, "VIN1", "ADM", "WEB", out string msg);
                Assert.Equal("Enviado Satisfactoriamente", msg);
+               // Sent again, the id keeps its one "CL".
+               new pcaradvisoruno(ctx).execute("CL", 7, "VIN1", "ADM", "WEB", out msg);
                Assert.Equal("0|CLE1", t.Scalar("select CarDet_Estado||'|'||CarDet_customerEventId from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
                Assert.Contains("\"status\":\"OK\"", (string)t.Scalar("select CarDet_Respuesta from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
                Assert.Contains("\"Firstname\":\"Ana", (string)t.Scalar("select CarDet_Envio from CargaCarAdvisorDetalle where CarDet_vin = 'VIN1'"));
@@ -235,7 +241,7 @@ namespace Tests
                Assert.Equal("Envio Satisfactoriamente", msg);
                string[] requests = File.ReadAllLines(log);
                Assert.Contains("\"path\": \"/car/deliveries\", \"token\": \"\", \"basic\": true", requests[0]);
-               Assert.Contains("\"path\": \"/co/upload\", \"token\": \"TK\"", requests[1]);
+               Assert.Contains("\"path\": \"/co/upload\", \"token\": \"TK\"", requests[2]);
                Assert.Equal("0", t.Scalar("select CarDet_Estado from CargaCarAdvisorDetalle where CarDet_vin = 'VIN9'").ToString());
             }
          }
@@ -352,8 +358,9 @@ namespace Tests
             GxContext ctx = Ctx();
             new pcreaevento(ctx).execute("VIN1", "UNO", "Crea Acta");
             new pcreaevento(ctx).execute("VIN1", "UNO", "Otra");
-            // Two events in the same second take lines 1 and 2 (the key would refuse a second line 1).
-            Assert.Equal("Crea Acta|Otra", t.Scalar("select group_concat(Acta_EventoMotivo, '|') from (select * from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN1' and Acta_EventoUsuario = 'UNO' order by Acta_EventoHora, Acta_EventoLinea)"));
+            new pcreaevento(ctx).execute("VIN1", "DOS", "Tercera");
+            // Events in the same second take lines 1, 2, 3, whoever logs them (the key would refuse a second line 1).
+            Assert.Equal("Crea Acta|Otra|Tercera", t.Scalar("select group_concat(Acta_EventoMotivo, '|') from (select * from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN1' order by Acta_EventoHora, Acta_EventoLinea)"));
          }
       }
    }

@@ -30,6 +30,11 @@ namespace Tests
          b.Post(page, "EENTER.", "R14_NNAM=GONZALEZ");
          Assert.Equal("GONZALEZ", Db("select R14_NNam from Datos_R14 where R14_Chassis = 'CH1'"));
          Assert.Equal("Actualizacion|Datos_R14|CH1", Db("select AudReg||'|'||AudTabla||'|'||AudClave from Auditoria where AudTabla = 'Datos_R14'"));
+         // A row another user changed since the page was drawn is not overwritten.
+         b.Get(page);
+         site.Data.Exec("update Datos_R14 set R14_Grupo = 6 where R14_Chassis = 'CH1'");
+         Assert.Contains("Datos_R14 fue modificado por otro usuario", b.Post(page, "EENTER.", "R14_NNAM=SOTO"));
+         Assert.Equal("GONZALEZ|6", Db("select R14_NNam||'|'||R14_Grupo from Datos_R14 where R14_Chassis = 'CH1'"));
          b.Get("datos_r14.aspx?CL,,,,INS");
          Assert.Contains("No existe &#39;Pais&#39;.", b.Post("datos_r14.aspx?CL,,,,INS", "EENTER.", "TBCOUNTRY=XX", "R14_FAB=F2", "R14_NROCOM=7", "R14_CHASSIS=CH9"));
          Assert.Equal("0", Db("select count(*) from Datos_R14 where R14_Chassis = 'CH9'"));
@@ -158,7 +163,8 @@ namespace Tests
             site.Data.Exec("insert or replace into Marcas (MarcaCodigo, MarcaDescripcion, MarcaEstado) values ('VW', 'Volkswagen', 1)");
             site.Data.Exec("insert or replace into MarcasPais (tbCountry, MarcaCodigo, CorreosCodigo) values ('CL', 'VW', 6)");
             site.Data.Exec($"insert or replace into ERPCorreos (tbCountry, CorreosCodigo, CorreosServidor, CorreosPort, CorreosAutentificacion, CorreosSecurity, CorreosDeName, CorreosDeMail, CorreosEstado, CorreosAsunto, CorreosBody, CorreosPie) values ('CL', 6, '127.0.0.1', {sink.Port}, 0, 0, 'Actas', 'actas@dealer.test', 0, 'Acta #FOLIO#', '<p>Hola #NOMBRE#</p>', '')");
-            site.Data.Exec("update ActaEntrega set Acta_RC13_Correo = 'cliente@x.test', Acta_Estado = 'E', Acta_Combustible = 0 where Acta_TGT_FGNR = 'VIN001'");
+            site.Data.Exec("insert or replace into Cupones (tbCountry, Cupones_ID, Cupones_Descripcion) values ('CL', 'CW1', 'Cupon VW')");
+            site.Data.Exec("update ActaEntrega set Acta_RC13_Correo = 'cliente@x.test', Acta_Estado = 'E', Acta_Combustible = 0, Acta_Cupones_ID = 'CW1' where Acta_TGT_FGNR = 'VIN001'");
             const string page = "consultaactaentrega.aspx?CL";
             b.Get(page);
             string row = Row("VIN001").ToString("0000");
@@ -167,7 +173,8 @@ namespace Tests
             Assert.Contains("Correo enviado", b.Post(page, "E'ENVIAR'." + row, "vTOP_" + row + "=" + todos));
             Assert.Equal("8", Db("select Acta_Combustible from ActaEntrega where Acta_TGT_FGNR = 'VIN001'"));
             Assert.Equal("1", Db("select count(*) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN001' and Acta_EventoMotivo like 'ReEnvia Acta [T]%'"));
-            Assert.Contains(sink.Received, m => m.Rcpt.Contains("cliente@x.test") && m.Files.Any(f => f.StartsWith("Acta_VIN001.pdf=")));
+            // The acta's coupon goes along as its PDF.
+            Assert.Contains(sink.Received, m => m.Rcpt.Contains("cliente@x.test") && m.Files.Any(f => f.StartsWith("Acta_VIN001.pdf=")) && m.Files.Any(f => f.StartsWith("CL_VIN001_CUPON.pdf=%PDF")));
          }
       }
    
