@@ -396,7 +396,6 @@ CREATE TABLE [CuponesAccesorios] (
    [AccCupDetEstado] INTEGER,
    PRIMARY KEY ([tbCountry], [Cupones_ID], [AccCupCodigo], [AccCupMarcaCodigo])
 );
--- issue 14
 CREATE TABLE [ActaEntregaEvento] (
    [Acta_TGT_FGNR] TEXT COLLATE NOCASE NOT NULL,
    [Acta_EventoFecha] DATE NOT NULL,
@@ -489,7 +488,6 @@ CREATE TABLE [MarcasCarAdvisor] (
    [MarcasCarAdvisor_Homologa] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [MarcasCarAdvisor_id])
 );
--- issue 9
 -- The service rows of a parameter row; ParametrosWS and ParametroWSLocalCarAdvisor name the same rows.
 CREATE TABLE [ERPParametrosCAR] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
@@ -528,8 +526,7 @@ CREATE VIEW [Parametros] AS SELECT p.*, c.[ParWSCarID], c.[ParCorreoVendedor], c
    FROM [ERPParametros] p LEFT JOIN [ERPParametrosCAR] c ON c.[tbCountry] = p.[tbCountry] AND c.[ParCodigo] = p.[ParCodigo];
 CREATE VIEW [ParametrosWS] AS SELECT * FROM [ERPParametrosCAR];
 CREATE VIEW [ParametroWSLocalCarAdvisor] AS SELECT * FROM [ERPParametrosCAR];
--- issue 8
--- issue 10: users' brands and the mobile app's users and access rights
+-- Users' brands and the mobile app's users and access rights
 CREATE TABLE [ERPUsuarioMarcas] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [UsrCod] TEXT COLLATE NOCASE NOT NULL,
@@ -619,7 +616,6 @@ CREATE TABLE [AGENTELocales] (
    [AgenteKvpsSales] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [CODIGOAGENTE], [AgenteLocalId])
 );
--- issue 12
 CREATE TABLE [MarcasPais] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [MarcaCodigo] TEXT COLLATE NOCASE NOT NULL,
@@ -679,8 +675,8 @@ CREATE TABLE [MarcasCorreos] (
 );
 CREATE VIEW [figMarcaEmailGenera] AS SELECT * FROM [MarcasCorreos];
 CREATE VIEW [CorreoWsIxvalio] AS SELECT * FROM [MarcasCorreos];
--- A branch's dealer codes per brand: issue 8's table (as its branch writes it), needed here by the
--- brand delete's reference check; the integrator keeps one copy. 021 reads it as KvPs (the same name to SQLite).
+-- A branch's dealer codes per brand: the dealers' table (as agentekvps writes it), needed here by the
+-- brand delete's reference check; 021 reads it as KvPs (the same name to SQLite).
 CREATE TABLE [KVPS] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [CODIGOAGENTE] INTEGER NOT NULL,
@@ -708,7 +704,6 @@ CREATE TABLE [MarcaAccesorios] (
    [AccCodigo] INTEGER NOT NULL,
    PRIMARY KEY ([tbCountry], [MarcaCodigo], [AccCodigo])
 );
--- issue 20
 CREATE TABLE [MobileClientInformation] (
    [Deviceid] TEXT COLLATE NOCASE NOT NULL,
    PRIMARY KEY ([Deviceid])
@@ -731,7 +726,7 @@ CREATE TABLE [ActaEntregaAccesorios] (
    [AccTicket] INTEGER,
    PRIMARY KEY ([Acta_TGT_FGNR], [AccCodigo])
 );
--- issue 9: the rows that name a country, which 005 checks before a country is deleted (AppVersion,
+-- The rows that name a country, which 005 checks before a country is deleted (AppVersion,
 -- Region and Empresa are named by no SQL of the parts: plain names for the columns they check).
 CREATE TABLE [CorreoValreRo] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
@@ -796,19 +791,18 @@ CREATE TABLE [Empresa] (
    [EmpNameMantencion] TEXT COLLATE NOCASE,
    PRIMARY KEY ([tbCountry], [EmpCod])
 );
--- issue 21: 024 reads the mail templates as CorreosConfiguracion.
+-- 024 reads the mail templates as CorreosConfiguracion.
 CREATE VIEW [CorreosConfiguracion] AS SELECT * FROM [ERPCorreos];
--- issue 19: a model's warranty texts (026, 033) are the brand models' own; the sale types under the
+-- A model's warranty texts (026, 033) are the brand models' own; the sale types under the
 -- names 026 and 033 read.
 CREATE VIEW [GarantiaModelo] AS SELECT * FROM [MarcasPaisModelos];
 CREATE VIEW [TIPOVENTAOT] AS SELECT [tbCountry], [TVCodigo] AS [TIPOVENTAOT_Codigo], [TVDescripcion] AS [TIPOVENTAOT_Descripcion] FROM [TipoVenta];
--- issue 15
 -- Other names the helpers of 021 give these tables.
 CREATE VIEW [Marca] AS SELECT * FROM [MarcasPais];
 CREATE VIEW [APActa] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [CA_AGENTE] AS SELECT * FROM [AGENTELocales];
 CREATE VIEW [APVendedor] AS SELECT * FROM [VendedoresVendedor];
--- issue 18: each call of the ValreRo services (statsregister) logged with its comment.
+-- Each call of the ValreRo services (statsregister) logged with its comment.
 CREATE TABLE [StatsLog] (
    [tbCountry] TEXT COLLATE NOCASE NOT NULL,
    [StatsCode] TEXT COLLATE NOCASE NOT NULL,
@@ -819,7 +813,6 @@ CREATE TABLE [StatsLog] (
 -- 026's names: the R14 rows, the cities.
 CREATE VIEW [R14] AS SELECT * FROM [Datos_R14];
 CREATE VIEW [Ciudades] AS SELECT [tbCountry], [CiudadId] AS [Codigo], [CiudadDescripcion] AS [Descripcion] FROM [Ciudad];
--- issue 16
 -- Other names 030's eexcelactasnormal gives the actas, the users' brands, the users and the sellers.
 CREATE VIEW [ActaRecepcion] AS SELECT * FROM [ActaEntrega];
 CREATE VIEW [CP_GTS_USR_FAB] AS SELECT [tbCountry], [UsrCod] AS [USRCOD], [UsrFabFab] AS [USRFABFAB] FROM [ERPUsuarioMarcas];

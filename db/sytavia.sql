@@ -33,5 +33,5 @@ CREATE TABLE [Schedule] (
    [tbCountry] TEXT COLLATE NOCASE,
    PRIMARY KEY ([Sch_Vin], [Sch_NumeroDespacho])
 );
--- issue 19: the vehicles by VIN (026, 033 read AUTOS1).
+-- The vehicles by VIN (026, 033 read AUTOS1).
 CREATE VIEW [AUTOS1] AS SELECT [FGNR] AS [VIN], * FROM [TAGESTAB];

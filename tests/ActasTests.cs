@@ -4,7 +4,7 @@ using System.Linq;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
-// Issue 14: the actas batch programs and the procedures of 027 they share, called as the programs
+// The actas batch programs and the procedures of 027 they share, called as the programs
 // call them (procedures through their classes, batch through the launcher).
 namespace Tests
 {

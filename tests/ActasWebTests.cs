@@ -1,6 +1,6 @@
 using System.Linq;
 using Xunit;
-// Issue 16, actas on the web: R14 data (036), an acta's HDL (041), the acta (067) and the acta list (030) over HTTP
+// Actas on the web: R14 data (036), an acta's HDL (041), the acta (067) and the acta list (030) over HTTP
 // through the host.
 namespace Tests
 {

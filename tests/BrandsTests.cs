@@ -1,7 +1,7 @@
 using System.IO;
 using GeneXus.Programs;
 using Xunit;
-// Issue 12, a country's brands: the list the menu opens (012), a brand's mail flags and recipients
+// A country's brands: the list the menu opens (012), a brand's mail flags and recipients
 // (049), its warranty files uploaded (050) and cleared by pgtia (012), its models (051) and their
 // coupon (052), over HTTP through the host; pgtia through its class.
 namespace Tests

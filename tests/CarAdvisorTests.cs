@@ -5,7 +5,7 @@ using System.Net;
 using System.Linq;
 using GeneXus.Programs;
 using Xunit;
-// Car advisor (issue 17): the CSV upload (063), its pages (064, 032, 068, 029), the sends to the
+// Car advisor: the CSV upload (063), its pages (064, 032, 068, 029), the sends to the
 // car-advisor service and the morning batch (025).
 namespace Tests
 {

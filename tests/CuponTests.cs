@@ -5,7 +5,7 @@ using OfficeOpenXml;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
-// Issue 13, coupons beside 035: 058's procedures pcuponmodo and pcuponflag and 031's workbook export
+// Coupons beside 035: 058's procedures pcuponmodo and pcuponflag and 031's workbook export
 // pcuponexcel through their classes.
 namespace Tests
 {
@@ -128,7 +128,7 @@ namespace Tests
       }
    }
 
-   // Issue 13's pages over HTTP through the host: 014 accesorioscupon.
+   // The coupon pages over HTTP through the host: 014 accesorioscupon.
    public class CuponPagesTests : IClassFixture<Site>
    {
       readonly Site site;

@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
-// Issue 8, dealers: pages 001 agente (a dealer and its branches), 002 agentekvps (a branch's codes per
+// Dealers: pages 001 agente (a dealer and its branches), 002 agentekvps (a branch's codes per
 // brand), 071 vendedores (a branch's salespeople) over HTTP through the host, and 045's procedures.
 namespace Tests
 {

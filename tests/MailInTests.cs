@@ -9,7 +9,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
 using Xunit;
-// Issue 21, mail in: the user's address over REST (057), the mailbox reader 024 against the POP3
+// Mail in: the user's address over REST (057), the mailbox reader 024 against the POP3
 // stand-in, and the statements of the data-store helpers of 042 and 070.
 namespace Tests
 {

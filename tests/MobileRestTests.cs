@@ -5,7 +5,7 @@ using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
-// Issue 20: the mobile side's REST services over HTTP through the web host: the attachment lines
+// The mobile side's REST services over HTTP through the web host: the attachment lines
 // (008) and device records (010) kept through business components, the offline-event hook (040)
 // and pguardar (060).
 namespace Tests
@@ -124,7 +124,7 @@ namespace Tests
          }
       }
 
-      // Issue 29: an image posted as an upload token takes the uploaded file, which the host serves.
+      // An image posted as an upload token takes the uploaded file, which the host serves.
       [Fact]
       public void AttachmentImagePostedAsUploadTokenIsServed()
       {

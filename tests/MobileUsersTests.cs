@@ -7,7 +7,7 @@ using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Programs;
 using Xunit;
-// Mobile users (issue 11): access types granted by procedure (043), the app's password check over
+// Mobile users: access types granted by procedure (043), the app's password check over
 // REST (061), the list page with block, reset and export (048), the dummy transaction (037).
 namespace Tests
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
 using Xunit;
-// Issue 9, the settings other jobs read: the parameter row (006 erpparametros) over HTTP through the
+// The settings other jobs read: the parameter row (006 erpparametros) over HTTP through the
 // host, and pparcorreo's switch of a service row's mail flags.
 namespace Tests
 {

@@ -8,7 +8,7 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
 using StubServer = Tests.ActasTests.StubServer;
-// Issue 15: the SOAP services 019 apenviaactavalrero and 021 apfinalizaacta posted over HTTP to the
+// The SOAP services 019 apenviaactavalrero and 021 apfinalizaacta posted over HTTP to the
 // host, and the procedures beside them (pwsaak, pwsbuc, 062 pllamawsactaoff) called as the program
 // calls them, against the stand-in servers of stubs/.
 namespace Tests

@@ -1,5 +1,5 @@
 using Xunit;
-// Issue 10 over HTTP through the host: 007 erpusuario (a user and its brands), 054 mobiletipoacceso
+// Users over HTTP through the host: 007 erpusuario (a user and its brands), 054 mobiletipoacceso
 // (an access type and its objects), 055 mobileusuario (a mobile user, its agent and local) and 056
 // mobileusuariotipoobjeto (a mobile user's access type and its objects' flags).
 namespace Tests

@@ -7,7 +7,7 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
-// Issue 18: the ValreRo services (044 valrero, 023 prcvalrero through the host), the daily batch 026
+// The ValreRo services (044 valrero, 023 prcvalrero through the host), the daily batch 026
 // through the launcher against the wsValrero stand-in, and 038 as 024 calls it.
 namespace Tests
 {

@@ -3,7 +3,7 @@ using System.IO;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
-// Issue 19: the ValreRo pages (033 consultacorreovalrero, 034 correovalrero, 047 mantenedorvalrero,
+// The ValreRo pages (033 consultacorreovalrero, 034 correovalrero, 047 mantenedorvalrero,
 // 066 trnvalrero) and 033's pcreaactalogicpic, as the pages call it.
 namespace Tests
 {
