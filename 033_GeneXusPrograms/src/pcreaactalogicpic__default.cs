@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	// The rest of pcreaactalogicpic (033's pcreaactalogicpic.cs and .2.cs, 044's pcreaactalogicpic.cs):
+	// The rest of pcreaactalogicpic (033's pcreaactalogicpic.cs and .execute.cs, 044's pcreaactalogicpic.cs):
 	// its fields, initialize() and the cursors of its three data stores.
 	public partial class pcreaactalogicpic : GXProcedure {
 		public override void initialize( )
