@@ -647,7 +647,7 @@ namespace GeneXus.Programs {
       /// This set carries tbCountry only, like T001N4 and T001N6.
       /// </summary>
       private string[] T001N14_A5tbCountry ;
-#if DATOS_R14_FIRST_PIECE // members that datos_r14.3.cs (the fields) and Datos_r14.7.cs (initialize_properties) also declare
+#if DATOS_R14_FIRST_PIECE // members that datos_r14.load.cs (the fields) and Datos_r14.properties.cs (initialize_properties) also declare
       /// <summary>
       /// Static with an empty body, so it reads and writes no instance state. The call from INITTRN
       /// leaves the screen as it was.
