@@ -280,8 +280,8 @@ namespace GeneXus.Programs {
          }
       }
 
-      // The sends need 027's pcaradvisorinfo (subircaradvisor.3.cs), the export 032's pbajacaradvisor
-      // (subircaradvisor.4.cs): each file is built with them.
+      // The sends need 027's pcaradvisorinfo (subircaradvisor.webservice.cs), the export 032's pbajacaradvisor
+      // (subircaradvisor.excel.cs): each file is built with them.
       partial void E122M2( );
       partial void E152M2( );
       partial void E162M2( );
