@@ -47,6 +47,11 @@ namespace Tests
             // Op "S" first deletes the family and company rows.
             Assert.Equal(0L, t.Scalar("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'FG2'"));
             Assert.Equal(new[] { "R13.R14" }, Directory.GetFiles(dir).Select(Path.GetFileName));
+            // Another extension has no ".CSV" to swap: ".R14" is added, and the file is kept.
+            t.Exec("update ERPParametros set ParR14Ext = 'txt'");
+            File.WriteAllText(Path.Combine(dir, "r13.txt"), "header\n");
+            Assert.Equal(0, Repo.Launch("apejecutar14 CL 1", out output));
+            Assert.Equal(new[] { "R13.R14", "R13.TXT.R14" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
          }
       }
 
