@@ -200,12 +200,21 @@ namespace Tests
                foreach (string vin in new[] { VinCl, "WVWZZZ1KZAW000002" })
                   actas.Add(new SdtSDTActasPorEnviar_SDTActasPorEnviarItem(ctx) { gxTpr_Acta_tgt_fgnr = vin }, 0);
                new pllamawsactaoff(ctx).execute(out int code, out string emsg, actas, "0", out string msg);
-               Environment.SetEnvironmentVariable("GX_wsactaoffLocation", null);
                Assert.Equal(0, code);
                Assert.Equal("1001;", msg);
                Assert.Equal(VinCl, File.ReadAllLines(log).Single().Split('"')[3]);
                Assert.Equal(6L, t.Scalar($"select Acta_Combustible from ActaEntrega where Acta_TGT_FGNR = '{VinCl}'"));
                Assert.Equal(1, ctx.GX_msglist.ItemCount);
+               // A refused acta before a sent one: its error still reaches the caller, and it stays 9.
+               t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Combustible, Acta_Estado) values ('', 'CL', 6, 'P')");
+               actas.Clear();
+               foreach (string vin in new[] { "", VinCl })
+                  actas.Add(new SdtSDTActasPorEnviar_SDTActasPorEnviarItem(ctx) { gxTpr_Acta_tgt_fgnr = vin }, 0);
+               new pllamawsactaoff(ctx).execute(out code, out emsg, actas, "0", out msg);
+               Environment.SetEnvironmentVariable("GX_wsactaoffLocation", null);
+               Assert.NotEqual(0, code);
+               Assert.Contains("Acta sin VIN", emsg);
+               Assert.Equal(9L, t.Scalar("select Acta_Combustible from ActaEntrega where Acta_TGT_FGNR = ''"));
             }
          }
       }
