@@ -206,13 +206,16 @@ namespace Tests
                t.Exec("insert into VendedoresVendedor (tbCountry, CODIGOAGENTE, AgenteLocalId, VendedorCodigo, VendedorNombre) values ('CL', 100, '12', 7, 'Pedro')");
                t.Exec("insert into Comuna (tbCountry, ComunaId, ComunaDescripcion, CiudadId, RegionId) values ('CL', '13101', 'Providencia', 'SANTIAGO', 'RM')");
                t.Exec("insert into TipoVenta (tbCountry, TVCodigo, TVDescripcion) values ('CL', 'PKW', 'Pasajeros')");
-               // Newest first: 102 without VIN (tomorrow), 103 (today, no title: none of 102's carries over); 101 of yesterday is left out with opc 0.
+               // Newest first: 104 (in two days), 102 without VIN (tomorrow), 103 (today, no title: none of 102's carries over); 101 of yesterday is left out with opc 0.
                t.Exec("insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_ServerFecha, Acta_Fecha, Acta_TGT_HDL, Acta_TGT_AGENT, Acta_RC13_Vendedor, Acta_RC13_ComunaId, Acta_TGT_FZGART, Acta_RC13_Nombres, Acta_RC13_Tratamiento) values "
-                  + "('VIN101', 'CL', 101, date('now','localtime','-1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Eva', 'M'), ('', 'CL', 102, date('now','localtime','+1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Sin', 'W'), ('VIN103', 'CL', 103, date('now','localtime'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Ana', '')");
+                  + "('VIN101', 'CL', 101, date('now','localtime','-1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Eva', 'M'), ('', 'CL', 102, date('now','localtime','+1 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Sin', 'W'), ('VIN103', 'CL', 103, date('now','localtime'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Ana', ''), ('VIN104', 'CL', 104, date('now','localtime','+2 day'), date('now','localtime'), 12, '100', 7, '13101', 'PKW', 'Eva', 'W')");
                Assert.Equal(0, Repo.Launch("apbucactas 0", out output));
-               Assert.Equal(new[] { "Error WS BUC Registro 102 sin VIN", "Copio 103" }, output.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0));
-               Assert.Equal("VIN103|AV. CENTRAL 1||SANTIAGO|RM|Pedro|Pasajeros|ACTA DE ENTREGA", string.Join("|", new[] { "Tmpvin", "Tmpdatade", "Tmpgenero", "Tmpciudad", "Tmpregion", "Tmpvendedor", "Tmpventadescripcion", "Tmpevento" }.Select(k => System.Text.RegularExpressions.Regex.Match(File.ReadAllText(records), "\"" + k + "\": \"([^\"]*)\"").Groups[1].Value.Trim())));
-               Assert.Single(File.ReadAllLines(records));
+               Assert.Equal(new[] { "Copio 104", "Error WS BUC Registro 102 sin VIN", "Copio 103" }, output.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0));
+               string[] sent = File.ReadAllLines(records);
+               Func<string, string> fields = line => string.Join("|", new[] { "Tmpvin", "Tmpdatade", "Tmpgenero", "Tmpciudad", "Tmpregion", "Tmpvendedor", "Tmpventadescripcion", "Tmpevento" }.Select(k => System.Text.RegularExpressions.Regex.Match(line, "\"" + k + "\": \"([^\"]*)\"").Groups[1].Value.Trim()));
+               Assert.Equal("VIN104|AV. CENTRAL 1|SEÑORA|SANTIAGO|RM|Pedro|Pasajeros|ACTA DE ENTREGA", fields(sent[0]));
+               Assert.Equal("VIN103|AV. CENTRAL 1||SANTIAGO|RM|Pedro|Pasajeros|ACTA DE ENTREGA", fields(sent[1]));
+               Assert.Equal(2, sent.Length);
             }
          }
       }
