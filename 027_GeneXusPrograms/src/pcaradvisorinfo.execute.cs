@@ -1048,7 +1048,7 @@ namespace GeneXus.Programs {
                // that already starts with "CL" is sent and kept as it is.
                if ( StringUtil.StrCmp(AV50Modo, "WE1") == 0 )
                {
-                  if ( ! StringUtil.Trim( A834CarDet_customerEventId).StartsWith("CL") )
+                  if ( StringUtil.StrCmp(StringUtil.Substring( A834CarDet_customerEventId, 1, 2), "CL") != 0 )
                   {
                      A834CarDet_customerEventId = "CL" + A834CarDet_customerEventId;
                      n834CarDet_customerEventId = false;
