@@ -219,6 +219,21 @@ namespace Tests
       }
 
       [Fact]
+      public void HabilitarOnAListOfAnotherCountryThanTheSignedInUsersResetsNothing()
+      {
+         AddUser("HB3", "Tres", 0);
+         b.SignIn("CHILE", "<initial-password>");
+         b.Get(List);
+         b.Post(List, "EREFRESH.", "vFUSRCOD=HB3");
+         string chileList = b.Page;
+         // The same browser signs in as COLOMBIA; the list CHILE was shown is still open and its row is pressed.
+         b.SignIn("COLOMBIA", "<initial-password>");
+         b.Page = chileList;
+         Assert.DoesNotContain("Se habilito contrase&#241;a CAMBIAR al usuario", b.Post(List, "E'HABILITAR'.0001"));
+         Assert.Equal("", site.Data.Scalar("select UsrXPss from ERPUsuario where UsrCod = 'HB3'"));
+      }
+
+      [Fact]
       public void ExcelExportsTheFilteredList()
       {
          AddUser("EXA", "Exportado", 0);

@@ -1263,6 +1263,10 @@ namespace GeneXus.Programs {
       {
          /* 'HABILITAR' Routine */
          returnInSub = false;
+         if ( StringUtil.StrCmp(A5tbCountry, AV9TBCOUNTRY) != 0 )
+         {
+            return  ;
+         }
          GXt_char1 = "CAMBIAR";
          new pactualizacontrasena(context ).execute( ref  A5tbCountry, ref  A36UsrCod, ref  GXt_char1) ;
          GX_msglist.addItem("#"+AV21titulo+"#"+"Se habilito contraseña CAMBIAR al usuario");
