@@ -806,10 +806,8 @@ namespace GeneXus.Programs
 				AV114Acta_TVDescripcion = AV124TVDescripcion;
 				AV125Acta_TGT_Fecha = Gx_date;
 				AV126Acta_TGT_Hora = Gx_time;
-				// The invoice number is zeroed just before the test, so the state is "I" only when
-				// FAKTKZ is "J". Every other value gives "S".
-				AV115Acta_CEDT_NroFactura = 0;
-				AV116Acta_CEDT_FchFactura = DateTime.MinValue;
+				// The state is "I" when an invoice number was found or FAKTKZ is "J". Every other
+				// case gives "S".
 				if ( ( AV115Acta_CEDT_NroFactura != 0 ) || ( StringUtil.StrCmp(A126FAKTKZ, "J") == 0 ) )
 				{
 					AV127Acta_Estado = "I";
