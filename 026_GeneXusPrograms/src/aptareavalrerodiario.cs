@@ -386,6 +386,14 @@ namespace GeneXus.Programs
 				// dispatch fields.
 				if ( (String.IsNullOrEmpty(StringUtil.RTrim( A344Acta_TGT_FABFAB))) )
 				{
+					// S161 reads the VIN's R14 row first, as S121 takes its dealer and agent.
+					S161( ) ;
+					if ( returnInSub )
+					{
+						pr_default.close(3);
+						this.cleanup();
+						if (true) return;
+					}
 					// S121 reads the VIN from AUTOS1 and leaves its results in the AV…Acta_TGT_*
 					// fields. When the VIN is not found, AV19Acta_tgt_faBFAB stays empty.
 					S121( ) ;
@@ -792,9 +800,8 @@ namespace GeneXus.Programs
 				AV103Acta_TGT_Color = A225FARBBEZEICHNUNG;
 				AV104Acta_TGT_TSNR = A154TSNR;
 				AV105Acta_TGT_STAT = A110STAT;
-				// AV122R14_Dealer and AV123R14_Agente are set in S161, which runs after S121 for
-				// each record. Here they hold whatever the last S161 call left, or zero before the
-				// first call.
+				// AV122R14_Dealer and AV123R14_Agente are set in S161, which runs before S121 for
+				// each record, so they hold this VIN's R14 dealer and agent, or zero without one.
 				AV22Acta_TGT_HDL = AV122R14_Dealer;
 				// Str right-aligns the number in a width of 5, so agent 42 becomes "   42".
 				AV106Acta_TGT_AGENT = StringUtil.Str( (decimal)(AV123R14_Agente), 5, 0);
