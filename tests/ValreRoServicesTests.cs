@@ -13,7 +13,7 @@ namespace Tests
 {
    public class ValreRoServicesTests
    {
-      const string VinA = "WVWZZZ1JZXW000001", VinB = "WVWZZZ1JZXW000002", VinC = "WVWZZZ1JZXW000003";
+      const string VinA = "WVWZZZ1JZXW000001", VinB = "WVWZZZ1JZXW000002", VinC = "WVWZZZ1JZXW000003", VinD = "WVWZZZ1JZXW000004";
 
       static void WsValrero(TempData t, int port)
       {
@@ -78,13 +78,16 @@ namespace Tests
             {
                WsValrero(t, ws.Port);
                // A: "AC" with an event, its vehicle in AUTOS1; B: no vehicle data, no mail, not in R14;
-               // C: no customer mail but in R14.
-               t.Exec($"insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_ErrorRobot, Acta_RC13_Correo, Acta_ContactoCorreo, Acta_ContactoNombre) values ('{VinA}', 'CL', 1, 'AC', 'ana@cliente.test', 'ana@cliente.test', 'Ana'), ('{VinB}', 'CL', 2, 'AC', '', '', 'Beto'), ('{VinC}', 'CL', 3, '', '', 'carla@cliente.test', 'Carla')");
+               // C: no customer mail but in R14; D: in AUTOS1 without invoice (found in DTE), its R14 row without mail.
+               t.Exec($"insert into ActaEntrega (Acta_TGT_FGNR, tbCountry, Acta_Folio, Acta_ErrorRobot, Acta_RC13_Correo, Acta_ContactoCorreo, Acta_ContactoNombre) values ('{VinA}', 'CL', 1, 'AC', 'ana@cliente.test', 'ana@cliente.test', 'Ana'), ('{VinB}', 'CL', 2, 'AC', '', '', 'Beto'), ('{VinC}', 'CL', 3, '', '', 'carla@cliente.test', 'Carla'), ('{VinD}', 'CL', 4, '', '', '', 'Dora')");
                t.Exec($"insert into ActaEntregaEvento values ('{VinA}', '2026-12-01', '10:00:00', 1, 'DOS', 'Crea Acta')");
-               t.Exec($"insert into Datos_R14 (tbCountry, R14_Fab, R14_NroCom, R14_Chassis, R14_VNam, R14_NNam, R14_Email, R14_DuId, R14_Titulo) values ('CL', 'VW', 'C3', '{VinC}', 'Carla', 'Rojas', 'carla@r14.test', '12.345.678-9', 'SEÑORA')");
-               ActasTests.Store(t, "sytavia", $"insert into TAGESTAB (FZGKOMM, FGNR, tbCountry, FABFAB, MODELL, STAT, FAKTKZ) values ('K1', '{VinA}', 'CL', 'VW', 'GOLF', 'E', 'N')");
+               t.Exec($"insert into Datos_R14 (tbCountry, R14_Fab, R14_NroCom, R14_Chassis, R14_VNam, R14_NNam, R14_Email, R14_DuId, R14_Titulo, R14_Dealer, R14_Agente) values ('CL', 'VW', 'C3', '{VinC}', 'Carla', 'Rojas', 'carla@r14.test', '12.345.678-9', 'SEÑORA', 600, 43), ('CL', 'VW', 'C1', '{VinA}', 'Ana', '', '', '', '', 500, 42), ('CL', 'VW', 'C4', '{VinD}', 'Dora', '', '', '', '', 700, 44)");
+               ActasTests.Store(t, "sytavia", $"insert into TAGESTAB (FZGKOMM, FGNR, tbCountry, FABFAB, MODELL, STAT, FAKTKZ, FAKNR, FAKDAT) values ('K1', '{VinA}', 'CL', 'VW', 'GOLF', 'E', 'N', '123456', '2026-11-30'), ('K4', '{VinD}', 'CL', 'VW', 'POLO', 'E', 'N', NULL, NULL)");
+               ActasTests.Store(t, "finanzas", $"insert into DTE (tbCountry, TipoDTE, Folio, FchEmis, GuiaChasis, VendedorEms) values ('CL', 33, 9001, '2026-11-29', '{VinD}', '55')");
                Assert.Equal(0, Repo.Launch("aptareavalrerodiario", out output));
-               Assert.Equal("1|8|VW|GOLF|ana@cliente.test|||2|||||||3||||carla@r14.test|Carla|12345678-9", t.Scalar("select group_concat(Acta_Folio||'|'||ifnull(Acta_Combustible,'')||'|'||ifnull(Acta_TGT_FABFAB,'')||'|'||ifnull(Acta_TGT_MODELL,'')||'|'||ifnull(Acta_RC13_Correo,'')||'|'||ifnull(Acta_R13_Nombres,'')||'|'||ifnull(Acta_RC13_IdCliente,''), '|') from (select * from ActaEntrega order by Acta_Folio)"));
+               Assert.Equal("1|8|VW|GOLF|ana@cliente.test|||2|||||||3||||carla@r14.test|Carla|12345678-9|4||VW|POLO|||", t.Scalar("select group_concat(Acta_Folio||'|'||ifnull(Acta_Combustible,'')||'|'||ifnull(Acta_TGT_FABFAB,'')||'|'||ifnull(Acta_TGT_MODELL,'')||'|'||ifnull(Acta_RC13_Correo,'')||'|'||ifnull(Acta_R13_Nombres,'')||'|'||ifnull(Acta_RC13_IdCliente,''), '|') from (select * from ActaEntrega order by Acta_Folio)"));
+               // Each completed acta keeps its own invoice (AUTOS1's, else DTE's) and its own R14 dealer and agent.
+               Assert.Equal("1|500|   42|123456|2026-11-30 4|700|   44|9001|2026-11-29", t.Scalar("select group_concat(Acta_Folio||'|'||Acta_TGT_HDL||'|'||Acta_TGT_AGENT||'|'||Acta_CEDT_NroFactura||'|'||Acta_CEDT_FchFactura, ' ') from (select * from ActaEntrega where Acta_TGT_FABFAB > '' order by Acta_Folio)"));
                string[] sent = File.ReadAllLines(calls);
                Assert.Equal(2, sent.Length);
                Assert.Contains("\"Acta_folio\": \"1\", \"Acta_tgt_fgnr\": \"" + VinA + "\", \"Musremail\": \"ana@cliente.test\", \"Usrcod\": \"Sistema\", \"Op\": \"Ana\"", sent[0]);
