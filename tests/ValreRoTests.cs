@@ -15,14 +15,14 @@ namespace Tests
          return new GxContext();
       }
 
-      static void Sytavia(TempData t, string sql)
+      static void Sytavia(TempData t, string sql, string store = "sytavia")
       {
-         string db = Path.Combine(t.Dir, "data", "sytavia.db");
+         string db = Path.Combine(t.Dir, "data", store + ".db");
          bool create = !File.Exists(db);
          using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
          {
             c.Open();
-            using (Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand((create ? File.ReadAllText(Path.Combine(Repo.Root, "db", "sytavia.sql")) : "") + sql, c))
+            using (Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand((create ? File.ReadAllText(Path.Combine(Repo.Root, "db", store + ".sql")) : "") + sql, c))
                cmd.ExecuteNonQuery();
          }
       }
@@ -55,6 +55,25 @@ namespace Tests
             Assert.Equal("Crea Folio Acta [ValreRo]-I", t.Scalar("select group_concat(Acta_EventoMotivo) from ActaEntregaEvento where Acta_TGT_FGNR = 'VIN01'"));
             Assert.Equal("1|AC", t.Scalar("select CorreoFolioActa||'|'||CorreoEstado from CorreoValreRo"));
             Assert.Equal("%PDF-1.4 acta", File.ReadAllText(folder + "Acta_VIN01.pdf"));
+         }
+      }
+
+      [Fact]
+      public void PcreaactalogicpicKeepsTheInvoiceFoundForAChileanVehicle()
+      {
+         using (TempData t = new TempData())
+         {
+            GxContext ctx = Ctx();
+            Seed(t);
+            // VIN01's invoice is on its vehicle row; VIN02's (blank there) comes from finance (DTE).
+            Sytavia(t, "update TAGESTAB set FAKNR = '4711', FAKDAT = '2026-11-20' where FGNR = 'VIN01'");
+            Sytavia(t, "insert into TAGESTAB (FZGKOMM, FGNR, tbCountry, GARDAT, FABFAB, VFABFAB, MODELL, FAKNR, FAKTKZ, FZGART, HDL) values ('K2', 'VIN02', 'CL', '2026-11-30', 'AU', '', 'A3', '', 'N', 'PKW', '12')");
+            Sytavia(t, "insert into DTE (tbCountry, TipoDTE, Folio, FchEmis, GuiaChasis, Vendedor, VendedorEms) values ('CL', 33, 880, '2026-11-21', 'VIN02', '', '15')", "finanzas");
+            int folio = 0; string usr = "CHILE", op = "C";
+            new pcreaactalogicpic(ctx).execute("VIN01", "ana@x.test", ref folio, ref usr, ref op);
+            folio = 0;
+            new pcreaactalogicpic(ctx).execute("VIN02", "ana@x.test", ref folio, ref usr, ref op);
+            Assert.Equal("VIN01|4711|2026-11-20|12;VIN02|880|2026-11-21|15", t.Scalar("select group_concat(r, ';') from (select Acta_TGT_FGNR||'|'||Acta_CEDT_NroFactura||'|'||Acta_CEDT_FchFactura||'|'||Acta_CEDT_HDL as r from ActaEntrega order by Acta_TGT_FGNR)"));
          }
       }
 
