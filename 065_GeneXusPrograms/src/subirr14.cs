@@ -366,8 +366,8 @@ namespace GeneXus.Programs
          }
 
          /// <summary>
-         /// BORRAR deletes every ActaEntrega row whose treatment code is E or F. The statement
-         /// filters only on that code, so it is not restricted to the current country.
+         /// BORRAR deletes every ActaEntrega row of the current country whose treatment code is E
+         /// or F.
          /// </summary>
          protected void S121( )
          {
@@ -675,7 +675,7 @@ namespace GeneXus.Programs
       def = new CursorDef[] {
           new CursorDef("P001F2", "UPDATE [ActaEntrega] SET [Acta_RC13_Correo]=@Acta_RC13_Correo, [Acta_R13_Correo]=@Acta_R13_Correo, [Acta_RC13_Telefono]=@Acta_RC13_Telefono, [Acta_R13_Telefono]=@Acta_R13_Telefono, [Acta_RC13_Celular]=@Acta_RC13_Celular, [Acta_R13_Celular]=@Acta_R13_Celular, [Acta_RC13_Vendedor]=@Acta_RC13_Vendedor, [Acta_R13_Vendedor]=@Acta_R13_Vendedor, [Acta_RC13_Tratamiento]=@Acta_RC13_Tratamiento, [Acta_R13_Tratamiento]=@Acta_R13_Tratamiento, [Acta_RC13_ComunaEvvorio]=@Acta_RC13_ComunaEvvorio, [Acta_R13_ComunaEvvorio]=@Acta_R13_ComunaEvvorio, [Acta_RC13_ComunaNombre]=@Acta_RC13_ComunaNombre, [Acta_R13_ComunaNombre]=@Acta_R13_ComunaNombre, [Acta_RC13_ComunaId]=@Acta_RC13_ComunaId, [Acta_R13_ComunaId]=@Acta_R13_ComunaId, [Acta_RC13_Ciudad]=@Acta_RC13_Ciudad, [Acta_R13_Ciudad]=@Acta_R13_Ciudad, [Acta_R13_Direccion]=@Acta_R13_Direccion, [Acta_R13_Apellidos]=@Acta_R13_Apellidos, [Acta_R13_Nombres]=@Acta_R13_Nombres, [Acta_R13_NroCliente]=@Acta_R13_NroCliente, [Acta_R13_IdCliente]=@Acta_R13_IdCliente  WHERE [Acta_RC13_FGNR] = @Acta_RC13_FGNR", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, prmP001F2)
          ,new CursorDef("P001F3", "SELECT [CiudadId], [ComunaDescripcion], [tbCountry], [CiudadDescripcion], [ComunaId], [ComunaEvvorio] FROM [Comuna] WITH (NOLOCK) WHERE [tbCountry] = @AV9tbcountry and [ComunaDescripcion] like @AV22Acta_R13_ComunaNombre ORDER BY [ComunaDescripcion], [tbCountry], [ComunaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmP001F3,0, GxCacheFrequency.OFF ,true,false )
-         ,new CursorDef("P001F4", "DELETE FROM [ActaEntrega] WHERE [Acta_R13_Tratamiento] = 'E' OR [Acta_R13_Tratamiento] = 'F' ", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, prmP001F4)
+         ,new CursorDef("P001F4", "DELETE FROM [ActaEntrega] WHERE ([Acta_R13_Tratamiento] = 'E' OR [Acta_R13_Tratamiento] = 'F') AND ([tbCountry] = @AV9tbcountry) ", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND, prmP001F4)
        };
          }
      }
