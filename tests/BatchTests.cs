@@ -39,20 +39,25 @@ namespace Tests
          using (TempData t = new TempData())
          {
             string dir = Folder(t);
-            t.Exec("insert into ActaEntrega(Acta_TGT_FGNR,tbCountry,Acta_RC13_FGNR,Acta_R13_Tratamiento) values('FG1','CL','FG1','M'), ('FG2','CL','FG2','E'), ('FG3','CO','FG3','E'), ('FG4','CO','FG4','F')");
+            t.Exec("insert into ActaEntrega(Acta_TGT_FGNR,tbCountry,Acta_RC13_FGNR,Acta_R13_Tratamiento) values('FG1','CL','FG1','M'), ('FG2','CL','FG2','E'), ('FG3','CO','FG3','E'), ('FG4','CO','FG4','F'), ('FG5','CL','FG5','M'), ('FG6','CL','FG6','M')");
             t.Exec("insert into Comuna(tbCountry,ComunaId,ComunaDescripcion,CiudadId,CiudadDescripcion,ComunaEvvorio) values('CL','13101','Providencia','1','SANTIAGO',7)");
-            File.WriteAllText(Path.Combine(dir, "r13.csv"), "header\nx;y;FG1;4;5;6;7;8;9;10;SEÑORA;PEREZ;ANA;PROVIDENCIA;CALLE 1;123;11.111.111-1;12;a;b;;c;99998888;d;ana@example.cl;22223333\n", Encoding.GetEncoding(1252));
+            File.WriteAllText(Path.Combine(dir, "r13.csv"), "header\nx;y;FG1;4;5;6;7;8;9;10;SEÑORA;PEREZ;ANA;PROVIDENCIA;CALLE 1;123;11.111.111-1;12;a;b;;c;99998888;d;ana@example.cl;22223333\n"
+               + "x;y;FG5;4;5;6;7;8;9;10;FAMILIA;SOTO;;;;;;;;;;;;;;\nx;y;FG6;4;5;6;7;8;9;10;DOCTOR;ROJAS;LUIS;;;;;;;;;;;;;\n", Encoding.GetEncoding(1252));
             Assert.Equal(0, Repo.Launch("apejecutar14 CL 1", out string output));
             Assert.Equal("ANA|PEREZ|W|13101|SANTIAGO|7|ana@example.cl|22223333|99998888|12", t.Scalar("select Acta_R13_Nombres||'|'||Acta_R13_Apellidos||'|'||Acta_R13_Tratamiento||'|'||Acta_R13_ComunaId||'|'||Acta_R13_Ciudad||'|'||Acta_R13_ComunaEvvorio||'|'||Acta_R13_Correo||'|'||Acta_R13_Telefono||'|'||Acta_R13_Celular||'|'||Acta_R13_Vendedor from ActaEntrega where Acta_TGT_FGNR = 'FG1'"));
             // Op "S" first deletes the family and company rows of the country imported, not of another.
             Assert.Equal(0L, t.Scalar("select count(*) from ActaEntrega where Acta_TGT_FGNR = 'FG2'"));
             Assert.Equal("FG3|FG4", t.Scalar("select group_concat(Acta_TGT_FGNR, '|') from (select Acta_TGT_FGNR from ActaEntrega where tbCountry = 'CO' order by 1)"));
+            // A title other than the four gives no treatment, not the one of the record before.
+            Assert.Equal("FG5:E|FG6:", t.Scalar("select group_concat(r, '|') from (select Acta_TGT_FGNR||':'||Acta_R13_Tratamiento as r from ActaEntrega where Acta_TGT_FGNR in ('FG5','FG6') order by 1)"));
             Assert.Equal(new[] { "R13.R14" }, Directory.GetFiles(dir).Select(Path.GetFileName));
             // Another extension has no ".CSV" to swap: ".R14" is added, and the file is kept.
             t.Exec("update ERPParametros set ParR14Ext = 'txt'");
             File.WriteAllText(Path.Combine(dir, "r13.txt"), "header\n");
             Assert.Equal(0, Repo.Launch("apejecutar14 CL 1", out output));
             Assert.Equal(new[] { "R13.R14", "R13.TXT.R14" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
+            // The next import deletes the family row FG5 and keeps FG6.
+            Assert.Equal("FG1|FG6", t.Scalar("select group_concat(Acta_TGT_FGNR, '|') from (select Acta_TGT_FGNR from ActaEntrega where tbCountry = 'CL' order by 1)"));
          }
       }
 

@@ -160,10 +160,10 @@ namespace GeneXus.Programs
                }
                GXt_int1 = context.FileIOInstance.dfrgtxt(out  AV21paso, 80) ;
                AV32i = GXt_int1;
-               // Only these four titles map to a treatment code. Any other title leaves the code
-               // unchanged, so it keeps the value from the previous record, or "" on the first
-               // one. FAMILIA gives E and EMPRESA gives F, which are the codes that the BORRAR
-               // routine deletes.
+               // Only these four titles map to a treatment code. Any other title gives "", as on
+               // the first record, so no record keeps the previous one's code. FAMILIA gives E and
+               // EMPRESA gives F, which are the codes that the BORRAR routine deletes.
+               AV18Acta_R13_Tratamiento = "";
                if ( StringUtil.StrCmp(AV21paso, "FAMILIA") == 0 )
                {
                   AV18Acta_R13_Tratamiento = "E";
