@@ -312,28 +312,24 @@ namespace GeneXus.Programs {
                // hashed when the page was drawn.
                forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
                hsh = cgiGet( "hsh") ;
-               // The tamper hash is checked only when the posted key differs from its hidden copy
-               // or the form is inserting. An update that keeps the same key skips this check. The
-               // hash covers the fixed salt and the upper-cased mode, so posting a different Mode
-               // than the one rendered fails here.
-               if ( ( A28CorreosCodigo != Z28CorreosCodigo ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+               // The tamper hash is checked on every post, whatever the key and mode. The hash
+               // covers the fixed salt and the upper-cased mode, so posting a different Mode than
+               // the one rendered fails here.
+               // On failure the request is logged, answered with a 403 page and left with
+               // AnyError set. The return skips standaloneNotModal, so nothing posted is acted
+               // on.
+               if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
                {
-                  // On failure the request is logged, answered with a 403 page and left with
-                  // AnyError set. The return skips standaloneNotModal, so nothing posted is acted
-                  // on.
-                  if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
-                  {
-                     GXUtil.WriteLogError("erpcorreos:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
-                     GxWebError = 1 ;
-                     context.HttpContext.Response.StatusDescription = 403.ToString();
-                     context.HttpContext.Response.StatusCode = 403;
-                     context.WriteHtmlText( "<title>403 Forbidden</title>") ;
-                     context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
-                     context.WriteHtmlText( "<p /><hr />") ;
-                     GXUtil.WriteLog("send_http_error_code " + 403.ToString());
-                     AnyError = 1;
-                     return  ;
-                  }
+                  GXUtil.WriteLogError("erpcorreos:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
+                  GxWebError = 1 ;
+                  context.HttpContext.Response.StatusDescription = 403.ToString();
+                  context.HttpContext.Response.StatusCode = 403;
+                  context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+                  context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+                  context.WriteHtmlText( "<p /><hr />") ;
+                  GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+                  AnyError = 1;
+                  return  ;
                }
                standaloneNotModal( ) ;
             }

@@ -59,8 +59,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             // The Z fields hold the values the page was drawn with, taken back from hidden inputs.
-            // They are later compared with the edited A fields, for example the key check before
-            // the hash verification.
+            // They are later compared with the edited A fields.
             Z37MUsrCod = cgiGet( "Z37MUsrCod");
             Z88MUsrName = cgiGet( "Z88MUsrName");
             // Each n flag records whether the matching value counts as null. For strings, a value
@@ -349,9 +348,8 @@ namespace GeneXus.Programs {
             forbiddenHiddens.Add("hshsalt", "hshDummyUsuarioMobile");
             forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
             hsh = cgiGet( "hsh");
-            // The hash is verified only when the key was changed from its drawn value or the mode
-            // is INS. An unchanged key in any other mode skips the check.
-            if ( ( ( StringUtil.StrCmp(A37MUsrCod, Z37MUsrCod) != 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
+            // The hash is verified on every post, whatever the key and mode.
+            if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
             {
                // The failing hash inputs are logged as JSON before the 403 response is written.
                GXUtil.WriteLogError("dummyusuariomobile:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());

@@ -42,9 +42,8 @@ namespace GeneXus.Programs {
 				// were when the page was rendered, and the rest holds what the user typed.
 				if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
 				{
-					// The Z fields hold the record as it was loaded. They are compared later, for
-					// example in the key check before the hash test, to detect what the user
-					// changed.
+					// The Z fields hold the record as it was loaded. They are compared later to
+					// detect what the user changed.
 					Z5tbCountry = cgiGet( "Z5tbCountry");
 					// Numbers are parsed with the "," and "." separators passed here and then cast
 					// to short. The same parse is used for every numeric hidden field below.
@@ -343,27 +342,22 @@ namespace GeneXus.Programs {
 					forbiddenHiddens.Add("hshsalt", "hshERPParametrosCAR");
 					forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
 					hsh = cgiGet( "hsh");
-					// The hash is checked only when the posted identifier differs from its Z copy
-					// or the mode is insert. An unchanged key in update or display mode skips the
-					// check.
-					if ( ( A755ParWSCarID != Z755ParWSCarID ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+					// The hash is checked on every post, whatever the key and mode.
+					if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
 					{
-						if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
-						{
-							// On failure the request ends with a 403 page and AnyError is set. The
-							// return happens before standaloneNotModal, so no posted value is
-							// processed further.
-							GXUtil.WriteLogError("erpparametroscar:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
-							GxWebError = 1;
-							context.HttpContext.Response.StatusDescription = "403";
-							context.HttpContext.Response.StatusCode = 403;
-							context.WriteHtmlText( "<title>403 Forbidden</title>");
-							context.WriteHtmlText( "<h1>403 Forbidden</h1>");
-							context.WriteHtmlText( "<p /><hr />");
-							GXUtil.WriteLog("send_http_error_code " + 403.ToString());
-							AnyError = 1;
-							return  ;
-						}
+						// On failure the request ends with a 403 page and AnyError is set. The
+						// return happens before standaloneNotModal, so no posted value is
+						// processed further.
+						GXUtil.WriteLogError("erpparametroscar:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
+						GxWebError = 1;
+						context.HttpContext.Response.StatusDescription = "403";
+						context.HttpContext.Response.StatusCode = 403;
+						context.WriteHtmlText( "<title>403 Forbidden</title>");
+						context.WriteHtmlText( "<h1>403 Forbidden</h1>");
+						context.WriteHtmlText( "<p /><hr />");
+						GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+						AnyError = 1;
+						return  ;
 					}
 					standaloneNotModal( ) ;
 				}
